@@ -1,0 +1,1137 @@
+using System;
+using Packet;
+
+public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Writes fields in ascending field number. Read accepts them in any order, but the field
+    /// numbers and wire types here must match the case labels in Read, or the other side decodes
+    /// into the wrong members.
+    /// </summary>
+    private static void Write(GameLoadedReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        // Zero is the protobuf default and is left off the wire. The reader then leaves the member
+        // untouched, which on a fresh object is also zero.
+        uint val0 = obj.loaded;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        // An empty string is not null, so it is still written, as a zero-length field, and reads
+        // back as an empty string.
+        string val1 = obj.skilllist;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        // Each element gets its own header, which is the unpacked form. A null list and an empty
+        // list both write nothing and decode the same way.
+        System.Collections.Generic.List<uint> arr2 = obj.bufflist;
+        if(arr2 != null)
+        {
+            foreach(uint val2 in arr2)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            }
+        }
+    }
+    /// <summary>
+    /// Merges into obj and does not reset it. Any field missing from the message keeps the value
+    /// obj already had. Because Write omits zeros and nulls, a zero or null that was sent cannot be
+    /// told apart from one that was never sent.
+    /// </summary>
+    private static GameLoadedReq Read(GameLoadedReq obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
+        // sub-item when called from a nested Read, which ends the loop.
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    // If field 1 repeats, each occurrence overwrites the last, so the last value
+                    // wins. Every scalar and string case below behaves the same way.
+                    uint x = source.ReadUInt32();
+                    obj.loaded = x;
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    // A null result leaves the previous value of obj.skilllist in place rather
+                    // than clearing it.
+                    if(x != null)
+                    {
+                        obj.skilllist = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    // newVal keeps the original reference so that line 81 can tell whether x was
+                    // freshly allocated.
+                    System.Collections.Generic.List<uint> x = obj.bufflist;
+                    System.Collections.Generic.List<uint> newVal = x;
+                    if (x == null)
+                    {
+                        x = new System.Collections.Generic.List<uint>();
+                    }
+                    // A packed block (length-delimited wire type) and one-value-per-header entries
+                    // are both accepted for this list, although Write only ever emits the
+                    // per-header form. Keep both branches so data from either encoding still
+                    // decodes.
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber = source.FieldNumber;
+                        // Consecutive entries with the same field number are drained in one pass.
+                        // If the same field appears again later, after other fields, it comes back
+                        // through this case and is appended to the same list.
+                        do
+                        {
+                            x.Add(source.ReadUInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        // A packed block holds varints back to back inside one length prefix.
+                        // HasSubValue stops at the end of that block, and EndSubItem must follow
+                        // to close it, or the outer loop would read the packed bytes as field
+                        // headers.
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        {
+                            x.Add(source.ReadUInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    }
+                    // A new list is stored back on obj only when this case created it because
+                    // obj.bufflist was null. An existing list is filled in place, so reading into
+                    // an object that already holds entries appends to them rather than replacing
+                    // them.
+                    newVal = ReferenceEquals(newVal, x) ? null : x;
+                    if(newVal != null)
+                    {
+                        obj.bufflist = newVal;
+                    }
+                    break;
+                }
+                // Unknown field numbers are skipped so that a peer sending extra fields does not
+                // break decoding.
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Uses the same field numbers and wire types as GameModeInviteCallReq: 1 roomid, 2 stageid, 3
+    /// nickname, 4 invitednickname, 5 gamemode. The two must stay in step if one side copies data
+    /// from the other.
+    /// </summary>
+    private static void Write(GameModeInviteCallAns obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.roomid;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        uint val1 = obj.stageid;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+        string val2 = obj.nickname;
+        if(val2 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.invitednickname;
+        if(val3 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val3, dest);
+        }
+        uint val4 = obj.gamemode;
+        if(val4 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+        }
+    }
+    /// <summary>
+    /// Absent fields keep obj's current values, so a reused instance can carry over fields from an
+    /// earlier message.
+    /// </summary>
+    private static GameModeInviteCallAns Read(GameModeInviteCallAns obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.stageid = x;
+                    break;
+                }
+                case 3:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.invitednickname = x;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gamemode = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// The layout must match the Read overload for this type case by case. Field numbers are fixed
+    /// once peers exchange this message.
+    /// </summary>
+    private static void Write(GameModeInviteCallReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.roomid;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        uint val1 = obj.stageid;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+        string val2 = obj.nickname;
+        if(val2 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val2, dest);
+        }
+        string val3 = obj.invitednickname;
+        if(val3 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val3, dest);
+        }
+        uint val4 = obj.gamemode;
+        if(val4 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+        }
+    }
+    private static GameModeInviteCallReq Read(GameModeInviteCallReq obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.stageid = x;
+                    break;
+                }
+                case 3:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 4:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.invitednickname = x;
+                    }
+                    break;
+                }
+                case 5:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gamemode = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// The cancel and reject messages, both request and answer, share one layout: 1 nickname, 2
+    /// invitingnickname, 3 gamemode.
+    /// </summary>
+    private static void Write(GameModeInviteCancelCallAns obj, ProtoBuf.ProtoWriter dest)
+    {
+        string val0 = obj.nickname;
+        if(val0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+        }
+        string val1 = obj.invitingnickname;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        uint val2 = obj.gamemode;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+    }
+    /// <summary>
+    /// Decoding is driven by field number alone, so bytes from any of the four same-layout messages
+    /// would decode into this type too.
+    /// </summary>
+    private static GameModeInviteCancelCallAns Read(GameModeInviteCancelCallAns obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.invitingnickname = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gamemode = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    private static void Write(GameModeInviteCancelCallReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        string val0 = obj.nickname;
+        if(val0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+        }
+        string val1 = obj.invitingnickname;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        uint val2 = obj.gamemode;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+    }
+    private static GameModeInviteCancelCallReq Read(GameModeInviteCancelCallReq obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.invitingnickname = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gamemode = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    private static void Write(GameModeRejectCallAns obj, ProtoBuf.ProtoWriter dest)
+    {
+        string val0 = obj.nickname;
+        if(val0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+        }
+        string val1 = obj.invitingnickname;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        uint val2 = obj.gamemode;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+    }
+    private static GameModeRejectCallAns Read(GameModeRejectCallAns obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.invitingnickname = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gamemode = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    private static void Write(GameModeRejectCallReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        string val0 = obj.nickname;
+        if(val0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+        }
+        string val1 = obj.invitingnickname;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        uint val2 = obj.gamemode;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+    }
+    private static GameModeRejectCallReq Read(GameModeRejectCallReq obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.invitingnickname = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gamemode = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field 1 is roomid and field 2 is stageid here. In GameStartReq, stageid is field 1, so
+    /// numbers cannot be carried over between these messages.
+    /// </summary>
+    private static void Write(GameStartAns obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.roomid;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        uint val1 = obj.stageid;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+    }
+    private static GameStartAns Read(GameStartAns obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.stageid = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Scalars come first, then the lists in order 6, 7, 8. Lists are written unpacked, and each
+    /// list entry gets its own header.
+    /// </summary>
+    private static void Write(GameStartBc obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.roomid;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        uint val1 = obj.stageid;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+        uint val2 = obj.gametype;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+        uint val3 = obj.cleartype;
+        if(val3 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+        }
+        uint val4 = obj.superpeerid;
+        if(val4 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+        }
+        // seasonevt is written unpacked, like bufflist. Read also accepts it packed.
+        System.Collections.Generic.List<uint> arr5 = obj.seasonevt;
+        if(arr5 != null)
+        {
+            foreach(uint val5 in arr5)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
+            }
+        }
+        System.Collections.Generic.List<tEventData> arr6 = obj.timeevt;
+        if(arr6 != null)
+        {
+            foreach(tEventData val6 in arr6)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
+                // A nested message is length-prefixed. Every StartSubItem token must be closed by
+                // the matching EndSubItem before the next field is written, or the prefix sizes go
+                // wrong.
+                ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                Write(val6, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
+            }
+        }
+        System.Collections.Generic.List<StartGamePlayerData> arr7 = obj.players;
+        if(arr7 != null)
+        {
+            foreach(StartGamePlayerData val7 in arr7)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
+                ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                Write(val7, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
+            }
+        }
+    }
+    /// <summary>
+    /// Scalars overwrite, and lists append to any list obj already holds. A fresh object gives a
+    /// clean result; a reused one accumulates entries.
+    /// </summary>
+    private static GameStartBc Read(GameStartBc obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.stageid = x;
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gametype = x;
+                    break;
+                }
+                case 4:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.cleartype = x;
+                    break;
+                }
+                case 5:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.superpeerid = x;
+                    break;
+                }
+                case 6:
+                {
+                    System.Collections.Generic.List<uint> x = obj.seasonevt;
+                    System.Collections.Generic.List<uint> newVal = x;
+                    if (x == null)
+                    {
+                        x = new System.Collections.Generic.List<uint>();
+                    }
+                    // As with bufflist, both the packed and per-header encodings of seasonevt are
+                    // accepted.
+                    if (source.WireType != ProtoBuf.WireType.String)
+                    {
+                        int fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            x.Add(source.ReadUInt32());
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    else
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        {
+                            x.Add(source.ReadUInt32());
+                        }
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    }
+                    // obj.seasonevt is assigned only if this case created the list; otherwise the
+                    // entries were added to the existing list in place.
+                    newVal = ReferenceEquals(newVal, x) ? null : x;
+                    if(newVal != null)
+                    {
+                        obj.seasonevt = newVal;
+                    }
+                    break;
+                }
+                case 7:
+                {
+                    System.Collections.Generic.List<tEventData> x = obj.timeevt;
+                    System.Collections.Generic.List<tEventData> newVal = x;
+                    if (x == null)
+                    {
+                        x = new System.Collections.Generic.List<tEventData>();
+                    }
+                    // Repeated messages have no packed form, so only the per-header loop is
+                    // needed. Each entry is its own length-delimited block.
+                    int fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        // StartSubItem limits the nested Read to this entry's length, so its
+                        // header loop stops at the entry boundary and not at the end of
+                        // GameStartBc.
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // A fresh item is decoded for every entry instead of merging into an
+                        // existing element, so duplicate entries become separate list items.
+                        tEventData item = Read(default(tEventData), source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        x.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    // As with the uint lists, obj.timeevt is assigned only when the list was newly
+                    // created; an existing list is appended to.
+                    newVal = ReferenceEquals(newVal, x) ? null : x;
+                    if(newVal != null)
+                    {
+                        obj.timeevt = newVal;
+                    }
+                    break;
+                }
+                case 8:
+                {
+                    System.Collections.Generic.List<StartGamePlayerData> x = obj.players;
+                    System.Collections.Generic.List<StartGamePlayerData> newVal = x;
+                    if (x == null)
+                    {
+                        x = new System.Collections.Generic.List<StartGamePlayerData>();
+                    }
+                    // Consecutive player entries are read in one pass, and later runs of field 8
+                    // append to the same list.
+                    int fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        // Each player is decoded inside its own length bound, so a short or
+                        // malformed entry cannot consume the fields that follow it.
+                        StartGamePlayerData item = Read(default(StartGamePlayerData), source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        x.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    newVal = ReferenceEquals(newVal, x) ? null : x;
+                    if(newVal != null)
+                    {
+                        obj.players = newVal;
+                    }
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Only stageid and gametype are sent. A zero in either is omitted, and the reader sees it as
+    /// absent.
+    /// </summary>
+    private static void Write(GameStartReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.stageid;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        uint val1 = obj.gametype;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+    }
+    private static GameStartReq Read(GameStartReq obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.stageid = x;
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.gametype = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// result is written only when it is nonzero, so a zero result reaches the reader as an absent
+    /// field and stays at whatever the target object held.
+    /// </summary>
+    private static void Write(GroupChatAns obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.result;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        uint val1 = obj.roomid;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+    }
+    private static GroupChatAns Read(GroupChatAns obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.result = x;
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Field order here is 1 message, 2 roomid, 3 nickname, while GroupChatReq uses 2 nickname and
+    /// 3 roomid. The two are not interchangeable on the wire.
+    /// </summary>
+    private static void Write(GroupChatBc obj, ProtoBuf.ProtoWriter dest)
+    {
+        string val0 = obj.message;
+        if(val0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+        }
+        uint val1 = obj.roomid;
+        if(val1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+        }
+        string val2 = obj.nickname;
+        if(val2 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val2, dest);
+        }
+    }
+    private static GroupChatBc Read(GroupChatBc obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.message = x;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                case 3:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// Here roomid is field 3 and nickname is field 2, the reverse of GroupChatBc.
+    /// </summary>
+    private static void Write(GroupChatReq obj, ProtoBuf.ProtoWriter dest)
+    {
+        string val0 = obj.message;
+        if(val0 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+        }
+        string val1 = obj.nickname;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        uint val2 = obj.roomid;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+    }
+    /// <summary>
+    /// The case labels must mirror Write above: 1 message, 2 nickname, 3 roomid.
+    /// </summary>
+    private static GroupChatReq Read(GroupChatReq obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.message = x;
+                    }
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.nickname = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+    /// <summary>
+    /// The members of roominfo are nested, length-prefixed messages under field 4, one header per
+    /// member. A null or empty roominfo writes nothing.
+    /// </summary>
+    private static void Write(GroupInfo obj, ProtoBuf.ProtoWriter dest)
+    {
+        uint val0 = obj.roomid;
+        if(val0 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+        }
+        string val1 = obj.roomname;
+        if(val1 != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+        }
+        uint val2 = obj.leaderid;
+        if(val2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+        }
+        System.Collections.Generic.List<GroupMemberInfo> arr3 = obj.roominfo;
+        if(arr3 != null)
+        {
+            foreach(GroupMemberInfo val3 in arr3)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
+                // Passing null to StartSubItem and closing with EndSubItem makes the writer fill
+                // in the length once the member's bytes are known.
+                ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
+                Write(val3, dest);
+                ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
+            }
+        }
+    }
+    /// <summary>
+    /// Absent fields keep obj's values. roominfo entries are appended to an existing list rather
+    /// than replacing it.
+    /// </summary>
+    private static GroupInfo Read(GroupInfo obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while((num = source.ReadFieldHeader()) > 0)
+        {
+            switch(num)
+            {
+                case 1:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.roomid = x;
+                    break;
+                }
+                case 2:
+                {
+                    string x = source.ReadString();
+                    if(x != null)
+                    {
+                        obj.roomname = x;
+                    }
+                    break;
+                }
+                case 3:
+                {
+                    uint x = source.ReadUInt32();
+                    obj.leaderid = x;
+                    break;
+                }
+                case 4:
+                {
+                    System.Collections.Generic.List<GroupMemberInfo> x = obj.roominfo;
+                    System.Collections.Generic.List<GroupMemberInfo> newVal = x;
+                    if (x == null)
+                    {
+                        x = new System.Collections.Generic.List<GroupMemberInfo>();
+                    }
+                    // The field number is captured before the loop because TryReadFieldHeader only
+                    // continues while the next header repeats this same field.
+                    int fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+                        GroupMemberInfo item = Read(default(GroupMemberInfo), source);
+                        ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        x.Add(item);
+                    } while (source.TryReadFieldHeader(fieldNumber));
+                    // obj.roominfo is replaced only if it was null on entry. Otherwise the new
+                    // members were already added to the existing list.
+                    newVal = ReferenceEquals(newVal, x) ? null : x;
+                    if(newVal != null)
+                    {
+                        obj.roominfo = newVal;
+                    }
+                    break;
+                }
+                default:
+                    source.SkipField();
+                    break;
+            }
+        }
+        return obj;
+    }
+}

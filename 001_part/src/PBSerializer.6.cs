@@ -1,0 +1,1002 @@
+#pragma warning disable CS1591, CS0612, CS3021, IDE1006
+
+public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
+{
+    /// <summary>
+    /// Every scalar is written only when it differs from its type's default: 0 for uint, null for
+    /// string. A field that is 0 therefore never reaches the wire, and the reader leaves the
+    /// target's existing value alone. Only null strings are skipped; an empty string is still
+    /// written.
+    /// </summary>
+    private static void Write(Packet.GroupMemberInfo obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint acctid = obj.acctid;
+        if (acctid != default(uint))
+        {
+            // The header packs field number and wire type into one varint, (1 << 3) | 0 = 8. Field
+            // numbers up to 15 fit in one header byte, so all thirteen fields here cost one byte
+            // of tag. Field numbers and wire types are the contract with the peer, and Write and
+            // Read must keep the same ones.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            // The value is a varint: up to 127 takes one byte, 300 takes two, and the largest uint
+            // takes five.
+            ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
+        }
+
+        string playername = obj.playername;
+        if (playername != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(playername, writer);
+        }
+
+        uint job = obj.job;
+        if (job != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(job, writer);
+        }
+
+        uint level = obj.level;
+        if (level != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
+        }
+
+        uint pvplevel = obj.pvplevel;
+        if (pvplevel != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(pvplevel, writer);
+        }
+
+        uint onoff = obj.onoff;
+        if (onoff != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(onoff, writer);
+        }
+
+        uint lastconnectsec = obj.lastconnectsec;
+        if (lastconnectsec != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(lastconnectsec, writer);
+        }
+
+        string guildname = obj.guildname;
+        if (guildname != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(guildname, writer);
+        }
+
+        uint guildid = obj.guildid;
+        if (guildid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
+        }
+
+        uint emblemLayer1 = obj.emblemLayer1;
+        if (emblemLayer1 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(emblemLayer1, writer);
+        }
+
+        uint emblemLayer2 = obj.emblemLayer2;
+        if (emblemLayer2 != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(emblemLayer2, writer);
+        }
+
+        uint picsflag = obj.picsflag;
+        if (picsflag != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(picsflag, writer);
+        }
+
+        string picspath = obj.picspath;
+        if (picspath != default(string))
+        {
+            // String header for field 13 is (13 << 3) | 2 = 106, followed by the byte length and
+            // then the text.
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(picspath, writer);
+        }
+    }
+
+    /// <summary>
+    /// Fields are applied onto the given obj, and that same obj is returned. Fields missing from
+    /// the input keep whatever obj held before. A field that appears twice ends with the later
+    /// value.
+    /// </summary>
+    private static Packet.GroupMemberInfo Read(Packet.GroupMemberInfo obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
+        // the loop. Fields are accepted in any order, not only the order Write uses.
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.acctid = x1;
+                break;
+            case 2:
+                string x2 = reader.ReadString();
+                // A non-null string is required before assigning. A null result leaves the
+                // previous value in place rather than clearing it.
+                if (x2 != null)
+                {
+                    obj.playername = x2;
+                }
+                break;
+            case 3:
+                uint x3 = reader.ReadUInt32();
+                obj.job = x3;
+                break;
+            case 4:
+                uint x4 = reader.ReadUInt32();
+                obj.level = x4;
+                break;
+            case 5:
+                uint x5 = reader.ReadUInt32();
+                obj.pvplevel = x5;
+                break;
+            case 6:
+                uint x6 = reader.ReadUInt32();
+                obj.onoff = x6;
+                break;
+            case 7:
+                uint x7 = reader.ReadUInt32();
+                obj.lastconnectsec = x7;
+                break;
+            case 8:
+                string x8 = reader.ReadString();
+                if (x8 != null)
+                {
+                    obj.guildname = x8;
+                }
+                break;
+            case 9:
+                uint x9 = reader.ReadUInt32();
+                obj.guildid = x9;
+                break;
+            case 10:
+                uint x10 = reader.ReadUInt32();
+                obj.emblemLayer1 = x10;
+                break;
+            case 11:
+                uint x11 = reader.ReadUInt32();
+                obj.emblemLayer2 = x11;
+                break;
+            case 12:
+                uint x12 = reader.ReadUInt32();
+                obj.picsflag = x12;
+                break;
+            case 13:
+                string x13 = reader.ReadString();
+                if (x13 != null)
+                {
+                    obj.picspath = x13;
+                }
+                break;
+            default:
+                // Unknown field numbers are skipped rather than rejected. A peer that sends extra
+                // fields still decodes, and those fields are dropped.
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Field numbering restarts at 1 for every message type. roomid is 2 here, 3 in InviteGroupAns
+    /// and 1 in InviteGroupDisbandBc, so numbers cannot be copied between types.
+    /// </summary>
+    private static void Write(Packet.GroupMemberLogoutBc obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint acctid = obj.acctid;
+        if (acctid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
+        }
+
+        uint roomid = obj.roomid;
+        if (roomid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
+        }
+    }
+
+    private static Packet.GroupMemberLogoutBc Read(Packet.GroupMemberLogoutBc obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.acctid = x1;
+                break;
+            case 2:
+                uint x2 = reader.ReadUInt32();
+                obj.roomid = x2;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.GuildChatBc obj, ProtoBuf.ProtoWriter writer)
+    {
+        string nickname = obj.nickname;
+        if (nickname != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(nickname, writer);
+        }
+
+        string message = obj.message;
+        if (message != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(message, writer);
+        }
+    }
+
+    private static Packet.GuildChatBc Read(Packet.GuildChatBc obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                string x1 = reader.ReadString();
+                if (x1 != null)
+                {
+                    obj.nickname = x1;
+                }
+                break;
+            case 2:
+                string x2 = reader.ReadString();
+                if (x2 != null)
+                {
+                    obj.message = x2;
+                }
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.GuildChatReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint guildid = obj.guildid;
+        if (guildid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
+        }
+
+        string message = obj.message;
+        if (message != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(message, writer);
+        }
+    }
+
+    private static Packet.GuildChatReq Read(Packet.GuildChatReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.guildid = x1;
+                break;
+            case 2:
+                string x2 = reader.ReadString();
+                if (x2 != null)
+                {
+                    obj.message = x2;
+                }
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.GuildSkillList obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint skillcd = obj.skillcd;
+        if (skillcd != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(skillcd, writer);
+        }
+
+        uint skilllvl = obj.skilllvl;
+        if (skilllvl != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(skilllvl, writer);
+        }
+    }
+
+    private static Packet.GuildSkillList Read(Packet.GuildSkillList obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.skillcd = x1;
+                break;
+            case 2:
+                uint x2 = reader.ReadUInt32();
+                obj.skilllvl = x2;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// HeartBeatAns and HeartBeatChatAns encode identically: a single result in field 1. A result
+    /// of 0 yields an empty message.
+    /// </summary>
+    private static void Write(Packet.HeartBeatAns obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint result = obj.result;
+        if (result != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
+        }
+    }
+
+    private static Packet.HeartBeatAns Read(Packet.HeartBeatAns obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.result = x1;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.HeartBeatChatAns obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint result = obj.result;
+        if (result != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
+        }
+    }
+
+    private static Packet.HeartBeatChatAns Read(Packet.HeartBeatChatAns obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.result = x1;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// A zero acctid produces an empty message, and reading it leaves the target's acctid
+    /// unchanged.
+    /// </summary>
+    private static void Write(Packet.HeartBeatChatReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint acctid = obj.acctid;
+        if (acctid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
+        }
+    }
+
+    private static Packet.HeartBeatChatReq Read(Packet.HeartBeatChatReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.acctid = x1;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.HeartBeatReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint acctid = obj.acctid;
+        if (acctid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
+        }
+    }
+
+    private static Packet.HeartBeatReq Read(Packet.HeartBeatReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.acctid = x1;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.IdleReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        // Zero is not written. A negative gtime is written with WriteInt32 as a plain varint,
+        // which takes ten bytes on the wire, so -1 costs ten bytes where 1 costs one.
+        int gtime = obj.gtime;
+        if (gtime != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gtime, writer);
+        }
+
+        Packet.cVector3 dir = obj.dir;
+        // Unlike the scalar fields, dir and pos carry no default check. Both headers and
+        // sub-messages are written every time.
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+        // Every StartSubItem must be matched by EndSubItem with its own token before the next
+        // field starts. The length prefix of the sub-message depends on that pairing.
+        var subItemToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        Write(dir, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+
+        Packet.cVector3 pos = obj.pos;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+        subItemToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        Write(pos, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+    }
+
+    private static Packet.IdleReq Read(Packet.IdleReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                int x1 = reader.ReadInt32();
+                obj.gtime = x1;
+                break;
+            case 2:
+                // The vector currently on obj is handed to Read, and the returned value is stored
+                // back. This works whether Read fills the given instance or returns another one.
+                Packet.cVector3 x2 = obj.dir;
+                var subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                Packet.cVector3 z1 = Read(x2, reader);
+                ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
+                Packet.cVector3 x2_ = z1;
+                obj.dir = x2_;
+                break;
+            case 3:
+                Packet.cVector3 x3 = obj.pos;
+                var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                Packet.cVector3 z2 = Read(x3, reader);
+                ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
+                Packet.cVector3 x3_ = z2;
+                obj.pos = x3_;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.IdleUnit obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint acctid = obj.acctid;
+        if (acctid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
+        }
+
+        uint version = obj.version;
+        if (version != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(version, writer);
+        }
+
+        // Same rule as IdleReq.gtime: zero is omitted, and negative values take ten bytes.
+        int gtime = obj.gtime;
+        if (gtime != default(int))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(gtime, writer);
+        }
+
+        Packet.cVector3 dir = obj.dir;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+        var subItemToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        Write(dir, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+
+        Packet.cVector3 pos = obj.pos;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+        subItemToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        Write(pos, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+    }
+
+    private static Packet.IdleUnit Read(Packet.IdleUnit obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.acctid = x1;
+                break;
+            case 2:
+                uint x2 = reader.ReadUInt32();
+                obj.version = x2;
+                break;
+            case 3:
+                int x3 = reader.ReadInt32();
+                obj.gtime = x3;
+                break;
+            case 4:
+                // Same handling as IdleReq: the existing vector goes to Read and the result
+                // replaces obj.dir. Field 5 below does the same for pos.
+                Packet.cVector3 x4 = obj.dir;
+                var subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                Packet.cVector3 z1 = Read(x4, reader);
+                ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
+                Packet.cVector3 x4_ = z1;
+                obj.dir = x4_;
+                break;
+            case 5:
+                Packet.cVector3 x5 = obj.pos;
+                var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                Packet.cVector3 z2 = Read(x5, reader);
+                ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
+                Packet.cVector3 x5_ = z2;
+                obj.pos = x5_;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.InviteGroupAns obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint result = obj.result;
+        if (result != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
+        }
+
+        string playername = obj.playername;
+        if (playername != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(playername, writer);
+        }
+
+        uint roomid = obj.roomid;
+        if (roomid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
+        }
+    }
+
+    private static Packet.InviteGroupAns Read(Packet.InviteGroupAns obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.result = x1;
+                break;
+            case 2:
+                string x2 = reader.ReadString();
+                if (x2 != null)
+                {
+                    obj.playername = x2;
+                }
+                break;
+            case 3:
+                uint x3 = reader.ReadUInt32();
+                obj.roomid = x3;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.InviteGroupDisbandBc obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint roomid = obj.roomid;
+        if (roomid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
+        }
+    }
+
+    private static Packet.InviteGroupDisbandBc Read(Packet.InviteGroupDisbandBc obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.roomid = x1;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    private static void Write(Packet.InviteGroupInf obj, ProtoBuf.ProtoWriter writer)
+    {
+        string roomname = obj.roomname;
+        if (roomname != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(roomname, writer);
+        }
+
+        uint roomid = obj.roomid;
+        if (roomid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
+        }
+
+        string leadername = obj.leadername;
+        if (leadername != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(leadername, writer);
+        }
+
+        uint job = obj.job;
+        if (job != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(job, writer);
+        }
+    }
+
+    private static Packet.InviteGroupInf Read(Packet.InviteGroupInf obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                string x1 = reader.ReadString();
+                if (x1 != null)
+                {
+                    obj.roomname = x1;
+                }
+                break;
+            case 2:
+                uint x2 = reader.ReadUInt32();
+                obj.roomid = x2;
+                break;
+            case 3:
+                string x3 = reader.ReadString();
+                if (x3 != null)
+                {
+                    obj.leadername = x3;
+                }
+                break;
+            case 4:
+                uint x4 = reader.ReadUInt32();
+                obj.job = x4;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// inviteroomid and inviterjob follow the same zero-is-absent rule, so a room id of 0 cannot be
+    /// distinguished from no room.
+    /// </summary>
+    private static void Write(Packet.InviteGroupReq obj, ProtoBuf.ProtoWriter writer)
+    {
+        string playername = obj.playername;
+        if (playername != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(playername, writer);
+        }
+
+        uint inviteroomid = obj.inviteroomid;
+        if (inviteroomid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(inviteroomid, writer);
+        }
+
+        uint inviterjob = obj.inviterjob;
+        if (inviterjob != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(inviterjob, writer);
+        }
+    }
+
+    private static Packet.InviteGroupReq Read(Packet.InviteGroupReq obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                string x1 = reader.ReadString();
+                if (x1 != null)
+                {
+                    obj.playername = x1;
+                }
+                break;
+            case 2:
+                uint x2 = reader.ReadUInt32();
+                obj.inviteroomid = x2;
+                break;
+            case 3:
+                uint x3 = reader.ReadUInt32();
+                obj.inviterjob = x3;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+
+    /// <summary>
+    /// Write emits fields 1 to 9 in number order, with the repeated fields 7 and 8 between 6 and 9.
+    /// The reader does not depend on that order.
+    /// </summary>
+    private static void Write(Packet.JoinRoomAns obj, ProtoBuf.ProtoWriter writer)
+    {
+        uint result = obj.result;
+        if (result != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
+        }
+
+        uint roomid = obj.roomid;
+        if (roomid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
+        }
+
+        uint stageid = obj.stageid;
+        if (stageid != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(stageid, writer);
+        }
+
+        uint gametype = obj.gametype;
+        if (gametype != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(gametype, writer);
+        }
+
+        string roomname = obj.roomname;
+        if (roomname != default(string))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(roomname, writer);
+        }
+
+        uint blessingbuffstep = obj.blessingbuffstep;
+        if (blessingbuffstep != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(blessingbuffstep, writer);
+        }
+
+        global::System.Collections.Generic.List<uint> blessingbuffperformingid = obj.blessingbuffperformingid;
+        if (blessingbuffperformingid != null)
+        {
+            var __args = blessingbuffperformingid;
+            // Each element gets its own field-7 header, so [5, 9] becomes header, 5, header, 9. A
+            // null list and an empty list both put nothing on the wire, and the reader cannot tell
+            // them apart.
+            foreach (var __record in __args)
+            {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(__record, writer);
+            }
+        }
+
+        global::System.Collections.Generic.List<Packet.RoomPlayerData> players = obj.players;
+        if (players != null)
+        {
+            var __args = players;
+            foreach (var __record in __args)
+            {
+                // Each player is written as its own length-delimited sub-message under field 8, in
+                // list order. The reader appends in that same order.
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+                var subItemToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(__record, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
+            }
+
+        }
+
+        // cleartype is field 9 even though it is written after the lists. The wire keys fields by
+        // number, not by position.
+        uint cleartype = obj.cleartype;
+        if (cleartype != default(uint))
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteUInt32(cleartype, writer);
+        }
+    }
+
+    private static Packet.JoinRoomAns Read(Packet.JoinRoomAns obj, ProtoBuf.ProtoReader reader)
+    {
+        int num;
+        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                uint x1 = reader.ReadUInt32();
+                obj.result = x1;
+                break;
+            case 2:
+                uint x2 = reader.ReadUInt32();
+                obj.roomid = x2;
+                break;
+            case 3:
+                uint x3 = reader.ReadUInt32();
+                obj.stageid = x3;
+                break;
+            case 4:
+                uint x4 = reader.ReadUInt32();
+                obj.gametype = x4;
+                break;
+            case 5:
+                string x5 = reader.ReadString();
+                if (x5 != null)
+                {
+                    obj.roomname = x5;
+                }
+                break;
+            case 6:
+                uint x6 = reader.ReadUInt32();
+                obj.blessingbuffstep = x6;
+                break;
+            case 7:
+                global::System.Collections.Generic.List<uint> x7 = obj.blessingbuffperformingid;
+                var x7_ = x7;
+                // A fresh list is created only when obj has none. Reading [5, 9] into an object
+                // already holding [1] gives [1, 5, 9].
+                if (x7 == null) x7 = new global::System.Collections.Generic.List<uint>();
+                // Field 7 is accepted in both list encodings. Packed is one length-delimited block
+                // of varints. Unpacked is one header per value. Write always emits the unpacked
+                // form, but a peer may send either, so neither branch can be dropped.
+                if (reader.WireType == global::ProtoBuf.WireType.String)
+                {
+                    var blessingbuffperformingid_ = x7;
+                    var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    // HasSubValue turns false at the end of the packed block. Every varint inside
+                    // it becomes one list element, and an empty block adds nothing.
+                    while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    blessingbuffperformingid_.Add(reader.ReadUInt32());
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                }
+                else
+                {
+                    // TryReadFieldHeader consumes the following header only when it repeats this
+                    // field number, so a run of consecutive field-7 values is read in one pass.
+                    // Any other header is left for the outer loop. Field-7 values that are not
+                    // consecutive re-enter this case and append to the same list.
+                    var fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        x7.Add(reader.ReadUInt32());
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                }
+                // When the list already existed, values were appended in place and nothing needs
+                // storing. Only a list created at 872 is assigned back. Either way, incoming
+                // values add to what obj already held rather than replacing it.
+                x7 = x7_ == x7 ? null : x7;
+                if (x7 != null) obj.blessingbuffperformingid = x7;
+                break;
+            case 8:
+                global::System.Collections.Generic.List<Packet.RoomPlayerData> x8 = obj.players;
+                var x8_ = x8;
+                // Players are messages, which cannot be packed, so field 8 has only the
+                // one-header-per-entry form.
+                if (x8 == null) x8 = new global::System.Collections.Generic.List<Packet.RoomPlayerData>();
+                {
+                    var fieldNumber = reader.FieldNumber;
+                    do
+                    {
+                        // Each entry starts from the type's default and is handed to Read. What
+                        // Read returns is what gets added to the list.
+                        var _newitem = default(Packet.RoomPlayerData);
+                        var item = _newitem;
+                        var subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var item_ = Read(item, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
+                        x8.Add(item_);
+                    } while (reader.TryReadFieldHeader(fieldNumber));
+                }
+                // Same rule as field 7: existing players are kept and decoded entries are appended
+                // after them.
+                x8 = x8_ == x8 ? null : x8;
+                if (x8 != null) obj.players = x8;
+                break;
+            case 9:
+                uint x9 = reader.ReadUInt32();
+                obj.cleartype = x9;
+                break;
+            default:
+                reader.SkipField();
+                break;
+        }
+        return obj;
+    }
+}
+
+#pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -1,0 +1,60 @@
+using Serializer = PBSerializer2;
+
+
+public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// These wrappers share one shape: they take the target as a plain object (or null) and hand it
+    /// to the typed Read overload for one message type. The shared (object, ProtoReader) -&gt;
+    /// object signature lets a caller dispatch on the message type without naming the concrete
+    /// class. The result comes back boxed as object. If obj is not null, it must be an instance of
+    /// the exact message type named in that wrapper. Any other type makes the cast throw
+    /// InvalidCastException before any bytes are read.
+    /// </summary>
+    internal static object _38(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.MonSpawnStartMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.MonSpawnStartMsgDataBc), reader); }
+    /// <summary>
+    /// Every wrapper from here to the last one repeats the pattern above with only the type
+    /// changed. A new message type needs its own wrapper and a matching Read overload in the same
+    /// form.
+    /// </summary>
+    internal static object _39(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.MoveMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.MoveMsgDataBc), reader); }
+    internal static object _40(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.MoveToMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.MoveToMsgDataBc), reader); }
+    internal static object _41(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.MultiShotMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.MultiShotMsgDataBc), reader); }
+    internal static object _42(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.NearAttackMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.NearAttackMsgDataBc), reader); }
+    internal static object _43(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.PhoenixBombMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.PhoenixBombMsgDataBc), reader); }
+    internal static object _44(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.PoisonBallMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.PoisonBallMsgDataBc), reader); }
+    internal static object _45(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.PowerSlashMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.PowerSlashMsgDataBc), reader); }
+    internal static object _46(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RebirthMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RebirthMsgDataBc), reader); }
+    /// <summary>
+    /// This wrapper and the next read relay-level envelope types rather than combat or movement
+    /// events. They still follow the same cast-or-default rule.
+    /// </summary>
+    internal static object _47(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RelayDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RelayDataBc), reader); }
+    internal static object _48(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RelayFlush)obj, reader) : Serializer.Read(default(global::RelayPacket.RelayFlush), reader); }
+    internal static object _49(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RemoveAllBuffMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RemoveAllBuffMsgDataBc), reader); }
+    internal static object _50(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RemoveAllDebuffMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RemoveAllDebuffMsgDataBc), reader); }
+    internal static object _51(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RemoveBuffListMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RemoveBuffListMsgDataBc), reader); }
+    internal static object _52(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RemoveBuffMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RemoveBuffMsgDataBc), reader); }
+    internal static object _53(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RemoveDebuffListMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RemoveDebuffListMsgDataBc), reader); }
+    internal static object _54(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RemoveDebuffMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RemoveDebuffMsgDataBc), reader); }
+    internal static object _55(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RepeatAttackMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RepeatAttackMsgDataBc), reader); }
+    internal static object _56(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RotRepeatAttackMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RotRepeatAttackMsgDataBc), reader); }
+    internal static object _57(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RushAttackMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RushAttackMsgDataBc), reader); }
+    internal static object _58(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.RushMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.RushMsgDataBc), reader); }
+    internal static object _59(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.ShadowDanceMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.ShadowDanceMsgDataBc), reader); }
+    internal static object _60(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.ShockWaveMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.ShockWaveMsgDataBc), reader); }
+    internal static object _61(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.ShootAttackMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.ShootAttackMsgDataBc), reader); }
+    internal static object _62(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.SpellSkillMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.SpellSkillMsgDataBc), reader); }
+    internal static object _63(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.ThunderStormMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.ThunderStormMsgDataBc), reader); }
+    internal static object _64(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.TrigActionMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.TrigActionMsgDataBc), reader); }
+    internal static object _65(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.TurnMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.TurnMsgDataBc), reader); }
+    internal static object _66(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.WhirlWindAttackMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.WhirlWindAttackMsgDataBc), reader); }
+    internal static object _67(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.WhirlWindMoveMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.WhirlWindMoveMsgDataBc), reader); }
+    internal static object _68(object obj, global::ProtoBuf.ProtoReader reader) { return obj != null ? Serializer.Read((global::RelayPacket.WhirlWindMsgDataBc)obj, reader) : Serializer.Read(default(global::RelayPacket.WhirlWindMsgDataBc), reader); }
+
+    /// <summary>
+    /// This constructor takes no arguments and sets nothing. The readers above are static and can
+    /// be called without an instance.
+    /// </summary>
+    public PBSerializer2() {
+    }
+}

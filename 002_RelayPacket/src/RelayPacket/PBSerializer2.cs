@@ -1,0 +1,858 @@
+using pbc=global::ProtoBuf;
+using pbcl=global::ProtoBuf.Meta;
+using st=global::System;
+using stc=global::System.Collections;
+using scg=global::System.Collections.Generic;
+namespace RelayPacket {
+
+public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
+  #pragma warning disable 1591, 0612
+  /// <summary>
+  /// Decodes a war-cry message. Fields can arrive in any order. A field that is absent from the
+  /// stream leaves the matching member of instanceValue as it was, so a reused instance keeps its
+  /// old values for any field the sender left out.
+  /// </summary>
+  private static global::RelayPacket.CryOfWarriorMsgDataBc Read(global::RelayPacket.CryOfWarriorMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    // ReadFieldHeader returns zero at the end of the current message or sub-message, which ends
+    // the loop.
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          // Unknown field numbers are skipped rather than rejected. A newer sender can add fields
+          // without breaking this reader, as long as existing numbers keep their meaning and wire
+          // type.
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          // Only a present string replaces the member. If field 2 appears twice, the last value
+          // wins.
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          // The read starts from the current vector rather than a fresh one. If field 4 arrives
+          // twice, the second occurrence merges into the first component by component: a component
+          // missing from the second copy keeps its earlier value.
+          tmpref = instanceValue.dir;
+          // StartSubItem reads the length prefix and limits the nested read to those bytes.
+          // EndSubItem must be paired with the same token, or the outer loop will read from the
+          // wrong position.
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          // The result is assigned back because Read returns the vector it filled. This line is
+          // what actually stores it in the message.
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a curse message. Scalars and strings equal to their defaults (zero, null) are omitted
+  /// entirely, so the reader sees them as absent and keeps whatever the target instance already
+  /// holds.
+  /// </summary>
+  private static void Write(global::RelayPacket.CurseMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    // A cmd of zero is never sent. A receiver cannot tell zero apart from a missing command, so
+    // zero should not be used as a real command code. A negative cmd is written as a ten-byte
+    // varint.
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    // A null sender is omitted, while an empty string is still written as a header plus a zero
+    // length.
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    // Vectors are written unconditionally, unlike the scalars. An all-zero vector still costs two
+    // bytes: a field header and an empty length-prefixed body. This means dir and pos are always
+    // present on the wire.
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    // The header must use WireType.String, because the nested vector is sent as a length-delimited
+    // block. Changing this wire type without changing the reader would make it misparse the field.
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    // StartSubItem reserves room for the length, and EndSubItem back-fills it once the vector has
+    // been written. Nothing else may be written for this message between the two calls.
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+  }
+  /// <summary>
+  /// Decodes a curse message. The field layout matches the curse writer above: 1 cmd, 2 sender, 3
+  /// receiver, 4 dir, 5 pos.
+  /// </summary>
+  private static global::RelayPacket.CurseMsgDataBc Read(global::RelayPacket.CurseMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.dir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+      }
+    }
+    return instanceValue;
+  }
+  /// <summary>
+  /// Encodes a 3D vector as up to three fixed 4-byte floats. Each non-zero component costs 5 bytes
+  /// (1 header byte plus 4 data bytes), so a full vector body is 15 bytes and an all-zero one is 0
+  /// bytes.
+  /// </summary>
+  private static void Write(global::RelayPacket.cVector3 instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    float val;
+    // Zero components are skipped. Negative zero compares equal to zero, so it is dropped and
+    // reads back as whatever the target already holds. NaN is not equal to zero, so it is written.
+    if ((val = instanceValue.x) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
+    }
+    if ((val = instanceValue.y) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
+    }
+    if ((val = instanceValue.z) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
+    }
+  }
+  /// <summary>
+  /// Decodes a vector, filling only the components present. Omitted components keep their incoming
+  /// value, which is how zeros survive a round trip when the target starts at zero.
+  /// </summary>
+  private static global::RelayPacket.cVector3 Read(global::RelayPacket.cVector3 instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          // Fixed32 components are read back bit for bit, so a float sent by the writer returns
+          // unchanged.
+          instanceValue.x = source.ReadSingle();
+          break;
+        case 2:
+          instanceValue.y = source.ReadSingle();
+          break;
+        case 3:
+          instanceValue.z = source.ReadSingle();
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a dash attack. It uses the shared layout for fields 1 to 5, plus targetPos as field 6,
+  /// which is always written even when it is zero.
+  /// </summary>
+  private static void Write(global::RelayPacket.DashAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    // Field 6 here is a vector, whereas in the debuff and electric wind messages field 6 is a
+    // float. Field numbers are only meaningful per message type, so a payload must be decoded with
+    // its own type's reader.
+    tmpref = instanceValue.targetPos;
+    pbc::ProtoWriter.WriteFieldHeader(6, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+  }
+  /// <summary>
+  /// Decodes a dash attack, including targetPos on field 6. A missing field 6 leaves targetPos
+  /// untouched.
+  /// </summary>
+  private static global::RelayPacket.DashAttackMsgDataBc Read(global::RelayPacket.DashAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.dir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+        case 6:
+          tmpref = instanceValue.targetPos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.targetPos = tmpref;
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a debuff. This message carries no vectors, so every field is optional on the wire, and
+  /// a debuff with all-default values encodes to zero bytes.
+  /// </summary>
+  private static void Write(global::RelayPacket.DebuffMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    // A debuffId of zero is indistinguishable from a missing one after decoding.
+    if ((val = instanceValue.debuffId) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    float fltValue;
+    // time, value and value2 are each sent only when non-zero. A zero duration or a zero strength
+    // is therefore never on the wire, and it reads back as the target's existing value.
+    if ((fltValue = instanceValue.time) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+    }
+    if ((fltValue = instanceValue.value) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+    }
+    if ((fltValue = instanceValue.value2) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+    }
+    bool boolValue;
+    // isBlock is written only when true. False is conveyed by absence, so a reused instance that
+    // already holds true would stay true after decoding a message where it is false.
+    if ((boolValue = instanceValue.isBlock) == true)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(boolValue, writer);
+    }
+  }
+  /// <summary>
+  /// Decodes a debuff. Fields 4 to 8 map to debuffId, time, value, value2 and isBlock, and each
+  /// must keep the wire type used by the writer.
+  /// </summary>
+  private static global::RelayPacket.DebuffMsgDataBc Read(global::RelayPacket.DebuffMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          instanceValue.debuffId = source.ReadInt32();
+          break;
+        case 5:
+          instanceValue.time = source.ReadSingle();
+          break;
+        case 6:
+          instanceValue.value = source.ReadSingle();
+          break;
+        case 7:
+          instanceValue.value2 = source.ReadSingle();
+          break;
+        case 8:
+          // ReadBoolean accepts the varint written by WriteBoolean, and any non-zero value counts
+          // as true.
+          instanceValue.isBlock = source.ReadBoolean();
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a death message with the shared five-field layout. dir and pos are always present.
+  /// </summary>
+  private static void Write(global::RelayPacket.DieMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+  }
+  /// <summary>
+  /// Decodes a death message. The layout is the same as the curse and war-cry readers.
+  /// </summary>
+  private static global::RelayPacket.DieMsgDataBc Read(global::RelayPacket.DieMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.dir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a dropped-shot attack. Unlike the other messages, field 4 is pos and field 5 is
+  /// targetPos, with no dir, so copying field numbers from a sibling message would swap meanings.
+  /// </summary>
+  private static void Write(global::RelayPacket.DropBulletAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.targetPos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    // skillIdx is written last as field 6 and only when non-zero. Index zero therefore arrives as
+    // absent and relies on the target's default.
+    if ((val = instanceValue.skillIdx) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+  }
+  /// <summary>
+  /// Decodes a dropped-shot attack. Field 4 goes into pos and field 5 into targetPos, mirroring the
+  /// writer.
+  /// </summary>
+  private static global::RelayPacket.DropBulletAttackMsgDataBc Read(global::RelayPacket.DropBulletAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.targetPos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.targetPos = tmpref;
+          break;
+        case 6:
+          instanceValue.skillIdx = source.ReadInt32();
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a wind move. moveDir on field 6 is a third always-written vector, so the smallest
+  /// encoding carries three two-byte empty vector fields.
+  /// </summary>
+  private static void Write(global::RelayPacket.ElectricWindMoveMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.moveDir;
+    pbc::ProtoWriter.WriteFieldHeader(6, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+  }
+  /// <summary>
+  /// Decodes a wind move. A repeated vector field merges into the existing value, as in the other
+  /// readers.
+  /// </summary>
+  private static global::RelayPacket.ElectricWindMoveMsgDataBc Read(global::RelayPacket.ElectricWindMoveMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.dir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+        case 6:
+          tmpref = instanceValue.moveDir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.moveDir = tmpref;
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes a wind attack. timeMax on field 6 is a float, sent only when non-zero.
+  /// </summary>
+  private static void Write(global::RelayPacket.ElectricWindMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    float fltValue;
+    // A timeMax of zero is omitted, so the reader cannot distinguish "no limit given" from zero.
+    if ((fltValue = instanceValue.timeMax) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+    }
+  }
+  /// <summary>
+  /// Decodes a wind attack. Field 6 must be read as a single-precision float to match the Fixed32
+  /// header written above.
+  /// </summary>
+  private static global::RelayPacket.ElectricWindMsgDataBc Read(global::RelayPacket.ElectricWindMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.dir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+        case 6:
+          instanceValue.timeMax = source.ReadSingle();
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes an energy attack with only the shared fields 1 to 5. There are no skill values.
+  /// </summary>
+  private static void Write(global::RelayPacket.EnergyBallMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+  }
+  /// <summary>
+  /// Decodes an energy attack. The layout is identical to the death and curse readers, so the
+  /// payload alone does not reveal which of these types it is. The caller must select the type.
+  /// </summary>
+  private static global::RelayPacket.EnergyBallMsgDataBc Read(global::RelayPacket.EnergyBallMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
+    int num;
+    string tmpString;
+    global::RelayPacket.cVector3 tmpref;
+    pbc::SubItemToken token;
+    while((num = source.ReadFieldHeader()) > 0) {
+      switch(num) {
+        default:
+          source.SkipField();
+          break;
+        case 1:
+          instanceValue.cmd = source.ReadInt32();
+          break;
+        case 2:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.sender = tmpString;
+          break;
+        case 3:
+          if ((tmpString = source.ReadString()) != null)
+            instanceValue.receiver = tmpString;
+          break;
+        case 4:
+          tmpref = instanceValue.dir;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.dir = tmpref;
+          break;
+        case 5:
+          tmpref = instanceValue.pos;
+          token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          instanceValue.pos = tmpref;
+          break;
+      }
+    }
+    return instanceValue;
+  }
+
+  /// <summary>
+  /// Encodes an exit shot. range follows the two vectors as field 6 and is skipped when zero.
+  /// </summary>
+  private static void Write(global::RelayPacket.ExitShotMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    int val;
+    if ((val = instanceValue.cmd) != 0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+    }
+    string tmpString;
+    if ((tmpString = instanceValue.sender) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    if ((tmpString = instanceValue.receiver) != null)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+    }
+    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    tmpref = instanceValue.pos;
+    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
+    float fltValue;
+    // A range of zero is never sent, so a zero range reads back as whatever the target instance
+    // already holds.
+    if ((fltValue = instanceValue.range) != (float)0)
+    {
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+    }
+  }
+}
+}
+#pragma warning restore 1591, 0612
