@@ -418,9 +418,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     num = reader.FieldNumber;
                     do {
                         var tmp395 = tmp385;
-                        // Each element starts from a default vector, so values from earlier
+                        // Each element starts from a new vector, so values from earlier
                         // elements never carry over.
-                        RelayPacket.cVector3 tmp400 = default(RelayPacket.cVector3);
+                        RelayPacket.cVector3 tmp400 = new RelayPacket.cVector3();
                         RelayPacket.cVector3 tmp405 = tmp400;
                         var tmp410 = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 tmp415 = Read(tmp405, reader);
@@ -716,7 +716,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     num = reader.FieldNumber;
                     do {
                         var tmp710 = tmp700;
-                        RelayPacket.cVector3 tmp715 = default(RelayPacket.cVector3);
+                        RelayPacket.cVector3 tmp715 = new RelayPacket.cVector3();
                         RelayPacket.cVector3 tmp720 = tmp715;
                         var tmp725 = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 tmp730 = Read(tmp720, reader);
@@ -744,9 +744,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     num = reader.FieldNumber;
                     do {
                         var tmp760 = tmp750;
-                        // Every position element starts from the default vector before it is
+                        // Every position element starts from a new vector before it is
                         // decoded.
-                        RelayPacket.cVector3 tmp765 = default(RelayPacket.cVector3);
+                        RelayPacket.cVector3 tmp765 = new RelayPacket.cVector3();
                         RelayPacket.cVector3 tmp770 = tmp765;
                         var tmp775 = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 tmp780 = Read(tmp770, reader);

@@ -88,7 +88,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		// already had. A receiver cannot tell an explicit 0 from an absent one.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -187,7 +187,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -276,7 +276,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -365,7 +365,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -455,7 +455,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		uint num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteUInt32(num, dest);
 		}
 		// The data payload is sent as a single string field. A null payload is omitted entirely.
@@ -519,7 +519,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -579,7 +579,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -635,7 +635,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -658,7 +658,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		{
 			foreach (int item in list)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
@@ -706,7 +706,7 @@ public sealed partial class PBSerializer2 : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}
@@ -743,7 +743,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -763,7 +763,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num2 = instance.buffId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -814,7 +814,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -834,7 +834,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		{
 			foreach (int item in list)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
@@ -876,7 +876,7 @@ public sealed partial class PBSerializer2 : TypeModel
 				if (source.WireType == WireType.String)
 				{
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						list.Add(source.ReadInt32());
 					}
@@ -909,7 +909,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;
@@ -928,7 +928,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num2 = instance.debuffId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 	}
@@ -975,7 +975,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int num = instance.cmd;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		string text = instance.sender;

@@ -121,7 +121,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
                 // Header byte is (field << 3) | wire type, so field 1 as Varint is 0x08. cmd = 5
                 // encodes as 0x08 0x05. A negative int32 is sign-extended and takes 10 bytes as a
                 // varint.
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -248,7 +248,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
             int val = instance.cmd;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }
@@ -369,7 +369,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
             int val = instance.cmd;
             if (val != default(int))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(val, dest);
             }
         }

@@ -20,7 +20,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;
@@ -155,7 +155,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;
@@ -272,7 +272,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;
@@ -307,7 +307,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int attackedEffType = obj.attackedEffType;
 		if (attackedEffType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackedEffType, writer);
 		}
 		float attackedEffTime = obj.attackedEffTime;
@@ -319,7 +319,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int attackerType = obj.attackerType;
 		if (attackerType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackerType, writer);
 		}
 	}
@@ -433,7 +433,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;
@@ -480,7 +480,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int attackedEffType = obj.attackedEffType;
 		if (attackedEffType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackedEffType, writer);
 		}
 		float resultHp = obj.resultHp;
@@ -492,7 +492,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int attType = obj.attType;
 		if (attType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attType, writer);
 		}
 		float forceDebuffTime = obj.forceDebuffTime;
@@ -506,13 +506,13 @@ public sealed partial class PBSerializer2 : TypeModel
 		bool flag = obj.isDOG;
 		if (flag)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
 		bool flag2 = obj.isCR;
 		if (flag2)
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag2, writer);
 		}
 		// HPA is field 15, kept separate from resultHp at field 10.
@@ -531,7 +531,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int attackerType = obj.attackerType;
 		if (attackerType != 0)
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackerType, writer);
 		}
 		float admgDebuff = obj.admgDebuff;
@@ -728,7 +728,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;
@@ -756,7 +756,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int attackIdx = obj.attackIdx;
 		if (attackIdx != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(attackIdx, writer);
 		}
 	}
@@ -843,7 +843,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;
@@ -943,7 +943,7 @@ public sealed partial class PBSerializer2 : TypeModel
 		int cmd = obj.cmd;
 		if (cmd != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(cmd, writer);
 		}
 		string sender = obj.sender;

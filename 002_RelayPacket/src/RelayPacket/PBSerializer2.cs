@@ -3,7 +3,6 @@ using pbcl=global::ProtoBuf.Meta;
 using st=global::System;
 using stc=global::System.Collections;
 using scg=global::System.Collections.Generic;
-namespace RelayPacket {
 
 public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   #pragma warning disable 1591, 0612
@@ -49,7 +48,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
           // EndSubItem must be paired with the same token, or the outer loop will read from the
           // wrong position.
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           // The result is assigned back because Read returns the vector it filled. This line is
           // what actually stores it in the message.
@@ -58,7 +57,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
@@ -105,12 +104,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     // StartSubItem reserves room for the length, and EndSubItem back-fills it once the vector has
     // been written. Nothing else may be written for this message between the two calls.
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -141,14 +140,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.dir = tmpref;
           break;
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
@@ -233,12 +232,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     // Field 6 here is a vector, whereas in the debuff and electric wind messages field 6 is a
     // float. Field numbers are only meaningful per message type, so a payload must be decoded with
@@ -246,7 +245,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     tmpref = instanceValue.targetPos;
     pbc::ProtoWriter.WriteFieldHeader(6, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -277,21 +276,21 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.dir = tmpref;
           break;
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
         case 6:
           tmpref = instanceValue.targetPos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.targetPos = tmpref;
           break;
@@ -424,12 +423,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -459,14 +458,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.dir = tmpref;
           break;
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
@@ -500,12 +499,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.targetPos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     // skillIdx is written last as field 6 and only when non-zero. Index zero therefore arrives as
     // absent and relies on the target's default.
@@ -543,14 +542,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
         case 5:
           tmpref = instanceValue.targetPos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.targetPos = tmpref;
           break;
@@ -587,17 +586,17 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.moveDir;
     pbc::ProtoWriter.WriteFieldHeader(6, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -628,21 +627,21 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.dir = tmpref;
           break;
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
         case 6:
           tmpref = instanceValue.moveDir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.moveDir = tmpref;
           break;
@@ -675,12 +674,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     float fltValue;
     // A timeMax of zero is omitted, so the reader cannot distinguish "no limit given" from zero.
@@ -718,14 +717,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.dir = tmpref;
           break;
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
@@ -761,12 +760,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -797,14 +796,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         case 4:
           tmpref = instanceValue.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.dir = tmpref;
           break;
         case 5:
           tmpref = instanceValue.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::RelayPacket.PBSerializer2.Read(tmpref, source);
+          tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           instanceValue.pos = tmpref;
           break;
@@ -837,12 +836,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
     pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
     pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::RelayPacket.PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     float fltValue;
     // A range of zero is never sent, so a zero range reads back as whatever the target instance
@@ -853,6 +852,5 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
     }
   }
-}
 }
 #pragma warning restore 1591, 0612

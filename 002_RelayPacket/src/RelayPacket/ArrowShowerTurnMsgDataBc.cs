@@ -1,0 +1,12 @@
+namespace RelayPacket
+{
+    public class ArrowShowerTurnMsgDataBc
+    {
+        public int cmd;
+        public string sender;
+        public string receiver;
+        public cVector3 dir = new cVector3();
+        public cVector3 pos = new cVector3();
+        public cVector3 turnDir = new cVector3();
+    }
+}

@@ -1,0 +1,11 @@
+namespace RelayPacket
+{
+    public class PowerSlashMsgDataBc
+    {
+        public int cmd;
+        public string sender;
+        public string receiver;
+        public cVector3 dir = new cVector3();
+        public cVector3 pos = new cVector3();
+    }
+}

@@ -1,0 +1,8 @@
+namespace RelayPacket
+{
+    public class RelayDataBc
+    {
+        public uint cmd;
+        public string data;
+    }
+}

@@ -1,0 +1,6 @@
+namespace RelayPacket
+{
+    public class RelayFlush
+    {
+    }
+}

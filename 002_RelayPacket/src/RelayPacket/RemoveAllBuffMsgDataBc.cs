@@ -1,0 +1,9 @@
+namespace RelayPacket
+{
+    public class RemoveAllBuffMsgDataBc
+    {
+        public int cmd;
+        public string sender;
+        public string receiver;
+    }
+}

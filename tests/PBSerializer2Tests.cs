@@ -1,0 +1,116 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using RelayPacket;
+using Xunit;
+
+public class PBSerializer2Tests
+{
+    // cmd 5, sender "a", receiver left null, dir all zero, pos (1, 0, -2).
+    static readonly byte[] MoveBytes =
+    {
+        0x08, 0x05,
+        0x12, 0x01, 0x61,
+        0x22, 0x00,
+        0x2A, 0x0A, 0x0D, 0x00, 0x00, 0x80, 0x3F, 0x1D, 0x00, 0x00, 0x00, 0xC0,
+    };
+
+    static byte[] Encode(object message)
+    {
+        var stream = new MemoryStream();
+        new PBSerializer2().Serialize(stream, message);
+        return stream.ToArray();
+    }
+
+    static T Decode<T>(byte[] bytes, T into = null) where T : class
+    {
+        return (T)new PBSerializer2().Deserialize(new MemoryStream(bytes), into, typeof(T));
+    }
+
+    [Fact]
+    public void EncodesAMessageWithNestedVectors()
+    {
+        var move = new MoveMsgDataBc { cmd = 5, sender = "a" };
+        move.pos.x = 1;
+        move.pos.z = -2;
+        Assert.Equal(MoveBytes, Encode(move));
+    }
+
+    [Fact]
+    public void DecodesIntoANewAndIntoAnExistingInstance()
+    {
+        MoveMsgDataBc fresh = Decode<MoveMsgDataBc>(MoveBytes);
+        Assert.Equal(5, fresh.cmd);
+        Assert.Equal("a", fresh.sender);
+        Assert.Null(fresh.receiver);
+        Assert.Equal((1f, 0f, -2f), (fresh.pos.x, fresh.pos.y, fresh.pos.z));
+
+        var existing = new MoveMsgDataBc { cmd = 9, receiver = "kept" };
+        existing.pos.y = 7;
+        existing.dir.x = 3;
+        Assert.Same(existing, Decode(MoveBytes, existing));
+        Assert.Equal((5, "a", "kept"), (existing.cmd, existing.sender, existing.receiver));
+        Assert.Equal((1f, 7f, -2f), (existing.pos.x, existing.pos.y, existing.pos.z));
+        Assert.Equal(3f, existing.dir.x);
+    }
+
+    class NotAMessage { }
+
+    [Fact]
+    public void KnowsOnlyItsRegisteredTypes()
+    {
+        var model = new PBSerializer2();
+        Assert.True(model.IsDefined(typeof(MoveMsgDataBc)));
+        Assert.True(model.IsDefined(typeof(RelayFlush)));
+        Assert.False(model.IsDefined(typeof(NotAMessage)));
+        Assert.Throws<InvalidOperationException>(() => model.Serialize(new MemoryStream(), new NotAMessage()));
+    }
+
+    [Fact]
+    public void WritesNoZeroOrNullButAlwaysWritesVectors()
+    {
+        Assert.Empty(Encode(new RemoveBuffListMsgDataBc { buffIds = new List<int>() }));
+        Assert.Empty(Encode(new BuffMsgDataBc()));
+        Assert.Equal(new byte[] { 0x22, 0x00, 0x2A, 0x00 }, Encode(new MoveMsgDataBc()));
+    }
+
+    [Theory]
+    [InlineData(new byte[] { 0x20, 0x01, 0x20, 0x02, 0x20, 0x7F })]
+    [InlineData(new byte[] { 0x22, 0x03, 0x01, 0x02, 0x7F })]
+    public void ReadsRepeatedIntsPackedAndUnpacked(byte[] field4)
+    {
+        Assert.Equal(new List<int> { 1, 2, 127 }, Decode<RemoveBuffListMsgDataBc>(field4).buffIds);
+        Assert.Equal(new List<int> { 1, 2, 127 }, Decode<RemoveDebuffListMsgDataBc>(field4).debuffIds);
+    }
+
+    [Fact]
+    public void SkipsUnknownFields()
+    {
+        // field 9 varint, field 10 string, field 11 fixed32, then cmd 5
+        byte[] bytes = { 0x48, 0x96, 0x01, 0x52, 0x02, 0x61, 0x62, 0x5D, 1, 2, 3, 4, 0x08, 0x05 };
+        Assert.Equal(5, Decode<MoveMsgDataBc>(bytes).cmd);
+        Assert.Equal(5u, Decode<RelayDataBc>(bytes).cmd);
+        Assert.NotNull(Decode<RelayFlush>(bytes));
+    }
+
+    [Fact]
+    public void AppendsToTheListsOfAnExistingInstance()
+    {
+        var ids = new RemoveBuffListMsgDataBc { buffIds = new List<int> { 9 } };
+        Decode(new byte[] { 0x20, 0x01 }, ids);
+        Assert.Equal(new List<int> { 9, 1 }, ids.buffIds);
+
+        var source = new CreateMultiBulletMsgDataBc
+        {
+            dirs = new List<cVector3> { new cVector3 { x = 1 }, new cVector3 { y = 2 } },
+            positions = new List<cVector3> { new cVector3 { z = 3 } },
+        };
+        var bullets = new CreateMultiBulletMsgDataBc { dirs = new List<cVector3> { new cVector3 { z = 8 } } };
+        List<cVector3> dirs = bullets.dirs;
+        Decode(Encode(source), bullets);
+        Assert.Same(dirs, bullets.dirs);
+        Assert.Equal(new[] { 8f, 0f, 0f }, bullets.dirs.ConvertAll(v => v.z));
+        Assert.Equal(new[] { 0f, 1f, 0f }, bullets.dirs.ConvertAll(v => v.x));
+        Assert.Equal(3f, Assert.Single(bullets.positions).z);
+    }
+}
