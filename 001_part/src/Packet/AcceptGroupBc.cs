@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class AcceptGroupBc
+    {
+        public uint roomid;
+        public GroupMemberInfo info = new GroupMemberInfo();
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class AcceptGroupReq
+    {
+        public uint acctid;
+        public uint roomid;
+    }
+}

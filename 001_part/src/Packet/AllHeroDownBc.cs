@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class AllHeroDownBc
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class AllHeroDownReq
+    {
+        public uint result;
+    }
+}

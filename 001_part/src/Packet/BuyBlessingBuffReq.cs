@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class BuyBlessingBuffReq
+    {
+        public uint acctid;
+        public uint buffstep;
+        public uint moneytype;
+    }
+}

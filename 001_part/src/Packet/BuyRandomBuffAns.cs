@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class BuyRandomBuffAns
+    {
+        public uint buffid;
+        public uint goldamt;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class BuyRandomBuffBc
+    {
+        public uint acctid;
+        public uint buffid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class BuyRandomBuffReq
+    {
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeChannelReq
+    {
+        public uint channelid;
+        public string nickname;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeCharacterAns
+    {
+        public uint result;
+    }
+}

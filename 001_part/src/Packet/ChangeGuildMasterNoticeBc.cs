@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeGuildMasterNoticeBc
+    {
+        public uint guildid;
+        public string guildmaster;
+    }
+}

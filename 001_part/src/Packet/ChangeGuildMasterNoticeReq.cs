@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeGuildMasterNoticeReq
+    {
+        public uint guildid;
+        public string guildmaster;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeGuildNameNoticeBc
+    {
+        public uint guildid;
+        public string guildnm;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeGuildNameNoticeReq
+    {
+        public uint guildid;
+        public string guildnm;
+    }
+}

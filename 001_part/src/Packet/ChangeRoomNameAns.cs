@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class ChangeRoomNameAns
+    {
+        public uint result;
+        public uint roomid;
+        public string roomname;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeRoomNameBc
+    {
+        public uint roomid;
+        public string roomname;
+    }
+}

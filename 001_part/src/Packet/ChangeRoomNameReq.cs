@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeRoomNameReq
+    {
+        public uint roomid;
+        public string roomname;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeStageBc
+    {
+        public uint stageid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeStageClearBc
+    {
+        public uint type;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeStageClearReq
+    {
+        public uint type;
+    }
+}

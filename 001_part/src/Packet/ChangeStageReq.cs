@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeStageReq
+    {
+        public uint stageid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeTownAns
+    {
+        public uint result;
+        public uint townid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeTownReq
+    {
+        public uint townid;
+    }
+}

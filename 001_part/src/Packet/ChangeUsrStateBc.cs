@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChangeUsrStateBc
+    {
+        public uint acctid;
+        public uint state;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ChangeUsrStateReq
+    {
+        public uint state;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChannelChattingAns
+    {
+        public string message;
+        public string nickname;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ChannelChattingReq
+    {
+        public string message;
+        public string nickname;
+    }
+}

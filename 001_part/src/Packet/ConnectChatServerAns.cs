@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ConnectChatServerAns
+    {
+        public uint channelid;
+        public string nickname;
+    }
+}

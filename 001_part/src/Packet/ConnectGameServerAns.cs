@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ConnectGameServerAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ConnectPvpServerAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ConnectTownServerAns
+    {
+        public uint result;
+    }
+}

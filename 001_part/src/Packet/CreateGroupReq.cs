@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class CreateGroupReq
+    {
+        public string roomname;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class DeportRoomAns
+    {
+        public uint result;
+        public uint roomid;
+    }
+}

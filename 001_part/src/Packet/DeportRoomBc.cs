@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class DeportRoomBc
+    {
+        public uint roomid;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class DeportRoomInf
+    {
+        public uint roomid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class DisbandGroupAns
+    {
+        public uint result;
+        public uint roomid;
+    }
+}

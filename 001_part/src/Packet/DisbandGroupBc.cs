@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class DisbandGroupBc
+    {
+        public uint roomid;
+    }
+}

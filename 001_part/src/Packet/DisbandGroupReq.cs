@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class DisbandGroupReq
+    {
+        public uint roomid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class DisbandGuildNoticeAns
+    {
+        public uint guildid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class DisbandGuildNoticeReq
+    {
+        public uint guildid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class DuplicateLoginAns
+    {
+        public uint type;
+        public string message;
+    }
+}

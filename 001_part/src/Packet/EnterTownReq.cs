@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class EnterTownReq
+    {
+        public uint townid;
+    }
+}

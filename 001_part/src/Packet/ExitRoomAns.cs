@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ExitRoomAns
+    {
+        public uint roomid;
+        public uint acctid;
+    }
+}

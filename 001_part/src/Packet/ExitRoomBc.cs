@@ -1,0 +1,10 @@
+namespace Packet
+{
+    public class ExitRoomBc
+    {
+        public uint acctid;
+        public uint roomid;
+        public uint hostid;
+        public uint superpeerid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ExitRoomReq
+    {
+        public uint roomid;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ExitTownAns
+    {
+        public uint result;
+        public uint state;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ExitTownBc
+    {
+        public uint state;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ExitTownReq
+    {
+        public uint state;
+    }
+}

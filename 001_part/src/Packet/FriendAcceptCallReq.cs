@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class FriendAcceptCallReq
+    {
+        public tRFriendData info = new tRFriendData();
+        public string nickname;
+        public uint expiredtm;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class FriendRejectCallAns
+    {
+        public string rejectednickname;
+    }
+}

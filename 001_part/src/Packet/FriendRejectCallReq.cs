@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class FriendRejectCallReq
+    {
+        public string rejectednickname;
+    }
+}

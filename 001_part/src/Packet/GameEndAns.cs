@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GameEndAns
+    {
+        public uint stageid;
+        public uint roomid;
+    }
+}

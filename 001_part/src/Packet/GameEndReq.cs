@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GameEndReq
+    {
+        public uint stageid;
+        public uint result;
+    }
+}

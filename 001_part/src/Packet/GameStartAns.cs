@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GameStartAns
+    {
+        public uint roomid;
+        public uint stageid;
+    }
+}

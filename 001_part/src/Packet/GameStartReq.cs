@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GameStartReq
+    {
+        public uint stageid;
+        public uint gametype;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GroupChatAns
+    {
+        public uint result;
+        public uint roomid;
+    }
+}

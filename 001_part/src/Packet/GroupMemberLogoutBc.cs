@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GroupMemberLogoutBc
+    {
+        public uint acctid;
+        public uint roomid;
+    }
+}

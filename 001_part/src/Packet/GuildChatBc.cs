@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GuildChatBc
+    {
+        public string nickname;
+        public string message;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GuildChatReq
+    {
+        public uint guildid;
+        public string message;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class GuildSkillList
+    {
+        public uint skillcd;
+        public uint skilllvl;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class HeartBeatAns
+    {
+        public uint result;
+    }
+}

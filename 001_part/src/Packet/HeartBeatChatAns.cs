@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class HeartBeatChatAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class HeartBeatChatReq
+    {
+        public uint acctid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class HeartBeatReq
+    {
+        public uint acctid;
+    }
+}

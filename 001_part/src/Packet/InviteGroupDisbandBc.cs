@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class InviteGroupDisbandBc
+    {
+        public uint roomid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class KickPlayerBc
+    {
+        public uint type;
+        public string message;
+    }
+}

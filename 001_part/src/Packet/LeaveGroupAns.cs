@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class LeaveGroupAns
+    {
+        public uint result;
+        public uint roomid;
+    }
+}

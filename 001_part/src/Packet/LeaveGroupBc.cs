@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class LeaveGroupBc
+    {
+        public uint acctid;
+        public uint roomid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class LeaveGroupReq
+    {
+        public uint roomid;
+    }
+}

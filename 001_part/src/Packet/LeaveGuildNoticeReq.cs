@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class LeaveGuildNoticeReq
+    {
+        public uint guildid;
+    }
+}

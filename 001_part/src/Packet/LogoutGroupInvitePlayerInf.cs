@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class LogoutGroupInvitePlayerInf
+    {
+        public uint acctid;
+        public uint roomid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class MatchingStartAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class MatchingStartReq
+    {
+        public uint stageid;
+        public uint gametype;
+    }
+}

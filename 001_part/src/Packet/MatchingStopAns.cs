@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class MatchingStopAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class MatchingStopReq
+    {
+        public uint roomid;
+    }
+}

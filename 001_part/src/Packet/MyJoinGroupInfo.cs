@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Packet
+{
+    public class MyJoinGroupInfo
+    {
+        public List<GroupInfo> roominfo;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class NoticeAllBc
+    {
+        public string message;
+    }
+}

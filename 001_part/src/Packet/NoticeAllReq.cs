@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class NoticeAllReq
+    {
+        public string message;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class NoticeMatchingBc
+    {
+        public uint onoff;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class NoticeReq
+    {
+        public string msg1;
+        public string msg2;
+    }
+}

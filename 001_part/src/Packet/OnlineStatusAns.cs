@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class OnlineStatusAns
+    {
+        public uint online;
+        public string nickname;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PVEGameReadyAns
+    {
+        public uint result;
+        public uint state;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PVEGameReadyBc
+    {
+        public uint acctid;
+        public uint state;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PVEGameReadyReq
+    {
+        public uint acctid;
+        public uint state;
+    }
+}

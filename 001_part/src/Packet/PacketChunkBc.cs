@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PacketChunkBc
+    {
+        public string data;
+    }
+}

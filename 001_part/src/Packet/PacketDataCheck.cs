@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PacketDataCheck
+    {
+        public uint type;
+        public string data;
+    }
+}

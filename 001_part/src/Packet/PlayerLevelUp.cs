@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PlayerLevelUp
+    {
+        public uint level;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPChangeHost
+    {
+        public uint roomid;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class PvPChatRoomBc
+    {
+        public string nickname;
+        public string message;
+        public uint emoticon;
+    }
+}

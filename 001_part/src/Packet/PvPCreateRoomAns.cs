@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPCreateRoomAns
+    {
+        public uint roomid;
+        public uint gametype;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPCreateRoomReq
+    {
+        public uint gametype;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPExitRoomAns
+    {
+        public uint roomid;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPExitRoomReq
+    {
+        public uint roomid;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class PvPGameEndAns
+    {
+        public uint gametype;
+        public uint roomid;
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPGameStartAns
+    {
+        public uint roomid;
+        public uint gametype;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPGameStartReq
+    {
+        public uint gametype;
+    }
+}

@@ -1,0 +1,20 @@
+namespace Packet
+{
+    public class PvPJoinRoomBc
+    {
+        public uint roomid;
+        public uint acctid;
+        public uint job;
+        public uint level;
+        public uint pf;
+        public uint plvl;
+        public string name;
+        public string picspath;
+        public uint randombuffid;
+        public uint guildmark1;
+        public uint guildmark2;
+        public string guildname;
+        public uint headcd;
+        public uint facecd;
+    }
+}

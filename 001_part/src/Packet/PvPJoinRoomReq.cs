@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPJoinRoomReq
+    {
+        public uint roomid;
+        public uint gametype;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPPrivateMatchingReq
+    {
+        public uint gametype;
+    }
+}

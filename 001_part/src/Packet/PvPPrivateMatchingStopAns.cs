@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPPrivateMatchingStopAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPPrivateMatchingStopReq
+    {
+        public uint roomid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPReviveReq
+    {
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPTeamData
+    {
+        public uint acctid;
+        public uint score;
+    }
+}

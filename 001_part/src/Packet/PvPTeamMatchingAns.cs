@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPTeamMatchingAns
+    {
+        public uint result;
+    }
+}

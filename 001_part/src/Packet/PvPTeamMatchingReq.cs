@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class PvPTeamMatchingReq
+    {
+        public uint gametype;
+        public uint matchtype;
+    }
+}

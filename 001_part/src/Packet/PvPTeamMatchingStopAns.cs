@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPTeamMatchingStopAns
+    {
+        public uint result;
+    }
+}

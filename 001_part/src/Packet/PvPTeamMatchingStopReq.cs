@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class PvPTeamMatchingStopReq
+    {
+        public uint roomid;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ReGameStartReq
+    {
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class RefusalGroupAns
+    {
+        public uint result;
+        public uint roomid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class RefusalGroupReq
+    {
+        public uint acctid;
+        public uint roomid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class ReservedExitRoomBc
+    {
+        public uint flag;
+        public uint acctid;
+    }
+}

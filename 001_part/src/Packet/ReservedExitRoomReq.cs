@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ReservedExitRoomReq
+    {
+        public uint flag;
+    }
+}

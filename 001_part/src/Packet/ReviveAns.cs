@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ReviveAns
+    {
+        public uint result;
+    }
+}

@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class ReviveReq
+    {
+        public string revivednm;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class SkillList
+    {
+        public uint skillcd;
+        public uint skilllvl;
+    }
+}

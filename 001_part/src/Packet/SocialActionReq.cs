@@ -1,0 +1,10 @@
+namespace Packet
+{
+    public class SocialActionReq
+    {
+        public int gtime;
+        public cVector3 dir = new cVector3();
+        public cVector3 pos = new cVector3();
+        public uint action;
+    }
+}

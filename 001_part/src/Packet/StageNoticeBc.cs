@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Packet
+{
+    public class StageNoticeBc
+    {
+        public List<uint> acctlists;
+    }
+}

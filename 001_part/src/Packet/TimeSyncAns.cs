@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class TimeSyncAns
+    {
+        public float ltime;
+        public int gtime;
+        public long serverTime;
+    }
+}

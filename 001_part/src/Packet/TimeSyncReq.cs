@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class TimeSyncReq
+    {
+        public float ltime;
+        public int gtime;
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Packet
+{
+    public class TownListAns
+    {
+        public List<TownInfo> townlists;
+    }
+}

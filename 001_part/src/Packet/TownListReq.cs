@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class TownListReq
+    {
+        public uint acctid;
+    }
+}

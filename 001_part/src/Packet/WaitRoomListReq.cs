@@ -1,0 +1,7 @@
+namespace Packet
+{
+    public class WaitRoomListReq
+    {
+        public uint acctid;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class WhisperChattingReq
+    {
+        public string message;
+        public string nickname;
+    }
+}

@@ -1,0 +1,9 @@
+namespace Packet
+{
+    public class cVector3
+    {
+        public float x;
+        public float y;
+        public float z;
+    }
+}

@@ -1,0 +1,8 @@
+namespace Packet
+{
+    public class tEventData
+    {
+        public uint id;
+        public uint sec;
+    }
+}
