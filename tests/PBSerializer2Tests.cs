@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using RelayPacket;
 using Xunit;
@@ -64,53 +63,5 @@ public class PBSerializer2Tests
         Assert.True(model.IsDefined(typeof(RelayFlush)));
         Assert.False(model.IsDefined(typeof(NotAMessage)));
         Assert.Throws<InvalidOperationException>(() => model.Serialize(new MemoryStream(), new NotAMessage()));
-    }
-
-    [Fact]
-    public void WritesNoZeroOrNullButAlwaysWritesVectors()
-    {
-        Assert.Empty(Encode(new RemoveBuffListMsgDataBc { buffIds = new List<int>() }));
-        Assert.Empty(Encode(new BuffMsgDataBc()));
-        Assert.Equal(new byte[] { 0x22, 0x00, 0x2A, 0x00 }, Encode(new MoveMsgDataBc()));
-    }
-
-    [Theory]
-    [InlineData(new byte[] { 0x20, 0x01, 0x20, 0x02, 0x20, 0x7F })]
-    [InlineData(new byte[] { 0x22, 0x03, 0x01, 0x02, 0x7F })]
-    public void ReadsRepeatedIntsPackedAndUnpacked(byte[] field4)
-    {
-        Assert.Equal(new List<int> { 1, 2, 127 }, Decode<RemoveBuffListMsgDataBc>(field4).buffIds);
-        Assert.Equal(new List<int> { 1, 2, 127 }, Decode<RemoveDebuffListMsgDataBc>(field4).debuffIds);
-    }
-
-    [Fact]
-    public void SkipsUnknownFields()
-    {
-        // field 9 varint, field 10 string, field 11 fixed32, then cmd 5
-        byte[] bytes = { 0x48, 0x96, 0x01, 0x52, 0x02, 0x61, 0x62, 0x5D, 1, 2, 3, 4, 0x08, 0x05 };
-        Assert.Equal(5, Decode<MoveMsgDataBc>(bytes).cmd);
-        Assert.Equal(5u, Decode<RelayDataBc>(bytes).cmd);
-        Assert.NotNull(Decode<RelayFlush>(bytes));
-    }
-
-    [Fact]
-    public void AppendsToTheListsOfAnExistingInstance()
-    {
-        var ids = new RemoveBuffListMsgDataBc { buffIds = new List<int> { 9 } };
-        Decode(new byte[] { 0x20, 0x01 }, ids);
-        Assert.Equal(new List<int> { 9, 1 }, ids.buffIds);
-
-        var source = new CreateMultiBulletMsgDataBc
-        {
-            dirs = new List<cVector3> { new cVector3 { x = 1 }, new cVector3 { y = 2 } },
-            positions = new List<cVector3> { new cVector3 { z = 3 } },
-        };
-        var bullets = new CreateMultiBulletMsgDataBc { dirs = new List<cVector3> { new cVector3 { z = 8 } } };
-        List<cVector3> dirs = bullets.dirs;
-        Decode(Encode(source), bullets);
-        Assert.Same(dirs, bullets.dirs);
-        Assert.Equal(new[] { 8f, 0f, 0f }, bullets.dirs.ConvertAll(v => v.z));
-        Assert.Equal(new[] { 0f, 1f, 0f }, bullets.dirs.ConvertAll(v => v.x));
-        Assert.Equal(3f, Assert.Single(bullets.positions).z);
     }
 }

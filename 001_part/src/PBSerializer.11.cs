@@ -14,22 +14,22 @@ public sealed partial class PBSerializer : TypeModel {
     // has tag byte (1<<3)|0 = 0x08, and a value of 300 encodes as 0xAC 0x02.
     uint num = _.modeid;
     if (num != 0U) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num, writer);
     }
     uint num2 = _.roomid;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
     uint num3 = _.stageid;
     if (num3 != 0U) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num3, writer);
     }
     uint num4 = _.gametype;
     if (num4 != 0U) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num4, writer);
     }
     string text = _.roomname;
@@ -90,17 +90,17 @@ public sealed partial class PBSerializer : TypeModel {
   private static void Write(global::Packet.RoomPlayerData _, ProtoWriter writer) {
     uint num = _.id;
     if (num != 0U) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num, writer);
     }
     uint num2 = _.job;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
     uint num3 = _.level;
     if (num3 != 0U) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num3, writer);
     }
     string text = _.name;
@@ -110,22 +110,22 @@ public sealed partial class PBSerializer : TypeModel {
     }
     uint num4 = _.ready;
     if (num4 != 0U) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num4, writer);
     }
     uint num5 = _.host;
     if (num5 != 0U) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num5, writer);
     }
     uint num6 = _.pf;
     if (num6 != 0U) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num6, writer);
     }
     uint num7 = _.plvl;
     if (num7 != 0U) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num7, writer);
     }
     string text2 = _.picspath;
@@ -135,17 +135,17 @@ public sealed partial class PBSerializer : TypeModel {
     }
     uint num8 = _.randombuffid;
     if (num8 != 0U) {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num8, writer);
     }
     uint num9 = _.guildmark1;
     if (num9 != 0U) {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num9, writer);
     }
     uint num10 = _.guildmark2;
     if (num10 != 0U) {
-      ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num10, writer);
     }
     string text3 = _.guildname;
@@ -155,12 +155,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     uint num11 = _.headcd;
     if (num11 != 0U) {
-      ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num11, writer);
     }
     uint num12 = _.facecd;
     if (num12 != 0U) {
-      ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num12, writer);
     }
   }
@@ -266,19 +266,19 @@ public sealed partial class PBSerializer : TypeModel {
   private static void Write(global::Packet.SkillList _, ProtoWriter writer) {
     uint num = _.skillcd;
     if (num != 0U) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num, writer);
     }
     uint num2 = _.skilllvl;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
   }
 
   /// <summary>
   /// An empty sub-item leaves both fields at their starting values. When called from the list
-  /// readers, that start is default(SkillList).
+  /// readers, that start is a new SkillList.
   /// </summary>
   private static global::Packet.SkillList Read(global::Packet.SkillList _, ProtoReader reader) {
     int num;
@@ -304,7 +304,7 @@ public sealed partial class PBSerializer : TypeModel {
     // wire, while a value like 5 takes 1.
     int num = _.gtime;
     if (num != 0) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num, writer);
     }
     // dir and pos are written on every call, with no zero check, unlike the scalar fields. Field 2
@@ -323,7 +323,7 @@ public sealed partial class PBSerializer : TypeModel {
     ProtoWriter.EndSubItem(subItemToken, writer);
     uint num2 = _.action;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
   }
@@ -374,7 +374,7 @@ public sealed partial class PBSerializer : TypeModel {
     if (acctlists != null) {
       List<uint> list = acctlists;
       foreach (uint num in list) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(num, writer);
       }
     }
@@ -412,7 +412,7 @@ public sealed partial class PBSerializer : TypeModel {
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
           // HasSubValue turns false at the end of the packed block's length. An empty block adds
           // nothing but still sets a new list when none existed.
-          while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+          while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
             list.Add(reader.ReadUInt32());
           }
 
@@ -439,17 +439,17 @@ public sealed partial class PBSerializer : TypeModel {
   private static void Write(global::Packet.StartGamePlayerData _, ProtoWriter writer) {
     uint num = _.id;
     if (num != 0U) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num, writer);
     }
     uint num2 = _.job;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
     uint num3 = _.level;
     if (num3 != 0U) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num3, writer);
     }
     string text = _.name;
@@ -459,32 +459,32 @@ public sealed partial class PBSerializer : TypeModel {
     }
     uint num4 = _.host;
     if (num4 != 0U) {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num4, writer);
     }
     uint num5 = _.battleid;
     if (num5 != 0U) {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num5, writer);
     }
     uint num6 = _.amt;
     if (num6 != 0U) {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num6, writer);
     }
     uint num7 = _.tm;
     if (num7 != 0U) {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num7, writer);
     }
     uint num8 = _.plvl;
     if (num8 != 0U) {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num8, writer);
     }
     uint num9 = _.picsflag;
     if (num9 != 0U) {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num9, writer);
     }
     string text2 = _.picspath;
@@ -540,17 +540,17 @@ public sealed partial class PBSerializer : TypeModel {
     // 1 to 15 fit in one byte.
     uint num10 = _.guildid;
     if (num10 != 0U) {
-      ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num10, writer);
     }
     uint num11 = _.guildmark1;
     if (num11 != 0U) {
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num11, writer);
     }
     uint num12 = _.guildmark2;
     if (num12 != 0U) {
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num12, writer);
     }
     string text3 = _.guildname;
@@ -560,12 +560,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     uint num13 = _.headcd;
     if (num13 != 0U) {
-      ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num13, writer);
     }
     uint num14 = _.facecd;
     if (num14 != 0U) {
-      ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num14, writer);
     }
     List<global::Packet.EquipItem> runes = _.runes;
@@ -625,10 +625,10 @@ public sealed partial class PBSerializer : TypeModel {
                                                   int fieldNumber = reader.FieldNumber;
                                                   do {
                                                     SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                                                    // Each element starts from default(EquipItem), not
+                                                    // Each element starts from a new EquipItem, not
                                                     // from the previous element, so no values leak
                                                     // between elements.
-                                                    global::Packet.EquipItem rune = PBSerializer.Read(default(global::Packet.EquipItem),
+                                                    global::Packet.EquipItem rune = PBSerializer.Read(new global::Packet.EquipItem(),
                                                       reader);
                                                     ProtoReader.EndSubItem(subItemToken, reader);
                                                     runes.Add(rune);
@@ -677,7 +677,7 @@ public sealed partial class PBSerializer : TypeModel {
                                     int fieldNumber2 = reader.FieldNumber;
                                     do {
                                       SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                                      global::Packet.GuildSkillList guildSkill = PBSerializer.Read(default(global::Packet.GuildSkillList),
+                                      global::Packet.GuildSkillList guildSkill = PBSerializer.Read(new global::Packet.GuildSkillList(),
                                         reader);
                                       ProtoReader.EndSubItem(subItemToken, reader);
                                       guildskills.Add(guildSkill);
@@ -697,7 +697,7 @@ public sealed partial class PBSerializer : TypeModel {
                                   int fieldNumber3 = reader.FieldNumber;
                                   do {
                                     SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                                    global::Packet.EquipCostumeItem costumeItem = PBSerializer.Read(default(global::Packet.EquipCostumeItem),
+                                    global::Packet.EquipCostumeItem costumeItem = PBSerializer.Read(new global::Packet.EquipCostumeItem(),
                                       reader);
                                     ProtoReader.EndSubItem(subItemToken, reader);
                                     citems.Add(costumeItem);
@@ -717,7 +717,7 @@ public sealed partial class PBSerializer : TypeModel {
                                 int fieldNumber4 = reader.FieldNumber;
                                 do {
                                   SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                                  global::Packet.SkillList skill = PBSerializer.Read(default(global::Packet.SkillList), reader);
+                                  global::Packet.SkillList skill = PBSerializer.Read(new global::Packet.SkillList(), reader);
                                   ProtoReader.EndSubItem(subItemToken, reader);
                                   skills.Add(skill);
                                   } while (reader.TryReadFieldHeader(fieldNumber4));
@@ -736,7 +736,7 @@ public sealed partial class PBSerializer : TypeModel {
                               int fieldNumber5 = reader.FieldNumber;
                               do {
                                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                                global::Packet.EquipItem item = PBSerializer.Read(default(global::Packet.EquipItem), reader);
+                                global::Packet.EquipItem item = PBSerializer.Read(new global::Packet.EquipItem(), reader);
                                 ProtoReader.EndSubItem(subItemToken, reader);
                                 list5.Add(item);
                                 } while (reader.TryReadFieldHeader(fieldNumber5));
@@ -805,24 +805,24 @@ public sealed partial class PBSerializer : TypeModel {
   private static void Write(global::Packet.StateUnit _, ProtoWriter writer) {
     uint num = _.acctid;
     if (num != 0U) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num, writer);
     }
     uint num2 = _.version;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
     // Same signed varint rule as SocialActionReq.gtime, and it also applies to state: negative
     // values cost 10 bytes.
     int num3 = _.gtime;
     if (num3 != 0) {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num3, writer);
     }
     int num4 = _.state;
     if (num4 != 0) {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
       ProtoWriter.WriteInt32(num4, writer);
     }
     global::Packet.cVector3 dir = _.dir;
@@ -894,12 +894,12 @@ public sealed partial class PBSerializer : TypeModel {
   private static void Write(global::Packet.tEventData _, ProtoWriter writer) {
     uint num = _.id;
     if (num != 0U) {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num, writer);
     }
     uint num2 = _.sec;
     if (num2 != 0U) {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       ProtoWriter.WriteUInt32(num2, writer);
     }
   }

@@ -11,7 +11,7 @@ public sealed partial class PBSerializer : TypeModel {
     static void Write(Packet.TicketNoticeBc obj, ProtoWriter writer) {
         var arr = obj.acctlists;
         if(arr != null)
-            foreach(uint itm in arr) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteUInt32(itm, writer); }
+            foreach(uint itm in arr) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(itm, writer); }
     }
     static Packet.TicketNoticeBc Read(Packet.TicketNoticeBc obj, ProtoReader reader) {
         int field;
@@ -29,7 +29,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // sub-item. Protobuf readers must accept both forms, even though Write only emits
                 // the unpacked one.
                 if(reader.WireType != WireType.String) { int fnum = reader.FieldNumber; do obj.acctlists.Add(reader.ReadUInt32()); while(reader.TryReadFieldHeader(fnum)); }
-                else { SubItemToken _stok_ = ProtoReader.StartSubItem(reader); while(ProtoReader.HasSubValue(WireType.Varint, reader)) obj.acctlists.Add(reader.ReadUInt32()); ProtoReader.EndSubItem(_stok_, reader); }
+                else { SubItemToken _stok_ = ProtoReader.StartSubItem(reader); while(ProtoReader.HasSubValue(WireType.Variant, reader)) obj.acctlists.Add(reader.ReadUInt32()); ProtoReader.EndSubItem(_stok_, reader); }
             }
             else reader.SkipField();
         return obj;
@@ -43,11 +43,11 @@ public sealed partial class PBSerializer : TypeModel {
         var val_gtime = obj.gtime;
         // Zero is omitted, so the reader cannot tell 0 from absent. A negative int32 is
         // sign-extended to a 10-byte varint; -1 takes 10 bytes.
-        if(val_gtime != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(val_gtime, writer); }
+        if(val_gtime != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(val_gtime, writer); }
         var val_serverTime = obj.serverTime;
         if(val_serverTime != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             // The value is sent as a plain varint, so its size grows with magnitude: 1,000,000
             // takes 3 bytes and any negative value takes 10.
             ProtoWriter.WriteInt64(val_serverTime, writer);
@@ -73,7 +73,7 @@ public sealed partial class PBSerializer : TypeModel {
         var val_ltime = obj.ltime;
         if(val_ltime != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer); ProtoWriter.WriteSingle(val_ltime, writer); }
         var val_gtime = obj.gtime;
-        if(val_gtime != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteInt32(val_gtime, writer); }
+        if(val_gtime != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteInt32(val_gtime, writer); }
     }
     static Packet.TimeSyncReq Read(Packet.TimeSyncReq obj, ProtoReader reader) {
         int field;
@@ -93,11 +93,11 @@ public sealed partial class PBSerializer : TypeModel {
         var val_nickname = obj.nickname;
         if(val_nickname != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(val_nickname, writer); }
         var val_acctid = obj.acctid;
-        if(val_acctid != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_acctid, writer); }
+        if(val_acctid != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_acctid, writer); }
         var val_emoticon = obj.emoticon;
         if(val_emoticon != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val_emoticon, writer);
         }
     }
@@ -121,7 +121,7 @@ public sealed partial class PBSerializer : TypeModel {
         var val_nickname = obj.nickname;
         if(val_nickname != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(val_nickname, writer); }
         var val_emoticon = obj.emoticon;
-        if(val_emoticon != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_emoticon, writer); }
+        if(val_emoticon != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_emoticon, writer); }
     }
     static Packet.TownChatReq Read(Packet.TownChatReq obj, ProtoReader reader) {
         int field;
@@ -137,13 +137,13 @@ public sealed partial class PBSerializer : TypeModel {
     }
     static void Write(Packet.TownInfo obj, ProtoWriter writer) {
         var val_townid = obj.townid;
-        if(val_townid != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_townid, writer); }
+        if(val_townid != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_townid, writer); }
         var val_curnum = obj.curnum;
-        if(val_curnum != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_curnum, writer); }
+        if(val_curnum != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_curnum, writer); }
         var val_maxnum = obj.maxnum;
         if(val_maxnum != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val_maxnum, writer);
         }
     }
@@ -174,7 +174,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // StartSubItem bounds the item's bytes, and EndSubItem checks that the nested Read
                 // stopped exactly at that boundary. Field numbers inside TownInfo have their own
                 // numbering, so its field 1 does not end this loop.
-                int fnum = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.TownInfo itm = Read(default(Packet.TownInfo), reader); ProtoReader.EndSubItem(tok, reader); obj.townlists.Add(itm); } while(reader.TryReadFieldHeader(fnum)); }
+                int fnum = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.TownInfo itm = Read(new Packet.TownInfo(), reader); ProtoReader.EndSubItem(tok, reader); obj.townlists.Add(itm); } while(reader.TryReadFieldHeader(fnum)); }
             else reader.SkipField();
         return obj;
     }
@@ -182,7 +182,7 @@ public sealed partial class PBSerializer : TypeModel {
         var val_acctid = obj.acctid;
         if(val_acctid != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val_acctid, writer);
         }
     }
@@ -200,37 +200,37 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     static void Write(Packet.tRFriendData obj, ProtoWriter writer) {
         var val_id = obj.id;
-        if(val_id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_id, writer); }
+        if(val_id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_id, writer); }
         var val_jcd = obj.jcd;
-        if(val_jcd != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_jcd, writer); }
+        if(val_jcd != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_jcd, writer); }
         var val_lvl = obj.lvl;
-        if(val_lvl != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_lvl, writer); }
+        if(val_lvl != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_lvl, writer); }
         var val_of = obj.of;
-        if(val_of != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_of, writer); }
+        if(val_of != 0) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_of, writer); }
         var val_tm = obj.tm;
-        if(val_tm != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_tm, writer); }
+        if(val_tm != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_tm, writer); }
         var val_pf = obj.pf;
-        if(val_pf != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_pf, writer); }
+        if(val_pf != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_pf, writer); }
         var val_mf = obj.mf;
-        if(val_mf != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_mf, writer); }
+        if(val_mf != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_mf, writer); }
         var val_plvl = obj.plvl;
-        if(val_plvl != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_plvl, writer); }
+        if(val_plvl != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_plvl, writer); }
         var val_pp = obj.pp;
         if(val_pp != null) { ProtoWriter.WriteFieldHeader(9, WireType.String, writer); ProtoWriter.WriteString(val_pp, writer); }
         var val_nm = obj.nm;
         if(val_nm != null) { ProtoWriter.WriteFieldHeader(10, WireType.String, writer); ProtoWriter.WriteString(val_nm, writer); }
         var val_guildmark1 = obj.guildmark1;
-        if(val_guildmark1 != 0) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_guildmark1, writer); }
+        if(val_guildmark1 != 0) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_guildmark1, writer); }
         var val_guildmark2 = obj.guildmark2;
-        if(val_guildmark2 != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_guildmark2, writer); }
+        if(val_guildmark2 != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_guildmark2, writer); }
         var val_guildname = obj.guildname;
         if(val_guildname != null) { ProtoWriter.WriteFieldHeader(13, WireType.String, writer); ProtoWriter.WriteString(val_guildname, writer); }
         var val_headcd = obj.headcd;
-        if(val_headcd != 0) { ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer); ProtoWriter.WriteUInt32(val_headcd, writer); }
+        if(val_headcd != 0) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_headcd, writer); }
         var val_facecd = obj.facecd;
         if(val_facecd != 0)
         {
-            ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val_facecd, writer);
         }
     }
@@ -286,7 +286,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // This follows the same sub-item pattern as the town list. Consecutive field 1
                 // entries are read in one pass, and each one is checked against its length
                 // boundary.
-                int fnum = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.RoomData itm = Read(default(Packet.RoomData), reader); ProtoReader.EndSubItem(tok, reader); obj.players.Add(itm); } while(reader.TryReadFieldHeader(fnum)); }
+                int fnum = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.RoomData itm = Read(new Packet.RoomData(), reader); ProtoReader.EndSubItem(tok, reader); obj.players.Add(itm); } while(reader.TryReadFieldHeader(fnum)); }
             else reader.SkipField();
         return obj;
     }
@@ -294,7 +294,7 @@ public sealed partial class PBSerializer : TypeModel {
         var val_acctid = obj.acctid;
         if(val_acctid != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val_acctid, writer);
         }
     }
@@ -314,7 +314,7 @@ public sealed partial class PBSerializer : TypeModel {
         var val_result = obj.result;
         if(val_result != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(val_result, writer);
         }
     }

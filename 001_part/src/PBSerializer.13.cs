@@ -7,7 +7,7 @@ public sealed partial class PBSerializer : TypeModel
 	/// writer that is already open. This method only dispatches: each Write overload emits that
 	/// type's fields into dest, and the caller frames the result.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
 	{
 		// Each key must name the same type that the model reports for it when reading and when
 		// looking up keys. If one side is renumbered and the other is not, a message is written
@@ -245,6 +245,230 @@ public sealed partial class PBSerializer : TypeModel
 		// to 209 is therefore not caught here.
 		default:
 			return;
+		}
+	}
+
+	/// <summary>
+	/// The reading side of the switch above: each key reads the same type that Serialize writes
+	/// for it, merging into value when one is given and into a new instance when value is null.
+	/// An unknown key reads nothing and returns null.
+	/// </summary>
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	{
+		switch (key)
+		{
+		case 0: return Read((Packet.AcceptGroupAns)value ?? new Packet.AcceptGroupAns(), source);
+		case 1: return Read((Packet.AcceptGroupBc)value ?? new Packet.AcceptGroupBc(), source);
+		case 2: return Read((Packet.AcceptGroupReq)value ?? new Packet.AcceptGroupReq(), source);
+		case 3: return Read((Packet.AcceptGuildNoticeAns)value ?? new Packet.AcceptGuildNoticeAns(), source);
+		case 4: return Read((Packet.AcceptGuildNoticeReq)value ?? new Packet.AcceptGuildNoticeReq(), source);
+		case 5: return Read((Packet.AllHeroDownBc)value ?? new Packet.AllHeroDownBc(), source);
+		case 6: return Read((Packet.AllHeroDownReq)value ?? new Packet.AllHeroDownReq(), source);
+		case 7: return Read((Packet.BuyBlessingBuffAns)value ?? new Packet.BuyBlessingBuffAns(), source);
+		case 8: return Read((Packet.BuyBlessingBuffBc)value ?? new Packet.BuyBlessingBuffBc(), source);
+		case 9: return Read((Packet.BuyBlessingBuffReq)value ?? new Packet.BuyBlessingBuffReq(), source);
+		case 10: return Read((Packet.BuyRandomBuffAns)value ?? new Packet.BuyRandomBuffAns(), source);
+		case 11: return Read((Packet.BuyRandomBuffBc)value ?? new Packet.BuyRandomBuffBc(), source);
+		case 12: return Read((Packet.BuyRandomBuffReq)value ?? new Packet.BuyRandomBuffReq(), source);
+		case 13: return Read((Packet.ChangeChannelAns)value ?? new Packet.ChangeChannelAns(), source);
+		case 14: return Read((Packet.ChangeChannelReq)value ?? new Packet.ChangeChannelReq(), source);
+		case 15: return Read((Packet.ChangeCharacterAns)value ?? new Packet.ChangeCharacterAns(), source);
+		case 16: return Read((Packet.ChangeCharacterBc)value ?? new Packet.ChangeCharacterBc(), source);
+		case 17: return Read((Packet.ChangeCharacterReq)value ?? new Packet.ChangeCharacterReq(), source);
+		case 18: return Read((Packet.ChangeGuildMasterNoticeBc)value ?? new Packet.ChangeGuildMasterNoticeBc(), source);
+		case 19: return Read((Packet.ChangeGuildMasterNoticeReq)value ?? new Packet.ChangeGuildMasterNoticeReq(), source);
+		case 20: return Read((Packet.ChangeGuildNameNoticeBc)value ?? new Packet.ChangeGuildNameNoticeBc(), source);
+		case 21: return Read((Packet.ChangeGuildNameNoticeReq)value ?? new Packet.ChangeGuildNameNoticeReq(), source);
+		case 22: return Read((Packet.ChangeRoomNameAns)value ?? new Packet.ChangeRoomNameAns(), source);
+		case 23: return Read((Packet.ChangeRoomNameBc)value ?? new Packet.ChangeRoomNameBc(), source);
+		case 24: return Read((Packet.ChangeRoomNameReq)value ?? new Packet.ChangeRoomNameReq(), source);
+		case 25: return Read((Packet.ChangeStageBc)value ?? new Packet.ChangeStageBc(), source);
+		case 26: return Read((Packet.ChangeStageClearBc)value ?? new Packet.ChangeStageClearBc(), source);
+		case 27: return Read((Packet.ChangeStageClearReq)value ?? new Packet.ChangeStageClearReq(), source);
+		case 28: return Read((Packet.ChangeStageReq)value ?? new Packet.ChangeStageReq(), source);
+		case 29: return Read((Packet.ChangeTownAns)value ?? new Packet.ChangeTownAns(), source);
+		case 30: return Read((Packet.ChangeTownReq)value ?? new Packet.ChangeTownReq(), source);
+		case 31: return Read((Packet.ChangeUsrStateBc)value ?? new Packet.ChangeUsrStateBc(), source);
+		case 32: return Read((Packet.ChangeUsrStateReq)value ?? new Packet.ChangeUsrStateReq(), source);
+		case 33: return Read((Packet.ChannelChattingAns)value ?? new Packet.ChannelChattingAns(), source);
+		case 34: return Read((Packet.ChannelChattingReq)value ?? new Packet.ChannelChattingReq(), source);
+		case 35: return Read((Packet.ChatRoomBc)value ?? new Packet.ChatRoomBc(), source);
+		case 36: return Read((Packet.ChatRoomReq)value ?? new Packet.ChatRoomReq(), source);
+		case 37: return Read((Packet.ConnectChatServerAns)value ?? new Packet.ConnectChatServerAns(), source);
+		case 38: return Read((Packet.ConnectChatServerReq)value ?? new Packet.ConnectChatServerReq(), source);
+		case 39: return Read((Packet.ConnectGameServerAns)value ?? new Packet.ConnectGameServerAns(), source);
+		case 40: return Read((Packet.ConnectGameServerReq)value ?? new Packet.ConnectGameServerReq(), source);
+		case 41: return Read((Packet.ConnectPvpServerAns)value ?? new Packet.ConnectPvpServerAns(), source);
+		case 42: return Read((Packet.ConnectPvPServerReq)value ?? new Packet.ConnectPvPServerReq(), source);
+		case 43: return Read((Packet.ConnectTownServerAns)value ?? new Packet.ConnectTownServerAns(), source);
+		case 44: return Read((Packet.ConnectTownServerReq)value ?? new Packet.ConnectTownServerReq(), source);
+		case 45: return Read((Packet.CreateGroupAns)value ?? new Packet.CreateGroupAns(), source);
+		case 46: return Read((Packet.CreateGroupReq)value ?? new Packet.CreateGroupReq(), source);
+		case 47: return Read((Packet.CreateGuildNoticeReq)value ?? new Packet.CreateGuildNoticeReq(), source);
+		case 48: return Read((Packet.CreateRoomAns)value ?? new Packet.CreateRoomAns(), source);
+		case 49: return Read((Packet.CreateRoomReq)value ?? new Packet.CreateRoomReq(), source);
+		case 50: return Read((Packet.cVector3)value ?? new Packet.cVector3(), source);
+		case 51: return Read((Packet.DeportRoomAns)value ?? new Packet.DeportRoomAns(), source);
+		case 52: return Read((Packet.DeportRoomBc)value ?? new Packet.DeportRoomBc(), source);
+		case 53: return Read((Packet.DeportRoomInf)value ?? new Packet.DeportRoomInf(), source);
+		case 54: return Read((Packet.DeportRoomReq)value ?? new Packet.DeportRoomReq(), source);
+		case 55: return Read((Packet.DisbandGroupAns)value ?? new Packet.DisbandGroupAns(), source);
+		case 56: return Read((Packet.DisbandGroupBc)value ?? new Packet.DisbandGroupBc(), source);
+		case 57: return Read((Packet.DisbandGroupReq)value ?? new Packet.DisbandGroupReq(), source);
+		case 58: return Read((Packet.DisbandGuildNoticeAns)value ?? new Packet.DisbandGuildNoticeAns(), source);
+		case 59: return Read((Packet.DisbandGuildNoticeReq)value ?? new Packet.DisbandGuildNoticeReq(), source);
+		case 60: return Read((Packet.DuplicateLoginAns)value ?? new Packet.DuplicateLoginAns(), source);
+		case 61: return Read((Packet.EnterTownAns)value ?? new Packet.EnterTownAns(), source);
+		case 62: return Read((Packet.EnterTownReq)value ?? new Packet.EnterTownReq(), source);
+		case 63: return Read((Packet.EquipCostumeItem)value ?? new Packet.EquipCostumeItem(), source);
+		case 64: return Read((Packet.EquipItem)value ?? new Packet.EquipItem(), source);
+		case 65: return Read((Packet.ExitRoomAns)value ?? new Packet.ExitRoomAns(), source);
+		case 66: return Read((Packet.ExitRoomBc)value ?? new Packet.ExitRoomBc(), source);
+		case 67: return Read((Packet.ExitRoomReq)value ?? new Packet.ExitRoomReq(), source);
+		case 68: return Read((Packet.ExitTownAns)value ?? new Packet.ExitTownAns(), source);
+		case 69: return Read((Packet.ExitTownBc)value ?? new Packet.ExitTownBc(), source);
+		case 70: return Read((Packet.ExitTownReq)value ?? new Packet.ExitTownReq(), source);
+		case 71: return Read((Packet.FriendAcceptCallAns)value ?? new Packet.FriendAcceptCallAns(), source);
+		case 72: return Read((Packet.FriendAcceptCallReq)value ?? new Packet.FriendAcceptCallReq(), source);
+		case 73: return Read((Packet.FriendInviteCallAns)value ?? new Packet.FriendInviteCallAns(), source);
+		case 74: return Read((Packet.FriendInviteCallReq)value ?? new Packet.FriendInviteCallReq(), source);
+		case 75: return Read((Packet.FriendRejectCallAns)value ?? new Packet.FriendRejectCallAns(), source);
+		case 76: return Read((Packet.FriendRejectCallReq)value ?? new Packet.FriendRejectCallReq(), source);
+		case 77: return Read((Packet.GameEndAns)value ?? new Packet.GameEndAns(), source);
+		case 78: return Read((Packet.GameEndBc)value ?? new Packet.GameEndBc(), source);
+		case 79: return Read((Packet.GameEndReq)value ?? new Packet.GameEndReq(), source);
+		case 80: return Read((Packet.GameLoadedBc)value ?? new Packet.GameLoadedBc(), source);
+		case 81: return Read((Packet.GameLoadedReq)value ?? new Packet.GameLoadedReq(), source);
+		case 82: return Read((Packet.GameModeInviteCallAns)value ?? new Packet.GameModeInviteCallAns(), source);
+		case 83: return Read((Packet.GameModeInviteCallReq)value ?? new Packet.GameModeInviteCallReq(), source);
+		case 84: return Read((Packet.GameModeInviteCancelCallAns)value ?? new Packet.GameModeInviteCancelCallAns(), source);
+		case 85: return Read((Packet.GameModeInviteCancelCallReq)value ?? new Packet.GameModeInviteCancelCallReq(), source);
+		case 86: return Read((Packet.GameModeRejectCallAns)value ?? new Packet.GameModeRejectCallAns(), source);
+		case 87: return Read((Packet.GameModeRejectCallReq)value ?? new Packet.GameModeRejectCallReq(), source);
+		case 88: return Read((Packet.GameStartAns)value ?? new Packet.GameStartAns(), source);
+		case 89: return Read((Packet.GameStartBc)value ?? new Packet.GameStartBc(), source);
+		case 90: return Read((Packet.GameStartReq)value ?? new Packet.GameStartReq(), source);
+		case 91: return Read((Packet.GroupChatAns)value ?? new Packet.GroupChatAns(), source);
+		case 92: return Read((Packet.GroupChatBc)value ?? new Packet.GroupChatBc(), source);
+		case 93: return Read((Packet.GroupChatReq)value ?? new Packet.GroupChatReq(), source);
+		case 94: return Read((Packet.GroupInfo)value ?? new Packet.GroupInfo(), source);
+		case 95: return Read((Packet.GroupMemberInfo)value ?? new Packet.GroupMemberInfo(), source);
+		case 96: return Read((Packet.GroupMemberLogoutBc)value ?? new Packet.GroupMemberLogoutBc(), source);
+		case 97: return Read((Packet.GuildChatBc)value ?? new Packet.GuildChatBc(), source);
+		case 98: return Read((Packet.GuildChatReq)value ?? new Packet.GuildChatReq(), source);
+		case 99: return Read((Packet.GuildSkillList)value ?? new Packet.GuildSkillList(), source);
+		case 100: return Read((Packet.HeartBeatAns)value ?? new Packet.HeartBeatAns(), source);
+		case 101: return Read((Packet.HeartBeatChatAns)value ?? new Packet.HeartBeatChatAns(), source);
+		case 102: return Read((Packet.HeartBeatChatReq)value ?? new Packet.HeartBeatChatReq(), source);
+		case 103: return Read((Packet.HeartBeatReq)value ?? new Packet.HeartBeatReq(), source);
+		case 104: return Read((Packet.IdleReq)value ?? new Packet.IdleReq(), source);
+		case 105: return Read((Packet.IdleUnit)value ?? new Packet.IdleUnit(), source);
+		case 106: return Read((Packet.InviteGroupAns)value ?? new Packet.InviteGroupAns(), source);
+		case 107: return Read((Packet.InviteGroupDisbandBc)value ?? new Packet.InviteGroupDisbandBc(), source);
+		case 108: return Read((Packet.InviteGroupInf)value ?? new Packet.InviteGroupInf(), source);
+		case 109: return Read((Packet.InviteGroupReq)value ?? new Packet.InviteGroupReq(), source);
+		case 110: return Read((Packet.JoinRoomAns)value ?? new Packet.JoinRoomAns(), source);
+		case 111: return Read((Packet.JoinRoomBc)value ?? new Packet.JoinRoomBc(), source);
+		case 112: return Read((Packet.JoinRoomReq)value ?? new Packet.JoinRoomReq(), source);
+		case 113: return Read((Packet.KickGuildNoticeAns)value ?? new Packet.KickGuildNoticeAns(), source);
+		case 114: return Read((Packet.KickGuildNoticeReq)value ?? new Packet.KickGuildNoticeReq(), source);
+		case 115: return Read((Packet.KickPlayerBc)value ?? new Packet.KickPlayerBc(), source);
+		case 116: return Read((Packet.LeaveGroupAns)value ?? new Packet.LeaveGroupAns(), source);
+		case 117: return Read((Packet.LeaveGroupBc)value ?? new Packet.LeaveGroupBc(), source);
+		case 118: return Read((Packet.LeaveGroupReq)value ?? new Packet.LeaveGroupReq(), source);
+		case 119: return Read((Packet.LeaveGuildNoticeReq)value ?? new Packet.LeaveGuildNoticeReq(), source);
+		case 120: return Read((Packet.LogoutGroupInvitePlayerInf)value ?? new Packet.LogoutGroupInvitePlayerInf(), source);
+		case 121: return Read((Packet.MatchingStartAns)value ?? new Packet.MatchingStartAns(), source);
+		case 122: return Read((Packet.MatchingStartReq)value ?? new Packet.MatchingStartReq(), source);
+		case 123: return Read((Packet.MatchingStopAns)value ?? new Packet.MatchingStopAns(), source);
+		case 124: return Read((Packet.MatchingStopReq)value ?? new Packet.MatchingStopReq(), source);
+		case 125: return Read((Packet.MoveChunkBc)value ?? new Packet.MoveChunkBc(), source);
+		case 126: return Read((Packet.MoveToReq)value ?? new Packet.MoveToReq(), source);
+		case 127: return Read((Packet.MoveToUnit)value ?? new Packet.MoveToUnit(), source);
+		case 128: return Read((Packet.MyJoinGroupInfo)value ?? new Packet.MyJoinGroupInfo(), source);
+		case 129: return Read((Packet.NoticeAllBc)value ?? new Packet.NoticeAllBc(), source);
+		case 130: return Read((Packet.NoticeAllReq)value ?? new Packet.NoticeAllReq(), source);
+		case 131: return Read((Packet.NoticeBc)value ?? new Packet.NoticeBc(), source);
+		case 132: return Read((Packet.NoticeMatchingBc)value ?? new Packet.NoticeMatchingBc(), source);
+		case 133: return Read((Packet.NoticeReq)value ?? new Packet.NoticeReq(), source);
+		case 134: return Read((Packet.OnlineStatusAns)value ?? new Packet.OnlineStatusAns(), source);
+		case 135: return Read((Packet.PacketChunkBc)value ?? new Packet.PacketChunkBc(), source);
+		case 136: return Read((Packet.PacketDataCheck)value ?? new Packet.PacketDataCheck(), source);
+		case 137: return Read((Packet.PlayerDetailAns)value ?? new Packet.PlayerDetailAns(), source);
+		case 138: return Read((Packet.PlayerDetailAnsUnit)value ?? new Packet.PlayerDetailAnsUnit(), source);
+		case 139: return Read((Packet.PlayerDetailReq)value ?? new Packet.PlayerDetailReq(), source);
+		case 140: return Read((Packet.PlayerLevelUp)value ?? new Packet.PlayerLevelUp(), source);
+		case 141: return Read((Packet.PVEGameReadyAns)value ?? new Packet.PVEGameReadyAns(), source);
+		case 142: return Read((Packet.PVEGameReadyBc)value ?? new Packet.PVEGameReadyBc(), source);
+		case 143: return Read((Packet.PVEGameReadyReq)value ?? new Packet.PVEGameReadyReq(), source);
+		case 144: return Read((Packet.PvPChangeHost)value ?? new Packet.PvPChangeHost(), source);
+		case 145: return Read((Packet.PvPChatRoomBc)value ?? new Packet.PvPChatRoomBc(), source);
+		case 146: return Read((Packet.PvPChatRoomReq)value ?? new Packet.PvPChatRoomReq(), source);
+		case 147: return Read((Packet.PvPCreateRoomAns)value ?? new Packet.PvPCreateRoomAns(), source);
+		case 148: return Read((Packet.PvPCreateRoomReq)value ?? new Packet.PvPCreateRoomReq(), source);
+		case 149: return Read((Packet.PvPExitRoomAns)value ?? new Packet.PvPExitRoomAns(), source);
+		case 150: return Read((Packet.PvPExitRoomBc)value ?? new Packet.PvPExitRoomBc(), source);
+		case 151: return Read((Packet.PvPExitRoomReq)value ?? new Packet.PvPExitRoomReq(), source);
+		case 152: return Read((Packet.PvPGameEndAns)value ?? new Packet.PvPGameEndAns(), source);
+		case 153: return Read((Packet.PvPGameEndBc)value ?? new Packet.PvPGameEndBc(), source);
+		case 154: return Read((Packet.PvPGameEndReq)value ?? new Packet.PvPGameEndReq(), source);
+		case 155: return Read((Packet.PvPGameLoadedBc)value ?? new Packet.PvPGameLoadedBc(), source);
+		case 156: return Read((Packet.PvPGameLoadedReq)value ?? new Packet.PvPGameLoadedReq(), source);
+		case 157: return Read((Packet.PvPGameStartAns)value ?? new Packet.PvPGameStartAns(), source);
+		case 158: return Read((Packet.PvPGameStartBc)value ?? new Packet.PvPGameStartBc(), source);
+		case 159: return Read((Packet.PvPGameStartReq)value ?? new Packet.PvPGameStartReq(), source);
+		case 160: return Read((Packet.PvPJoinRoomAns)value ?? new Packet.PvPJoinRoomAns(), source);
+		case 161: return Read((Packet.PvPJoinRoomBc)value ?? new Packet.PvPJoinRoomBc(), source);
+		case 162: return Read((Packet.PvPJoinRoomReq)value ?? new Packet.PvPJoinRoomReq(), source);
+		case 163: return Read((Packet.PvPPlayerData)value ?? new Packet.PvPPlayerData(), source);
+		case 164: return Read((Packet.PvPPrivateMatchingAns)value ?? new Packet.PvPPrivateMatchingAns(), source);
+		case 165: return Read((Packet.PvPPrivateMatchingReq)value ?? new Packet.PvPPrivateMatchingReq(), source);
+		case 166: return Read((Packet.PvPPrivateMatchingStopAns)value ?? new Packet.PvPPrivateMatchingStopAns(), source);
+		case 167: return Read((Packet.PvPPrivateMatchingStopReq)value ?? new Packet.PvPPrivateMatchingStopReq(), source);
+		case 168: return Read((Packet.PvPPrivatePlayerDataBc)value ?? new Packet.PvPPrivatePlayerDataBc(), source);
+		case 169: return Read((Packet.PvPReviveAns)value ?? new Packet.PvPReviveAns(), source);
+		case 170: return Read((Packet.PvPReviveReq)value ?? new Packet.PvPReviveReq(), source);
+		case 171: return Read((Packet.PvPTeamData)value ?? new Packet.PvPTeamData(), source);
+		case 172: return Read((Packet.PvPTeamGameEndBc)value ?? new Packet.PvPTeamGameEndBc(), source);
+		case 173: return Read((Packet.PvPTeamGameEndReq)value ?? new Packet.PvPTeamGameEndReq(), source);
+		case 174: return Read((Packet.PvPTeamMatchingAns)value ?? new Packet.PvPTeamMatchingAns(), source);
+		case 175: return Read((Packet.PvPTeamMatchingReq)value ?? new Packet.PvPTeamMatchingReq(), source);
+		case 176: return Read((Packet.PvPTeamMatchingStopAns)value ?? new Packet.PvPTeamMatchingStopAns(), source);
+		case 177: return Read((Packet.PvPTeamMatchingStopReq)value ?? new Packet.PvPTeamMatchingStopReq(), source);
+		case 178: return Read((Packet.RefusalGroupAns)value ?? new Packet.RefusalGroupAns(), source);
+		case 179: return Read((Packet.RefusalGroupInf)value ?? new Packet.RefusalGroupInf(), source);
+		case 180: return Read((Packet.RefusalGroupReq)value ?? new Packet.RefusalGroupReq(), source);
+		case 181: return Read((Packet.ReGameStartReq)value ?? new Packet.ReGameStartReq(), source);
+		case 182: return Read((Packet.RejectGuildNoticeAns)value ?? new Packet.RejectGuildNoticeAns(), source);
+		case 183: return Read((Packet.RejectGuildNoticeReq)value ?? new Packet.RejectGuildNoticeReq(), source);
+		case 184: return Read((Packet.ReservedExitRoomBc)value ?? new Packet.ReservedExitRoomBc(), source);
+		case 185: return Read((Packet.ReservedExitRoomReq)value ?? new Packet.ReservedExitRoomReq(), source);
+		case 186: return Read((Packet.ReviveAns)value ?? new Packet.ReviveAns(), source);
+		case 187: return Read((Packet.ReviveBc)value ?? new Packet.ReviveBc(), source);
+		case 188: return Read((Packet.ReviveReq)value ?? new Packet.ReviveReq(), source);
+		case 189: return Read((Packet.RoomData)value ?? new Packet.RoomData(), source);
+		case 190: return Read((Packet.RoomPlayerData)value ?? new Packet.RoomPlayerData(), source);
+		case 191: return Read((Packet.SkillList)value ?? new Packet.SkillList(), source);
+		case 192: return Read((Packet.SocialActionReq)value ?? new Packet.SocialActionReq(), source);
+		case 193: return Read((Packet.StageNoticeBc)value ?? new Packet.StageNoticeBc(), source);
+		case 194: return Read((Packet.StartGamePlayerData)value ?? new Packet.StartGamePlayerData(), source);
+		case 195: return Read((Packet.StateUnit)value ?? new Packet.StateUnit(), source);
+		case 196: return Read((Packet.tEventData)value ?? new Packet.tEventData(), source);
+		case 197: return Read((Packet.TicketNoticeBc)value ?? new Packet.TicketNoticeBc(), source);
+		case 198: return Read((Packet.TimeSyncAns)value ?? new Packet.TimeSyncAns(), source);
+		case 199: return Read((Packet.TimeSyncReq)value ?? new Packet.TimeSyncReq(), source);
+		case 200: return Read((Packet.TownChatBc)value ?? new Packet.TownChatBc(), source);
+		case 201: return Read((Packet.TownChatReq)value ?? new Packet.TownChatReq(), source);
+		case 202: return Read((Packet.TownInfo)value ?? new Packet.TownInfo(), source);
+		case 203: return Read((Packet.TownListAns)value ?? new Packet.TownListAns(), source);
+		case 204: return Read((Packet.TownListReq)value ?? new Packet.TownListReq(), source);
+		case 205: return Read((Packet.tRFriendData)value ?? new Packet.tRFriendData(), source);
+		case 206: return Read((Packet.WaitRoomListAns)value ?? new Packet.WaitRoomListAns(), source);
+		case 207: return Read((Packet.WaitRoomListReq)value ?? new Packet.WaitRoomListReq(), source);
+		case 208: return Read((Packet.WhisperChattingAns)value ?? new Packet.WhisperChattingAns(), source);
+		case 209: return Read((Packet.WhisperChattingReq)value ?? new Packet.WhisperChattingReq(), source);
+		default:
+			return null;
 		}
 	}
 }

@@ -14,32 +14,32 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.EquipItem instance, ProtoWriter dest) {
             if (instance.itemid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.itemid, dest);
             }
             if (instance.itemcd != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.itemcd, dest);
             }
             if (instance.slot != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.slot, dest);
             }
             if (instance.job != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.job, dest);
             }
             if (instance.parts != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.parts, dest);
             }
             if (instance.quality != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.quality, dest);
             }
             // -0.0f equals the default, so negative zero is dropped and reads back as whatever the
@@ -52,22 +52,22 @@ public sealed partial class PBSerializer : TypeModel
             }
             if (instance.grade != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.grade, dest);
             }
             if (instance.level != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.level, dest);
             }
             if (instance.exp != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.exp, dest);
             }
             if (instance.att != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.att, dest);
             }
             // Only null is skipped. Any other string is written as length-prefixed UTF-8.
@@ -88,7 +88,7 @@ public sealed partial class PBSerializer : TypeModel
             }
             if (instance.rankopen != default(int))
             {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.rankopen, dest);
             }
             // Fields 16 and above need a two-byte header, because 16<<3 | 2 = 130 exceeds 127.
@@ -99,17 +99,17 @@ public sealed partial class PBSerializer : TypeModel
             }
             if (instance.show != default(int))
             {
-                ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.show, dest);
             }
             if (instance.skc != default(int))
             {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.skc, dest);
             }
             if (instance.skl != default(int))
             {
-                ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(instance.skl, dest);
             }
             // Each element gets its own header, the unpacked form, which Read also accepts. A null
@@ -120,7 +120,7 @@ public sealed partial class PBSerializer : TypeModel
             System.Collections.Generic.List<int> list = instance.runeslot;
             foreach (int item in list)
             {
-                ProtoWriter.WriteFieldHeader(20, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(20, WireType.Variant, dest);
                 // Negative values are sign-extended to 64 bits, as protobuf int32 requires, so
                 // each takes ten bytes. For example, -1 costs 12 bytes with field 20's two-byte
                 // header.
@@ -131,12 +131,12 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.ExitRoomAns instance, ProtoWriter dest) {
             if (instance.roomid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.roomid, dest);
             }
             if (instance.acctid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.acctid, dest);
             }
     }
@@ -147,34 +147,34 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.ExitRoomBc instance, ProtoWriter dest) {
             if (instance.acctid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.acctid, dest);
             }
             if (instance.roomid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.roomid, dest);
             }
             if (instance.hostid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.hostid, dest);
             }
             if (instance.superpeerid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.superpeerid, dest);
             }
     }
     static void Write(global::Packet.ExitRoomReq instance, ProtoWriter dest) {
             if (instance.roomid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.roomid, dest);
             }
             if (instance.acctid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.acctid, dest);
             }
     }
@@ -185,24 +185,24 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.ExitTownAns instance, ProtoWriter dest) {
             if (instance.result != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.result, dest);
             }
             if (instance.state != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.state, dest);
             }
     }
     static void Write(global::Packet.ExitTownBc instance, ProtoWriter dest) {
             if (instance.state != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.state, dest);
             }
             if (instance.acctid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.acctid, dest);
             }
     }
@@ -212,7 +212,7 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.ExitTownReq instance, ProtoWriter dest) {
             if (instance.state != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.state, dest);
             }
     }
@@ -238,7 +238,7 @@ public sealed partial class PBSerializer : TypeModel
             }
             if (instance.expiredtm != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.expiredtm, dest);
             }
     }
@@ -261,7 +261,7 @@ public sealed partial class PBSerializer : TypeModel
             }
             if (instance.expiredtm != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.expiredtm, dest);
             }
     }
@@ -320,29 +320,29 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.GameEndAns instance, ProtoWriter dest) {
             if (instance.stageid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.stageid, dest);
             }
             if (instance.roomid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.roomid, dest);
             }
     }
     static void Write(global::Packet.GameEndBc instance, ProtoWriter dest) {
             if (instance.stageid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.stageid, dest);
             }
             if (instance.roomid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.roomid, dest);
             }
             if (instance.result != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.result, dest);
             }
     }
@@ -352,12 +352,12 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.GameEndReq instance, ProtoWriter dest) {
             if (instance.stageid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.stageid, dest);
             }
             if (instance.result != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.result, dest);
             }
     }
@@ -367,39 +367,39 @@ public sealed partial class PBSerializer : TypeModel
     static void Write(global::Packet.GameLoadedBc instance, ProtoWriter dest) {
             if (instance.result != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.result, dest);
             }
             if (instance.acctid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.acctid, dest);
             }
             if (instance.randombuffid != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.randombuffid, dest);
             }
             if (instance.blessingbuffstep != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.blessingbuffstep, dest);
             }
             if (instance.coin != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.coin, dest);
             }
             if (instance.ruby != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.ruby, dest);
             }
             // buffcnt is sent as its own field. Nothing here ties it to the number of entries in
             // bufflist.
             if (instance.buffcnt != default(uint))
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(instance.buffcnt, dest);
             }
             // As with runeslot, each value is written unpacked under its own header, and a null or
@@ -409,7 +409,7 @@ public sealed partial class PBSerializer : TypeModel
             System.Collections.Generic.List<uint> list = instance.bufflist;
             foreach (uint item in list)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteUInt32(item, dest);
             }
             }
@@ -512,7 +512,7 @@ public sealed partial class PBSerializer : TypeModel
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         // HasSubValue returns false once the bytes covered by the length prefix
                         // are used up, so reading cannot run into the next field.
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) {
                             _runeslot.Add(source.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token, source);
@@ -891,7 +891,7 @@ public sealed partial class PBSerializer : TypeModel
                     // instance already holds.
                     if (source.WireType == WireType.String) {
                         SubItemToken token = ProtoReader.StartSubItem(source);
-                        while (ProtoReader.HasSubValue(WireType.Varint, source)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, source)) {
                             _bufflist.Add(source.ReadUInt32());
                         }
                         ProtoReader.EndSubItem(token, source);

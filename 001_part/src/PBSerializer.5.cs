@@ -15,7 +15,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.loaded;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         // An empty string is not null, so it is still written, as a zero-length field, and reads
@@ -33,7 +33,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach(uint val2 in arr2)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
             }
         }
@@ -103,7 +103,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         // to close it, or the outer loop would read the packed bytes as field
                         // headers.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             x.Add(source.ReadUInt32());
                         }
@@ -139,13 +139,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.roomid;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         uint val1 = obj.stageid;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
         string val2 = obj.nickname;
@@ -163,7 +163,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val4 = obj.gamemode;
         if(val4 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
         }
     }
@@ -230,13 +230,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.roomid;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         uint val1 = obj.stageid;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
         string val2 = obj.nickname;
@@ -254,7 +254,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val4 = obj.gamemode;
         if(val4 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
         }
     }
@@ -329,7 +329,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val2 = obj.gamemode;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
     }
@@ -392,7 +392,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val2 = obj.gamemode;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
     }
@@ -451,7 +451,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val2 = obj.gamemode;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
     }
@@ -510,7 +510,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val2 = obj.gamemode;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
     }
@@ -561,13 +561,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.roomid;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         uint val1 = obj.stageid;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
     }
@@ -606,31 +606,31 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.roomid;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         uint val1 = obj.stageid;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
         uint val2 = obj.gametype;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
         uint val3 = obj.cleartype;
         if(val3 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
         }
         uint val4 = obj.superpeerid;
         if(val4 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
         }
         // seasonevt is written unpacked, like bufflist. Read also accepts it packed.
@@ -639,7 +639,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         {
             foreach(uint val5 in arr5)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
             }
         }
@@ -731,7 +731,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     else
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source))
+                        while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
                             x.Add(source.ReadUInt32());
                         }
@@ -765,7 +765,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // A fresh item is decoded for every entry instead of merging into an
                         // existing element, so duplicate entries become separate list items.
-                        tEventData item = Read(default(tEventData), source);
+                        tEventData item = Read(new tEventData(), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         x.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
@@ -794,7 +794,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         // Each player is decoded inside its own length bound, so a short or
                         // malformed entry cannot consume the fields that follow it.
-                        StartGamePlayerData item = Read(default(StartGamePlayerData), source);
+                        StartGamePlayerData item = Read(new StartGamePlayerData(), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         x.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
@@ -821,13 +821,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.stageid;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         uint val1 = obj.gametype;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
     }
@@ -866,13 +866,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.result;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         uint val1 = obj.roomid;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
     }
@@ -917,7 +917,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val1 = obj.roomid;
         if(val1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
         }
         string val2 = obj.nickname;
@@ -985,7 +985,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val2 = obj.roomid;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
     }
@@ -1039,7 +1039,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val0 = obj.roomid;
         if(val0 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
         }
         string val1 = obj.roomname;
@@ -1051,7 +1051,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint val2 = obj.leaderid;
         if(val2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
         }
         System.Collections.Generic.List<GroupMemberInfo> arr3 = obj.roominfo;
@@ -1114,7 +1114,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     do
                     {
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        GroupMemberInfo item = Read(default(GroupMemberInfo), source);
+                        GroupMemberInfo item = Read(new GroupMemberInfo(), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         x.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));

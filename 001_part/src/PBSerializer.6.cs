@@ -17,7 +17,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             // numbers up to 15 fit in one header byte, so all thirteen fields here cost one byte
             // of tag. Field numbers and wire types are the contract with the peer, and Write and
             // Read must keep the same ones.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // The value is a varint: up to 127 takes one byte, 300 takes two, and the largest uint
             // takes five.
             ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
@@ -33,35 +33,35 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint job = obj.job;
         if (job != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(job, writer);
         }
 
         uint level = obj.level;
         if (level != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
         }
 
         uint pvplevel = obj.pvplevel;
         if (pvplevel != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(pvplevel, writer);
         }
 
         uint onoff = obj.onoff;
         if (onoff != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(onoff, writer);
         }
 
         uint lastconnectsec = obj.lastconnectsec;
         if (lastconnectsec != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(lastconnectsec, writer);
         }
 
@@ -75,28 +75,28 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint guildid = obj.guildid;
         if (guildid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
         }
 
         uint emblemLayer1 = obj.emblemLayer1;
         if (emblemLayer1 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(emblemLayer1, writer);
         }
 
         uint emblemLayer2 = obj.emblemLayer2;
         if (emblemLayer2 != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(emblemLayer2, writer);
         }
 
         uint picsflag = obj.picsflag;
         if (picsflag != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(picsflag, writer);
         }
 
@@ -203,14 +203,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint acctid = obj.acctid;
         if (acctid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
         }
 
         uint roomid = obj.roomid;
         if (roomid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
         }
     }
@@ -283,7 +283,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint guildid = obj.guildid;
         if (guildid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
         }
 
@@ -323,14 +323,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint skillcd = obj.skillcd;
         if (skillcd != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(skillcd, writer);
         }
 
         uint skilllvl = obj.skilllvl;
         if (skilllvl != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(skilllvl, writer);
         }
     }
@@ -364,7 +364,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint result = obj.result;
         if (result != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         }
     }
@@ -390,7 +390,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint result = obj.result;
         if (result != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         }
     }
@@ -420,7 +420,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint acctid = obj.acctid;
         if (acctid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
         }
     }
@@ -446,7 +446,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint acctid = obj.acctid;
         if (acctid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
         }
     }
@@ -474,7 +474,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         int gtime = obj.gtime;
         if (gtime != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gtime, writer);
         }
 
@@ -534,14 +534,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint acctid = obj.acctid;
         if (acctid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
         }
 
         uint version = obj.version;
         if (version != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(version, writer);
         }
 
@@ -549,7 +549,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         int gtime = obj.gtime;
         if (gtime != default(int))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(gtime, writer);
         }
 
@@ -613,7 +613,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint result = obj.result;
         if (result != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         }
 
@@ -627,7 +627,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint roomid = obj.roomid;
         if (roomid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
         }
     }
@@ -664,7 +664,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint roomid = obj.roomid;
         if (roomid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
         }
     }
@@ -697,7 +697,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint roomid = obj.roomid;
         if (roomid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
         }
 
@@ -711,7 +711,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint job = obj.job;
         if (job != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(job, writer);
         }
     }
@@ -766,14 +766,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint inviteroomid = obj.inviteroomid;
         if (inviteroomid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(inviteroomid, writer);
         }
 
         uint inviterjob = obj.inviterjob;
         if (inviterjob != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(inviterjob, writer);
         }
     }
@@ -814,28 +814,28 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint result = obj.result;
         if (result != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
         }
 
         uint roomid = obj.roomid;
         if (roomid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
         }
 
         uint stageid = obj.stageid;
         if (stageid != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(stageid, writer);
         }
 
         uint gametype = obj.gametype;
         if (gametype != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(gametype, writer);
         }
 
@@ -849,7 +849,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint blessingbuffstep = obj.blessingbuffstep;
         if (blessingbuffstep != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(blessingbuffstep, writer);
         }
 
@@ -862,7 +862,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             // them apart.
             foreach (var __record in __args)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(__record, writer);
             }
         }
@@ -888,7 +888,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         uint cleartype = obj.cleartype;
         if (cleartype != default(uint))
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(cleartype, writer);
         }
     }
@@ -940,7 +940,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // HasSubValue turns false at the end of the packed block. Every varint inside
                     // it becomes one list element, and an empty block adds nothing.
-                    while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     blessingbuffperformingid_.Add(reader.ReadUInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
@@ -972,9 +972,9 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
-                        // Each entry starts from the type's default and is handed to Read. What
+                        // Each entry starts from a new instance and is handed to Read. What
                         // Read returns is what gets added to the list.
-                        var _newitem = default(Packet.RoomPlayerData);
+                        var _newitem = new Packet.RoomPlayerData();
                         var item = _newitem;
                         var subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         var item_ = Read(item, reader);

@@ -30,11 +30,11 @@ public sealed partial class PBSerializer : TypeModel {
                 // list, because obj.roominfo is by then set.
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
-                    // Each element is read from null rather than from an existing element, so
+                    // Each element is read into a new instance rather than into an existing element, so
                     // every entry becomes a separate Add. Elements are never merged with earlier
                     // ones.
                     GroupInfo item = Read(
-                        ((GroupInfo)null), reader
+                        (new GroupInfo()), reader
                     );
                     ProtoReader.EndSubItem(token, reader);
                     roominfo.Add(item);
@@ -361,7 +361,7 @@ public sealed partial class PBSerializer : TypeModel {
                 do {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PlayerDetailAnsUnit item = Read(
-                        ((PlayerDetailAnsUnit)null), reader
+                        (new PlayerDetailAnsUnit()), reader
                     );
                     ProtoReader.EndSubItem(token, reader);
                     ans.Add(item);
@@ -520,7 +520,7 @@ public sealed partial class PBSerializer : TypeModel {
                 cVector3 pos = obj.pos;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // The current obj.pos is passed in here, unlike list elements, which start from
-                // null. The result replaces obj.pos whether or not it is the same instance.
+                // a new instance. The result replaces obj.pos whether or not it is the same instance.
                 cVector3 readPos = Read(pos, reader);
                 ProtoReader.EndSubItem(token, reader);
                 cVector3 cVector = readPos;
@@ -561,7 +561,7 @@ public sealed partial class PBSerializer : TypeModel {
                 do {
                     SubItemToken token2 = ProtoReader.StartSubItem(reader);
                     EquipItem item = Read(
-                        ((EquipItem)null), reader
+                        (new EquipItem()), reader
                     );
                     ProtoReader.EndSubItem(token2, reader);
                     items.Add(item);
@@ -588,7 +588,7 @@ public sealed partial class PBSerializer : TypeModel {
             do {
                 SubItemToken token3 = ProtoReader.StartSubItem(reader);
                 EquipCostumeItem item2 = Read(
-                    ((EquipCostumeItem)null), reader
+                    (new EquipCostumeItem()), reader
                 );
                 ProtoReader.EndSubItem(token3, reader);
                 citems.Add(item2);

@@ -246,7 +246,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 // time.
                 do {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var item = Read(default(Packet.EquipItem), reader);
+                    var item = Read(new Packet.EquipItem(), reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
@@ -264,7 +264,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 int fieldNum = reader.FieldNumber;
                 do {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var item = Read(default(Packet.SkillList), reader);
+                    var item = Read(new Packet.SkillList(), reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
@@ -280,7 +280,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 int fieldNum = reader.FieldNumber;
                 do {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var item = Read(default(Packet.EquipCostumeItem), reader);
+                    var item = Read(new Packet.EquipCostumeItem(), reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
@@ -296,7 +296,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 int fieldNum = reader.FieldNumber;
                 do {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var item = Read(default(Packet.GuildSkillList), reader);
+                    var item = Read(new Packet.GuildSkillList(), reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
@@ -348,7 +348,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 int fieldNum = reader.FieldNumber;
                 do {
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var item = Read(default(Packet.EquipItem), reader);
+                    var item = Read(new Packet.EquipItem(), reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));

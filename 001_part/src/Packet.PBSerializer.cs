@@ -607,9 +607,9 @@ public sealed partial class PBSerializer : TypeModel {
 				{
 					var numIter = readStream.FieldNumber;
 					do {
-						// Each element starts from its type's default and takes the value Read
+						// Each element starts from a new instance and takes the value Read
 						// returns.
-						var tmpobj1 = default(global::Packet.MoveToUnit);
+						var tmpobj1 = new global::Packet.MoveToUnit();
 						var token1 = ProtoReader.StartSubItem(readStream);
 						var item1 = Read(tmpobj1, readStream);
 						ProtoReader.EndSubItem(token1, readStream);
@@ -626,7 +626,7 @@ public sealed partial class PBSerializer : TypeModel {
 				{
 					var numIter = readStream.FieldNumber;
 					do {
-						var tmpobj2 = default(global::Packet.IdleUnit);
+						var tmpobj2 = new global::Packet.IdleUnit();
 						var token2 = ProtoReader.StartSubItem(readStream);
 						var item2 = Read(tmpobj2, readStream);
 						ProtoReader.EndSubItem(token2, readStream);
@@ -642,7 +642,7 @@ public sealed partial class PBSerializer : TypeModel {
 				{
 					var numIter = readStream.FieldNumber;
 					do {
-						var tmpobj3 = default(global::Packet.StateUnit);
+						var tmpobj3 = new global::Packet.StateUnit();
 						var token3 = ProtoReader.StartSubItem(readStream);
 						var item3 = Read(tmpobj3, readStream);
 						ProtoReader.EndSubItem(token3, readStream);
