@@ -29,14 +29,14 @@ public class EveryTypeTests
         return types;
     }
 
-    static byte[] Encode(TypeModel model, object message)
+    internal static byte[] Encode(TypeModel model, object message)
     {
         var stream = new MemoryStream();
         model.Serialize(stream, message);
         return stream.ToArray();
     }
 
-    static object Decode(TypeModel model, byte[] bytes, Type type, object into = null)
+    internal static object Decode(TypeModel model, byte[] bytes, Type type, object into = null)
     {
         return model.Deserialize(new MemoryStream(bytes), into, type);
     }
@@ -47,12 +47,19 @@ public class EveryTypeTests
     public void EveryRegisteredTypeKeepsEveryField(string ns, int count)
     {
         TypeModel model = ModelFor(ns);
+        foreach ((Type type, object original) in Filled(model, ns, count))
+        {
+            AssertSame(original, Decode(model, Encode(model, original), type), type.Name);
+            AssertSame(original, model.DeepClone(original), type.Name);
+        }
+    }
+
+    static IEnumerable<(Type, object)> Filled(TypeModel model, string ns, int count)
+    {
         foreach (Type type in Registered(model, ns, count))
         {
             int next = 1;
-            object original = Fill(type, ref next);
-            AssertSame(original, Decode(model, Encode(model, original), type), type.Name);
-            AssertSame(original, model.DeepClone(original), type.Name);
+            yield return (type, Fill(type, ref next));
         }
     }
 
@@ -89,10 +96,8 @@ public class EveryTypeTests
     public void SkipsUnknownFields(string ns, int count)
     {
         TypeModel model = ModelFor(ns);
-        foreach (Type type in Registered(model, ns, count))
+        foreach ((Type type, object original) in Filled(model, ns, count))
         {
-            int next = 1;
-            object original = Fill(type, ref next);
             byte[] bytes = UnknownFields.Concat(Encode(model, original)).ToArray();
             AssertSame(original, Decode(model, bytes, type), type.Name);
         }

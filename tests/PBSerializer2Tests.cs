@@ -14,17 +14,10 @@ public class PBSerializer2Tests
         0x2A, 0x0A, 0x0D, 0x00, 0x00, 0x80, 0x3F, 0x1D, 0x00, 0x00, 0x00, 0xC0,
     };
 
-    static byte[] Encode(object message)
-    {
-        var stream = new MemoryStream();
-        new PBSerializer2().Serialize(stream, message);
-        return stream.ToArray();
-    }
+    static byte[] Encode(object message) => EveryTypeTests.Encode(new PBSerializer2(), message);
 
-    static T Decode<T>(byte[] bytes, T into = null) where T : class
-    {
-        return (T)new PBSerializer2().Deserialize(new MemoryStream(bytes), into, typeof(T));
-    }
+    static T Decode<T>(byte[] bytes, T into = null) where T : class =>
+        (T)EveryTypeTests.Decode(new PBSerializer2(), bytes, typeof(T), into);
 
     [Fact]
     public void EncodesAMessageWithNestedVectors()

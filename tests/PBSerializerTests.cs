@@ -18,17 +18,10 @@ public class PBSerializerTests
         0x22, 0x02, 0x08, 0x03,
     };
 
-    static byte[] Encode(object message)
-    {
-        var stream = new MemoryStream();
-        new PBSerializer().Serialize(stream, message);
-        return stream.ToArray();
-    }
+    static byte[] Encode(object message) => EveryTypeTests.Encode(new PBSerializer(), message);
 
-    static T Decode<T>(byte[] bytes, T into = null) where T : class
-    {
-        return (T)new PBSerializer().Deserialize(new MemoryStream(bytes), into, typeof(T));
-    }
+    static T Decode<T>(byte[] bytes, T into = null) where T : class =>
+        (T)EveryTypeTests.Decode(new PBSerializer(), bytes, typeof(T), into);
 
     [Fact]
     public void EncodesAMessageWithANestedGroupAndItsMembers()
