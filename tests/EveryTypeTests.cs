@@ -116,8 +116,9 @@ public class EveryTypeTests
             {
                 object message = Activator.CreateInstance(type);
                 var values = (IList)Activator.CreateInstance(field.FieldType);
-                values.Add(Convert.ChangeType(1, values.GetType().GetGenericArguments()[0]));
-                values.Add(Convert.ChangeType(300, values.GetType().GetGenericArguments()[0]));
+                Type item = field.FieldType.GetGenericArguments()[0];
+                values.Add(Convert.ChangeType(1, item));
+                values.Add(Convert.ChangeType(300, item));
                 field.SetValue(message, values);
                 int number = VarintFieldNumber(model, Encode(model, message));
 
