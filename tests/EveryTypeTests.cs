@@ -41,7 +41,8 @@ public class EveryTypeTests
         return model.Deserialize(new MemoryStream(bytes), into, type);
     }
 
-    // Serialize/Deserialize into a new instance and DeepClone both give back every field.
+    // Serialize/Deserialize into a new instance, or into one whose nested messages are null, and
+    // DeepClone all give back every field.
     [Theory]
     [MemberData(nameof(Models))]
     public void EveryRegisteredTypeKeepsEveryField(string ns, int count)
@@ -49,7 +50,9 @@ public class EveryTypeTests
         TypeModel model = ModelFor(ns);
         foreach ((Type type, object original) in Filled(model, ns, count))
         {
-            AssertSame(original, Decode(model, Encode(model, original), type), type.Name);
+            byte[] bytes = Encode(model, original);
+            AssertSame(original, Decode(model, bytes, type), type.Name);
+            AssertSame(original, Decode(model, bytes, type, NestedNull(type)), type.Name);
             AssertSame(original, model.DeepClone(original), type.Name);
         }
     }
@@ -64,7 +67,7 @@ public class EveryTypeTests
     }
 
     // Zero, null and empty lists are not written; a nested message always is, as a header and a
-    // length (one byte each here) around its own fields.
+    // length (one byte each here) around its own fields, and a null one as an empty one.
     [Theory]
     [MemberData(nameof(Models))]
     public void WritesNoZeroNullOrEmptyList(string ns, int count)
@@ -76,6 +79,7 @@ public class EveryTypeTests
             foreach (FieldInfo field in Lists(type))
                 field.SetValue(empty, Activator.CreateInstance(field.FieldType));
             Assert.True(EmptyLength(type) == Encode(model, empty).Length, type.Name);
+            Assert.Equal(Encode(model, empty), Encode(model, NestedNull(type)));
         }
     }
 
@@ -176,6 +180,14 @@ public class EveryTypeTests
                 AssertSame(expected, list.Cast<object>().ToList(), type.Name + "." + field.Name);
             }
         }
+    }
+
+    static object NestedNull(Type type)
+    {
+        object instance = Activator.CreateInstance(type);
+        foreach (FieldInfo field in type.GetFields().Where(f => IsMessage(f.FieldType)))
+            field.SetValue(instance, null);
+        return instance;
     }
 
     static IEnumerable<FieldInfo> Lists(Type type) =>

@@ -88,6 +88,7 @@ public sealed partial class PBSerializer : TypeModel {
   /// empty string is still written.
   /// </summary>
   private static void Write(global::Packet.RoomPlayerData _, ProtoWriter writer) {
+    if (_ == null) return;
     uint num = _.id;
     if (num != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -170,6 +171,7 @@ public sealed partial class PBSerializer : TypeModel {
   /// place.
   /// </summary>
   private static global::Packet.RoomPlayerData Read(global::Packet.RoomPlayerData _, ProtoReader reader) {
+    if (_ == null) _ = new global::Packet.RoomPlayerData();
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       if (num != 1) {

@@ -199,6 +199,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// field numbered 16 or higher needs a two-byte tag.
     /// </summary>
     static void Write(Packet.tRFriendData obj, ProtoWriter writer) {
+        if(obj == null) return;
         var val_id = obj.id;
         if(val_id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(val_id, writer); }
         var val_jcd = obj.jcd;
@@ -239,6 +240,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// wrong member without any error.
     /// </summary>
     static Packet.tRFriendData Read(Packet.tRFriendData obj, ProtoReader reader) {
+        if(obj == null) obj = new Packet.tRFriendData();
         int field;
         while((field = reader.ReadFieldHeader()) > 0)
             if(field == 1)

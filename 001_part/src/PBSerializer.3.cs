@@ -649,6 +649,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// | 5 followed by 4 bytes.
     /// </summary>
     private  static void Write( global::Packet.cVector3 a, ProtoWriter b ) {
+        if( a == null ) return;
         {
             float x = a.x;
             // 0f compares equal to -0f, so a negative zero is omitted and reads back as the
@@ -681,6 +682,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// produces an empty body and leaves all three axes untouched on read.
     /// </summary>
     private  static global::Packet.cVector3 Read( global::Packet.cVector3 a, ProtoReader b ) {
+        if( a == null ) a = new global::Packet.cVector3();
         int num;
         while( (num = b.ReadFieldHeader()) > 0 ) {
             switch( num ) {

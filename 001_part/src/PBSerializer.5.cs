@@ -1036,6 +1036,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GroupInfo obj, ProtoBuf.ProtoWriter dest)
     {
+        if(obj == null) return;
         uint val0 = obj.roomid;
         if(val0 != default(uint))
         {
@@ -1074,6 +1075,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static GroupInfo Read(GroupInfo obj, ProtoBuf.ProtoReader source)
     {
+        if(obj == null) obj = new GroupInfo();
         int num;
         while((num = source.ReadFieldHeader()) > 0)
         {

@@ -10,6 +10,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(Packet.GroupMemberInfo obj, ProtoBuf.ProtoWriter writer)
     {
+        if (obj == null) return;
         uint acctid = obj.acctid;
         if (acctid != default(uint))
         {
@@ -117,6 +118,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static Packet.GroupMemberInfo Read(Packet.GroupMemberInfo obj, ProtoBuf.ProtoReader reader)
     {
+        if (obj == null) obj = new Packet.GroupMemberInfo();
         int num;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
         // the loop. Fields are accepted in any order, not only the order Write uses.

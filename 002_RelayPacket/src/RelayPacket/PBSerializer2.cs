@@ -161,6 +161,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// bytes.
   /// </summary>
   private static void Write(global::RelayPacket.cVector3 instanceValue, global::ProtoBuf.ProtoWriter writer) {
+    if (instanceValue == null) return;
     float val;
     // Zero components are skipped. Negative zero compares equal to zero, so it is dropped and
     // reads back as whatever the target already holds. NaN is not equal to zero, so it is written.
@@ -185,6 +186,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// value, which is how zeros survive a round trip when the target starts at zero.
   /// </summary>
   private static global::RelayPacket.cVector3 Read(global::RelayPacket.cVector3 instanceValue, global::ProtoBuf.ProtoReader source) {
+    if (instanceValue == null) instanceValue = new global::RelayPacket.cVector3();
     int num;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
