@@ -1,19 +1,19 @@
-using probuf = global::ProtoBuf;
-using pm = global::ProtoBuf.Meta;
+using ProtoBuf;
+using ProtoBuf.Meta;
 
-public sealed partial class PBSerializer : probuf::Meta.TypeModel {
+public sealed partial class PBSerializer : TypeModel {
   /// <summary>
   /// A uint of zero is never written, and in the other Write methods a null string is skipped the
   /// same way. The reader therefore cannot tell a zero from an absent field and just keeps the
   /// target's existing value.
   /// </summary>
-  private static void Write(global::Packet.ChangeStageBc instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeStageBc instance, ProtoWriter writer) {
     uint num;
     // With stageid 300 the output is 0x08, which is field 1 shifted left three bits with wire type
     // 0, followed by the varint 0xAC 0x02. With stageid 0 the message body is empty.
     if ((num = instance.stageid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
@@ -22,7 +22,7 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// the stream keep whatever value the instance already held, so a reused instance carries stale
   /// values into the result.
   /// </summary>
-  private static global::Packet.ChangeStageBc Read(global::Packet.ChangeStageBc instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeStageBc Read(global::Packet.ChangeStageBc instance, ProtoReader reader) {
     int num;
     // ReadFieldHeader returns 0 once the message ends, which stops the loop. Field number 0 is not
     // valid in the format.
@@ -46,15 +46,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// ChangeStageClearBc and ChangeStageClearReq both carry type as field 1, but they are separate
   /// types. Changing one layout does not change the other.
   /// </summary>
-  private static void Write(global::Packet.ChangeStageClearBc instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeStageClearBc instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.type) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeStageClearBc Read(global::Packet.ChangeStageClearBc instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeStageClearBc Read(global::Packet.ChangeStageClearBc instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -67,15 +67,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ChangeStageClearReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeStageClearReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.type) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeStageClearReq Read(global::Packet.ChangeStageClearReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeStageClearReq Read(global::Packet.ChangeStageClearReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -88,15 +88,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ChangeStageReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeStageReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.stageid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeStageReq Read(global::Packet.ChangeStageReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeStageReq Read(global::Packet.ChangeStageReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -113,19 +113,19 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// result is field 1 and townid is field 2. A zero result is never sent, so the reader keeps
   /// whatever result its instance already held.
   /// </summary>
-  private static void Write(global::Packet.ChangeTownAns instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeTownAns instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.result) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.townid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeTownAns Read(global::Packet.ChangeTownAns instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeTownAns Read(global::Packet.ChangeTownAns instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -141,15 +141,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ChangeTownReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeTownReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.townid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeTownReq Read(global::Packet.ChangeTownReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeTownReq Read(global::Packet.ChangeTownReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -166,19 +166,19 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// acctid and state are independent optional fields. Either one alone, or neither, may appear in
   /// the stream.
   /// </summary>
-  private static void Write(global::Packet.ChangeUsrStateBc instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeUsrStateBc instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.acctid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.state) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeUsrStateBc Read(global::Packet.ChangeUsrStateBc instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeUsrStateBc Read(global::Packet.ChangeUsrStateBc instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -194,15 +194,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ChangeUsrStateReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChangeUsrStateReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.state) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChangeUsrStateReq Read(global::Packet.ChangeUsrStateReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChangeUsrStateReq Read(global::Packet.ChangeUsrStateReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -220,19 +220,19 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// the length 0x02, then the two UTF-8 bytes. An empty string is not null, so unlike a zero
   /// number it is still written, with length 0.
   /// </summary>
-  private static void Write(global::Packet.ChannelChattingAns instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChannelChattingAns instance, ProtoWriter writer) {
     string str;
     if ((str = instance.message) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((str = instance.nickname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
   }
 
-  private static global::Packet.ChannelChattingAns Read(global::Packet.ChannelChattingAns instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChannelChattingAns Read(global::Packet.ChannelChattingAns instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -257,19 +257,19 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ChannelChattingReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChannelChattingReq instance, ProtoWriter writer) {
     string str;
     if ((str = instance.message) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((str = instance.nickname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
   }
 
-  private static global::Packet.ChannelChattingReq Read(global::Packet.ChannelChattingReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChannelChattingReq Read(global::Packet.ChannelChattingReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -298,24 +298,24 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// ChannelChattingReq use the reverse, so copying a case between these types would swap the two
   /// strings on the wire.
   /// </summary>
-  private static void Write(global::Packet.ChatRoomBc instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChatRoomBc instance, ProtoWriter writer) {
     string str;
     if ((str = instance.nickname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((str = instance.message) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     uint num;
     if ((num = instance.emoticon) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(3, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChatRoomBc Read(global::Packet.ChatRoomBc instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChatRoomBc Read(global::Packet.ChatRoomBc instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -346,26 +346,26 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// Here field 1 is the varint roomid, while ChatRoomBc uses field 1 for the nickname string.
   /// Field numbers are fixed per message type and must match the peer's definition.
   /// </summary>
-  private static void Write(global::Packet.ChatRoomReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ChatRoomReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.roomid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     string str;
     if ((str = instance.message) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     // Fields are written in ascending number order. Read accepts them in any order because it
     // dispatches on each header separately.
     if ((num = instance.emoticon) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(3, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ChatRoomReq Read(global::Packet.ChatRoomReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ChatRoomReq Read(global::Packet.ChatRoomReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -388,20 +388,20 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ConnectChatServerAns instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ConnectChatServerAns instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.channelid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     string str;
     if ((str = instance.nickname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
   }
 
-  private static global::Packet.ConnectChatServerAns Read(global::Packet.ConnectChatServerAns instance, probuf::ProtoReader reader) {
+  private static global::Packet.ConnectChatServerAns Read(global::Packet.ConnectChatServerAns instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -425,56 +425,56 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// The twelve field numbers must stay in step between this writer, the Read below and the peer's
   /// definition of the message.
   /// </summary>
-  private static void Write(global::Packet.ConnectChatServerReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ConnectChatServerReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.acctid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     string str;
     if ((str = instance.nickname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.job) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(3, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.level) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(4, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.plvl) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(5, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(6, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildmark1) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(7, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildmark2) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(8, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((str = instance.guildname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(9, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.picsflag) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(10, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((str = instance.picspath) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(11, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.sessionkey) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(12, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
@@ -482,7 +482,7 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// Field numbers this switch does not list, such as 13 or higher, are skipped rather than
   /// rejected. A sender with extra fields therefore still decodes.
   /// </summary>
-  private static global::Packet.ConnectChatServerReq Read(global::Packet.ConnectChatServerReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ConnectChatServerReq Read(global::Packet.ConnectChatServerReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -544,15 +544,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// The only field is result. A zero result produces an empty body, which decodes without touching
   /// the instance.
   /// </summary>
-  private static void Write(global::Packet.ConnectGameServerAns instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ConnectGameServerAns instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.result) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ConnectGameServerAns Read(global::Packet.ConnectGameServerAns instance, probuf::ProtoReader reader) {
+  private static global::Packet.ConnectGameServerAns Read(global::Packet.ConnectGameServerAns instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -570,64 +570,64 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// that they differ: guildid is 8 here and 9 in the PvP request, and headcd is 12 here and 15
   /// there.
   /// </summary>
-  private static void Write(global::Packet.ConnectGameServerReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ConnectGameServerReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.acctid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.job) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.level) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(3, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.picsflag) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(4, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.plvl) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(5, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     string str;
     if ((str = instance.name) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(6, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((str = instance.picspath) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(7, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.guildid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(8, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildmark1) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(9, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildmark2) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(10, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((str = instance.guildname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(11, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.headcd) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(12, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.facecd) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(13, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.partyplay) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(14, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
@@ -635,7 +635,7 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// Each case number must match the header number used for the same member in the Write above. A
   /// mismatch would silently store a value in the wrong member.
   /// </summary>
-  private static global::Packet.ConnectGameServerReq Read(global::Packet.ConnectGameServerReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ConnectGameServerReq Read(global::Packet.ConnectGameServerReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -699,15 +699,15 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
     return instance;
   }
 
-  private static void Write(global::Packet.ConnectPvpServerAns instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ConnectPvpServerAns instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.result) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
-  private static global::Packet.ConnectPvpServerAns Read(global::Packet.ConnectPvpServerAns instance, probuf::ProtoReader reader) {
+  private static global::Packet.ConnectPvpServerAns Read(global::Packet.ConnectPvpServerAns instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
@@ -725,80 +725,80 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// and partyplay to different numbers than in ConnectGameServerReq. attackpt and defensept sit
   /// between guildname and headcd, so the two requests cannot share field numbers past 7.
   /// </summary>
-  private static void Write(global::Packet.ConnectPvPServerReq instance, probuf::ProtoWriter writer) {
+  private static void Write(global::Packet.ConnectPvPServerReq instance, ProtoWriter writer) {
     uint num;
     if ((num = instance.acctid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(1, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.job) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(2, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.level) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(3, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.picsflag) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(4, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.plvl) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(5, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     string str;
     if ((str = instance.name) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(6, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((str = instance.picspath) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(7, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((str = instance.victorymsg) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(8, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.guildid) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(9, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildmark1) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(10, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.guildmark2) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(11, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((str = instance.guildname) != null) {
-      probuf::ProtoWriter.WriteFieldHeader(12, probuf::WireType.String, writer);
-      probuf::ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+      ProtoWriter.WriteString(str, writer);
     }
     if ((num = instance.attackpt) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(13, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.defensept) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(14, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     // From field 16 on, each header costs one more byte than for fields 1 to 15.
     if ((num = instance.headcd) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(15, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     if ((num = instance.facecd) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(16, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
     // Field 17 needs a two-byte header. 17 shifted left three bits is 136, which is above 127, so
     // it encodes as 0x88 0x01. Field 16 likewise encodes as 0x80 0x01, while fields 1 to 15 fit in
     // one byte.
     if ((num = instance.partyplay) != 0u) {
-      probuf::ProtoWriter.WriteFieldHeader(17, probuf::WireType.Variant, writer);
-      probuf::ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
+      ProtoWriter.WriteUInt32(num, writer);
     }
   }
 
@@ -806,7 +806,7 @@ public sealed partial class PBSerializer : probuf::Meta.TypeModel {
   /// Cases 13 and 14 hold attackpt and defensept. These two have no counterpart in
   /// ConnectGameServerReq, where headcd and facecd take 12 and 13 instead.
   /// </summary>
-  private static global::Packet.ConnectPvPServerReq Read(global::Packet.ConnectPvPServerReq instance, probuf::ProtoReader reader) {
+  private static global::Packet.ConnectPvPServerReq Read(global::Packet.ConnectPvPServerReq instance, ProtoReader reader) {
     int num;
     while ((num = reader.ReadFieldHeader()) > 0) {
       switch (num) {
