@@ -8,12 +8,12 @@ public sealed partial class PBSerializer : TypeModel {
   /// target's existing value.
   /// </summary>
   private static void Write(global::Packet.ChangeStageBc instance, ProtoWriter writer) {
-    uint num;
+    uint stageid;
     // With stageid 300 the output is 0x08, which is field 1 shifted left three bits with wire type
     // 0, followed by the varint 0xAC 0x02. With stageid 0 the message body is empty.
-    if ((num = instance.stageid) != 0u) {
+    if ((stageid = instance.stageid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(stageid, writer);
     }
   }
 
@@ -23,11 +23,11 @@ public sealed partial class PBSerializer : TypeModel {
   /// values into the result.
   /// </summary>
   private static global::Packet.ChangeStageBc Read(global::Packet.ChangeStageBc instance, ProtoReader reader) {
-    int num;
+    int field;
     // ReadFieldHeader returns 0 once the message ends, which stops the loop. Field number 0 is not
     // valid in the format.
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.stageid = reader.ReadUInt32();
           // If field 1 appears more than once, each occurrence overwrites the previous one, so the
@@ -47,17 +47,17 @@ public sealed partial class PBSerializer : TypeModel {
   /// types. Changing one layout does not change the other.
   /// </summary>
   private static void Write(global::Packet.ChangeStageClearBc instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.type) != 0u) {
+    uint type;
+    if ((type = instance.type) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(type, writer);
     }
   }
 
   private static global::Packet.ChangeStageClearBc Read(global::Packet.ChangeStageClearBc instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.type = reader.ReadUInt32();
           continue;
@@ -68,17 +68,17 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ChangeStageClearReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.type) != 0u) {
+    uint type;
+    if ((type = instance.type) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(type, writer);
     }
   }
 
   private static global::Packet.ChangeStageClearReq Read(global::Packet.ChangeStageClearReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.type = reader.ReadUInt32();
           continue;
@@ -89,17 +89,17 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ChangeStageReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.stageid) != 0u) {
+    uint stageid;
+    if ((stageid = instance.stageid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(stageid, writer);
     }
   }
 
   private static global::Packet.ChangeStageReq Read(global::Packet.ChangeStageReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.stageid = reader.ReadUInt32();
           continue;
@@ -114,21 +114,21 @@ public sealed partial class PBSerializer : TypeModel {
   /// whatever result its instance already held.
   /// </summary>
   private static void Write(global::Packet.ChangeTownAns instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.result) != 0u) {
+    uint value;
+    if ((value = instance.result) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.townid) != 0u) {
+    if ((value = instance.townid) != 0u) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
   }
 
   private static global::Packet.ChangeTownAns Read(global::Packet.ChangeTownAns instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.result = reader.ReadUInt32();
           continue;
@@ -142,17 +142,17 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ChangeTownReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.townid) != 0u) {
+    uint townid;
+    if ((townid = instance.townid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(townid, writer);
     }
   }
 
   private static global::Packet.ChangeTownReq Read(global::Packet.ChangeTownReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.townid = reader.ReadUInt32();
           continue;
@@ -167,21 +167,21 @@ public sealed partial class PBSerializer : TypeModel {
   /// the stream.
   /// </summary>
   private static void Write(global::Packet.ChangeUsrStateBc instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.acctid) != 0u) {
+    uint value;
+    if ((value = instance.acctid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.state) != 0u) {
+    if ((value = instance.state) != 0u) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
   }
 
   private static global::Packet.ChangeUsrStateBc Read(global::Packet.ChangeUsrStateBc instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.acctid = reader.ReadUInt32();
           continue;
@@ -195,17 +195,17 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ChangeUsrStateReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.state) != 0u) {
+    uint state;
+    if ((state = instance.state) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(state, writer);
     }
   }
 
   private static global::Packet.ChangeUsrStateReq Read(global::Packet.ChangeUsrStateReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.state = reader.ReadUInt32();
           continue;
@@ -221,33 +221,33 @@ public sealed partial class PBSerializer : TypeModel {
   /// number it is still written, with length 0.
   /// </summary>
   private static void Write(global::Packet.ChannelChattingAns instance, ProtoWriter writer) {
-    string str;
-    if ((str = instance.message) != null) {
+    string text;
+    if ((text = instance.message) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((str = instance.nickname) != null) {
+    if ((text = instance.nickname) != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
   }
 
   private static global::Packet.ChannelChattingAns Read(global::Packet.ChannelChattingAns instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
-          string str;
+          string message;
           // message is replaced only by a non-null string, otherwise its earlier value stays.
-          if ((str = reader.ReadString()) != null) {
-            instance.message = str;
+          if ((message = reader.ReadString()) != null) {
+            instance.message = message;
           }
           continue;
         }
         case 2: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.nickname = str;
+          string nickname;
+          if ((nickname = reader.ReadString()) != null) {
+            instance.nickname = nickname;
           }
           continue;
         }
@@ -258,32 +258,32 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ChannelChattingReq instance, ProtoWriter writer) {
-    string str;
-    if ((str = instance.message) != null) {
+    string text;
+    if ((text = instance.message) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((str = instance.nickname) != null) {
+    if ((text = instance.nickname) != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
   }
 
   private static global::Packet.ChannelChattingReq Read(global::Packet.ChannelChattingReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.message = str;
+          string message;
+          if ((message = reader.ReadString()) != null) {
+            instance.message = message;
           }
           continue;
         }
         case 2: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.nickname = str;
+          string nickname;
+          if ((nickname = reader.ReadString()) != null) {
+            instance.nickname = nickname;
           }
           continue;
         }
@@ -299,37 +299,37 @@ public sealed partial class PBSerializer : TypeModel {
   /// strings on the wire.
   /// </summary>
   private static void Write(global::Packet.ChatRoomBc instance, ProtoWriter writer) {
-    string str;
-    if ((str = instance.nickname) != null) {
+    string text;
+    if ((text = instance.nickname) != null) {
       ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((str = instance.message) != null) {
+    if ((text = instance.message) != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    uint num;
-    if ((num = instance.emoticon) != 0u) {
+    uint emoticon;
+    if ((emoticon = instance.emoticon) != 0u) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(emoticon, writer);
     }
   }
 
   private static global::Packet.ChatRoomBc Read(global::Packet.ChatRoomBc instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.nickname = str;
+          string nickname;
+          if ((nickname = reader.ReadString()) != null) {
+            instance.nickname = nickname;
           }
           continue;
         }
         case 2: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.message = str;
+          string message;
+          if ((message = reader.ReadString()) != null) {
+            instance.message = message;
           }
           continue;
         }
@@ -347,35 +347,35 @@ public sealed partial class PBSerializer : TypeModel {
   /// Field numbers are fixed per message type and must match the peer's definition.
   /// </summary>
   private static void Write(global::Packet.ChatRoomReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.roomid) != 0u) {
+    uint value;
+    if ((value = instance.roomid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    string str;
-    if ((str = instance.message) != null) {
+    string message;
+    if ((message = instance.message) != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(message, writer);
     }
     // Fields are written in ascending number order. Read accepts them in any order because it
     // dispatches on each header separately.
-    if ((num = instance.emoticon) != 0u) {
+    if ((value = instance.emoticon) != 0u) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
   }
 
   private static global::Packet.ChatRoomReq Read(global::Packet.ChatRoomReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.roomid = reader.ReadUInt32();
           continue;
         case 2: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.message = str;
+          string message;
+          if ((message = reader.ReadString()) != null) {
+            instance.message = message;
           }
           continue;
         }
@@ -389,29 +389,29 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ConnectChatServerAns instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.channelid) != 0u) {
+    uint channelid;
+    if ((channelid = instance.channelid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(channelid, writer);
     }
-    string str;
-    if ((str = instance.nickname) != null) {
+    string nickname;
+    if ((nickname = instance.nickname) != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(nickname, writer);
     }
   }
 
   private static global::Packet.ConnectChatServerAns Read(global::Packet.ConnectChatServerAns instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.channelid = reader.ReadUInt32();
           continue;
         case 2: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.nickname = str;
+          string nickname;
+          if ((nickname = reader.ReadString()) != null) {
+            instance.nickname = nickname;
           }
           continue;
         }
@@ -426,55 +426,55 @@ public sealed partial class PBSerializer : TypeModel {
   /// definition of the message.
   /// </summary>
   private static void Write(global::Packet.ConnectChatServerReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.acctid) != 0u) {
+    uint value;
+    if ((value = instance.acctid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    string str;
-    if ((str = instance.nickname) != null) {
+    string text;
+    if ((text = instance.nickname) != null) {
       ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.job) != 0u) {
+    if ((value = instance.job) != 0u) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.level) != 0u) {
+    if ((value = instance.level) != 0u) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.plvl) != 0u) {
+    if ((value = instance.plvl) != 0u) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildid) != 0u) {
+    if ((value = instance.guildid) != 0u) {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildmark1) != 0u) {
+    if ((value = instance.guildmark1) != 0u) {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildmark2) != 0u) {
+    if ((value = instance.guildmark2) != 0u) {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((str = instance.guildname) != null) {
+    if ((text = instance.guildname) != null) {
       ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.picsflag) != 0u) {
+    if ((value = instance.picsflag) != 0u) {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((str = instance.picspath) != null) {
+    if ((text = instance.picspath) != null) {
       ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.sessionkey) != 0u) {
+    if ((value = instance.sessionkey) != 0u) {
       ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
   }
 
@@ -483,16 +483,16 @@ public sealed partial class PBSerializer : TypeModel {
   /// rejected. A sender with extra fields therefore still decodes.
   /// </summary>
   private static global::Packet.ConnectChatServerReq Read(global::Packet.ConnectChatServerReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.acctid = reader.ReadUInt32();
           continue;
         case 2: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.nickname = str;
+          string nickname;
+          if ((nickname = reader.ReadString()) != null) {
+            instance.nickname = nickname;
           }
           continue;
         }
@@ -515,9 +515,9 @@ public sealed partial class PBSerializer : TypeModel {
           instance.guildmark2 = reader.ReadUInt32();
           continue;
         case 9: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.guildname = str;
+          string guildname;
+          if ((guildname = reader.ReadString()) != null) {
+            instance.guildname = guildname;
           }
           continue;
         }
@@ -525,9 +525,9 @@ public sealed partial class PBSerializer : TypeModel {
           instance.picsflag = reader.ReadUInt32();
           continue;
         case 11: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.picspath = str;
+          string picspath;
+          if ((picspath = reader.ReadString()) != null) {
+            instance.picspath = picspath;
           }
           continue;
         }
@@ -545,17 +545,17 @@ public sealed partial class PBSerializer : TypeModel {
   /// the instance.
   /// </summary>
   private static void Write(global::Packet.ConnectGameServerAns instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.result) != 0u) {
+    uint result;
+    if ((result = instance.result) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(result, writer);
     }
   }
 
   private static global::Packet.ConnectGameServerAns Read(global::Packet.ConnectGameServerAns instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.result = reader.ReadUInt32();
           continue;
@@ -571,63 +571,63 @@ public sealed partial class PBSerializer : TypeModel {
   /// there.
   /// </summary>
   private static void Write(global::Packet.ConnectGameServerReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.acctid) != 0u) {
+    uint value;
+    if ((value = instance.acctid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.job) != 0u) {
+    if ((value = instance.job) != 0u) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.level) != 0u) {
+    if ((value = instance.level) != 0u) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.picsflag) != 0u) {
+    if ((value = instance.picsflag) != 0u) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.plvl) != 0u) {
+    if ((value = instance.plvl) != 0u) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    string str;
-    if ((str = instance.name) != null) {
+    string text;
+    if ((text = instance.name) != null) {
       ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((str = instance.picspath) != null) {
+    if ((text = instance.picspath) != null) {
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.guildid) != 0u) {
+    if ((value = instance.guildid) != 0u) {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildmark1) != 0u) {
+    if ((value = instance.guildmark1) != 0u) {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildmark2) != 0u) {
+    if ((value = instance.guildmark2) != 0u) {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((str = instance.guildname) != null) {
+    if ((text = instance.guildname) != null) {
       ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.headcd) != 0u) {
+    if ((value = instance.headcd) != 0u) {
       ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.facecd) != 0u) {
+    if ((value = instance.facecd) != 0u) {
       ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.partyplay) != 0u) {
+    if ((value = instance.partyplay) != 0u) {
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
   }
 
@@ -636,9 +636,9 @@ public sealed partial class PBSerializer : TypeModel {
   /// mismatch would silently store a value in the wrong member.
   /// </summary>
   private static global::Packet.ConnectGameServerReq Read(global::Packet.ConnectGameServerReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.acctid = reader.ReadUInt32();
           continue;
@@ -655,16 +655,16 @@ public sealed partial class PBSerializer : TypeModel {
           instance.plvl = reader.ReadUInt32();
           continue;
         case 6: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.name = str;
+          string name;
+          if ((name = reader.ReadString()) != null) {
+            instance.name = name;
           }
           continue;
         }
         case 7: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.picspath = str;
+          string picspath;
+          if ((picspath = reader.ReadString()) != null) {
+            instance.picspath = picspath;
           }
           continue;
         }
@@ -678,9 +678,9 @@ public sealed partial class PBSerializer : TypeModel {
           instance.guildmark2 = reader.ReadUInt32();
           continue;
         case 11: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.guildname = str;
+          string guildname;
+          if ((guildname = reader.ReadString()) != null) {
+            instance.guildname = guildname;
           }
           continue;
         }
@@ -700,17 +700,17 @@ public sealed partial class PBSerializer : TypeModel {
   }
 
   private static void Write(global::Packet.ConnectPvpServerAns instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.result) != 0u) {
+    uint result;
+    if ((result = instance.result) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(result, writer);
     }
   }
 
   private static global::Packet.ConnectPvpServerAns Read(global::Packet.ConnectPvpServerAns instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.result = reader.ReadUInt32();
           continue;
@@ -726,79 +726,79 @@ public sealed partial class PBSerializer : TypeModel {
   /// between guildname and headcd, so the two requests cannot share field numbers past 7.
   /// </summary>
   private static void Write(global::Packet.ConnectPvPServerReq instance, ProtoWriter writer) {
-    uint num;
-    if ((num = instance.acctid) != 0u) {
+    uint value;
+    if ((value = instance.acctid) != 0u) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.job) != 0u) {
+    if ((value = instance.job) != 0u) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.level) != 0u) {
+    if ((value = instance.level) != 0u) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.picsflag) != 0u) {
+    if ((value = instance.picsflag) != 0u) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.plvl) != 0u) {
+    if ((value = instance.plvl) != 0u) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    string str;
-    if ((str = instance.name) != null) {
+    string text;
+    if ((text = instance.name) != null) {
       ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((str = instance.picspath) != null) {
+    if ((text = instance.picspath) != null) {
       ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((str = instance.victorymsg) != null) {
+    if ((text = instance.victorymsg) != null) {
       ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.guildid) != 0u) {
+    if ((value = instance.guildid) != 0u) {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildmark1) != 0u) {
+    if ((value = instance.guildmark1) != 0u) {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.guildmark2) != 0u) {
+    if ((value = instance.guildmark2) != 0u) {
       ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((str = instance.guildname) != null) {
+    if ((text = instance.guildname) != null) {
       ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-      ProtoWriter.WriteString(str, writer);
+      ProtoWriter.WriteString(text, writer);
     }
-    if ((num = instance.attackpt) != 0u) {
+    if ((value = instance.attackpt) != 0u) {
       ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.defensept) != 0u) {
+    if ((value = instance.defensept) != 0u) {
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
     // From field 16 on, each header costs one more byte than for fields 1 to 15.
-    if ((num = instance.headcd) != 0u) {
+    if ((value = instance.headcd) != 0u) {
       ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
-    if ((num = instance.facecd) != 0u) {
+    if ((value = instance.facecd) != 0u) {
       ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
     // Field 17 needs a two-byte header. 17 shifted left three bits is 136, which is above 127, so
     // it encodes as 0x88 0x01. Field 16 likewise encodes as 0x80 0x01, while fields 1 to 15 fit in
     // one byte.
-    if ((num = instance.partyplay) != 0u) {
+    if ((value = instance.partyplay) != 0u) {
       ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(value, writer);
     }
   }
 
@@ -807,9 +807,9 @@ public sealed partial class PBSerializer : TypeModel {
   /// ConnectGameServerReq, where headcd and facecd take 12 and 13 instead.
   /// </summary>
   private static global::Packet.ConnectPvPServerReq Read(global::Packet.ConnectPvPServerReq instance, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      switch (num) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      switch (field) {
         case 1:
           instance.acctid = reader.ReadUInt32();
           continue;
@@ -826,23 +826,23 @@ public sealed partial class PBSerializer : TypeModel {
           instance.plvl = reader.ReadUInt32();
           continue;
         case 6: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.name = str;
+          string name;
+          if ((name = reader.ReadString()) != null) {
+            instance.name = name;
           }
           continue;
         }
         case 7: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.picspath = str;
+          string picspath;
+          if ((picspath = reader.ReadString()) != null) {
+            instance.picspath = picspath;
           }
           continue;
         }
         case 8: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.victorymsg = str;
+          string victorymsg;
+          if ((victorymsg = reader.ReadString()) != null) {
+            instance.victorymsg = victorymsg;
           }
           continue;
         }
@@ -856,9 +856,9 @@ public sealed partial class PBSerializer : TypeModel {
           instance.guildmark2 = reader.ReadUInt32();
           continue;
         case 12: {
-          string str;
-          if ((str = reader.ReadString()) != null) {
-            instance.guildname = str;
+          string guildname;
+          if ((guildname = reader.ReadString()) != null) {
+            instance.guildname = guildname;
           }
           continue;
         }

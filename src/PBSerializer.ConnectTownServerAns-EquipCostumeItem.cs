@@ -10,15 +10,15 @@ public sealed partial class PBSerializer : TypeModel {
     /// bytes, and the receiver cannot tell 0 from absent. Example: result = 5 encodes as the two
     /// bytes 0x08 0x05, where 0x08 = (1 &lt;&lt; 3) | 0 is field 1 with varint wire type.
     /// </summary>
-    private  static void Write( global::Packet.ConnectTownServerAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.ConnectTownServerAns obj, ProtoWriter writer ) {
         {
-            uint result = a.result;
+            uint result = obj.result;
             if( result != 0 )
             {
                 // The field number and wire type written here must match case 1 in the Read below
                 // and the peer's schema. A mismatch makes the reader skip or misparse the value.
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( result, writer);
             }
         }
     }
@@ -27,20 +27,20 @@ public sealed partial class PBSerializer : TypeModel {
     /// Fields missing from the wire keep whatever value the instance already had, so a reused
     /// object can carry stale values.
     /// </summary>
-    private  static global::Packet.ConnectTownServerAns Read( global::Packet.ConnectTownServerAns a, ProtoReader b ) {
-        int num;
+    private  static global::Packet.ConnectTownServerAns Read( global::Packet.ConnectTownServerAns obj, ProtoReader reader ) {
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or the current sub-item, and that
         // ends the loop. An empty body leaves the instance unchanged.
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.ConnectTownServerAns arg = a;
+                    global::Packet.ConnectTownServerAns arg = obj;
                     {
                         // If field 1 appears more than once, each occurrence overwrites the last,
                         // so the final one wins.
-                        uint num2 = b.ReadUInt32();
-                        arg.result = num2;
+                        uint result = reader.ReadUInt32();
+                        arg.result = result;
                     }
                 }
                 break;
@@ -48,103 +48,103 @@ public sealed partial class PBSerializer : TypeModel {
                 // Unknown field numbers are skipped rather than rejected, so a peer that sends
                 // extra fields can still be read. SkipField uses the wire type from the header to
                 // know how many bytes to drop.
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Field numbers 1 to 10 all fit in a one-byte header. Example: field 10 varint is (10 &lt;&lt;
     /// 3) | 0 = 80 = 0x50. Numbers above 15 would need two bytes.
     /// </summary>
-    private  static void Write( global::Packet.ConnectTownServerReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.ConnectTownServerReq obj, ProtoWriter writer ) {
         {
-            uint acctid = a.acctid;
+            uint acctid = obj.acctid;
             if( acctid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
                 // A uint varint takes 1 byte for 0..127, 2 bytes for 128..16383, and at most 5
                 // bytes for uint.MaxValue.
-                ProtoBuf.ProtoWriter.WriteUInt32( acctid, b);
+                ProtoBuf.ProtoWriter.WriteUInt32( acctid, writer);
             }
         }
         {
-            uint job = a.job;
+            uint job = obj.job;
             if( job != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( job, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( job, writer);
             }
         }
         {
-            uint level = a.level;
+            uint level = obj.level;
             if( level != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( level, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( level, writer);
             }
         }
         {
-            string name = a.name;
+            string name = obj.name;
             // A null string is omitted, but an empty string is written as a header plus a zero
             // length byte. Empty and null are therefore distinct on the wire.
             if( name != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, writer);
                 // Strings are written length-prefixed under WireType.String. The prefix is the
                 // byte length of the encoded text, not the character count.
-                ProtoBuf.ProtoWriter.WriteString( name, b);
+                ProtoBuf.ProtoWriter.WriteString( name, writer);
             }
         }
         {
-            uint guildid = a.guildid;
+            uint guildid = obj.guildid;
             if( guildid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 5, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 5, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildid, writer);
             }
         }
         {
             // This property is stored under field 6. The field number, not the local name, is what
             // must stay stable.
-            uint guildmark = a.guildmark1;
+            uint guildmark = obj.guildmark1;
             if( guildmark != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 6, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildmark, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 6, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildmark, writer);
             }
         }
         {
-            uint guildmark2 = a.guildmark2;
+            uint guildmark2 = obj.guildmark2;
             if( guildmark2 != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 7, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildmark2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 7, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildmark2, writer);
             }
         }
         {
-            string guildname = a.guildname;
+            string guildname = obj.guildname;
             if( guildname != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 8, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( guildname, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 8, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( guildname, writer);
             }
         }
         {
-            uint headcd = a.headcd;
+            uint headcd = obj.headcd;
             if( headcd != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 9, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( headcd, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 9, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( headcd, writer);
             }
         }
         {
-            uint facecd = a.facecd;
+            uint facecd = obj.facecd;
             if( facecd != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 10, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( facecd, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 10, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( facecd, writer);
             }
         }
     }
@@ -152,528 +152,528 @@ public sealed partial class PBSerializer : TypeModel {
     /// Cases here must keep the same field numbers as the Write above. Reordering the cases is
     /// harmless, but renumbering one breaks compatibility with existing peers.
     /// </summary>
-    private  static global::Packet.ConnectTownServerReq Read( global::Packet.ConnectTownServerReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.ConnectTownServerReq Read( global::Packet.ConnectTownServerReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.ConnectTownServerReq arg = a;
+                    global::Packet.ConnectTownServerReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.acctid = num2;
+                        uint acctid = reader.ReadUInt32();
+                        arg.acctid = acctid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.ConnectTownServerReq arg2 = a;
+                    global::Packet.ConnectTownServerReq arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.job = num2;
+                        uint job = reader.ReadUInt32();
+                        arg2.job = job;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.ConnectTownServerReq arg3 = a;
+                    global::Packet.ConnectTownServerReq arg3 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg3.level = num2;
+                        uint level = reader.ReadUInt32();
+                        arg3.level = level;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.ConnectTownServerReq arg4 = a;
+                    global::Packet.ConnectTownServerReq arg4 = obj;
                     {
                         // Only a non-null result replaces name, so a prior value is never cleared
                         // to null by this branch.
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string name = reader.ReadString();
+                        if( name != null )
                         {
-                            arg4.name = encoded;
+                            arg4.name = name;
                         }
                     }
                 }
                 break;
             case 5:
                 {
-                    global::Packet.ConnectTownServerReq arg5 = a;
+                    global::Packet.ConnectTownServerReq arg5 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg5.guildid = num2;
+                        uint guildid = reader.ReadUInt32();
+                        arg5.guildid = guildid;
                     }
                 }
                 break;
             case 6:
                 {
-                    global::Packet.ConnectTownServerReq arg6 = a;
+                    global::Packet.ConnectTownServerReq arg6 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg6.guildmark1 = num2;
+                        uint guildmark1 = reader.ReadUInt32();
+                        arg6.guildmark1 = guildmark1;
                     }
                 }
                 break;
             case 7:
                 {
-                    global::Packet.ConnectTownServerReq arg7 = a;
+                    global::Packet.ConnectTownServerReq arg7 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg7.guildmark2 = num2;
+                        uint guildmark2 = reader.ReadUInt32();
+                        arg7.guildmark2 = guildmark2;
                     }
                 }
                 break;
             case 8:
                 {
-                    global::Packet.ConnectTownServerReq arg8 = a;
+                    global::Packet.ConnectTownServerReq arg8 = obj;
                     {
-                        string encoded2 = b.ReadString();
-                        if( encoded2 != null )
+                        string guildname = reader.ReadString();
+                        if( guildname != null )
                         {
-                            arg8.guildname = encoded2;
+                            arg8.guildname = guildname;
                         }
                     }
                 }
                 break;
             case 9:
                 {
-                    global::Packet.ConnectTownServerReq arg9 = a;
+                    global::Packet.ConnectTownServerReq arg9 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg9.headcd = num2;
+                        uint headcd = reader.ReadUInt32();
+                        arg9.headcd = headcd;
                     }
                 }
                 break;
             case 10:
                 {
-                    global::Packet.ConnectTownServerReq arg10 = a;
+                    global::Packet.ConnectTownServerReq arg10 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg10.facecd = num2;
+                        uint facecd = reader.ReadUInt32();
+                        arg10.facecd = facecd;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Unlike the scalar fields, the nested group is written without any default check. Field 2 is
     /// present whenever this method completes, even when result is nonzero.
     /// </summary>
-    private  static void Write( global::Packet.CreateGroupAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.CreateGroupAns obj, ProtoWriter writer ) {
         {
-            uint result = a.result;
+            uint result = obj.result;
             if( result != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( result, writer);
             }
         }
-        global::Packet.GroupInfo newgroup = a.newgroup;
+        global::Packet.GroupInfo newgroup = obj.newgroup;
 	    // Nested messages use the length-delimited wire type. The header byte is (2 << 3) | 2 =
 	    // 0x12.
-	    ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+	    ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 		// StartSubItem reserves room for the length prefix, and EndSubItem fills it in once the
 		// nested body is written. The header must come first and each token must be ended exactly
 		// once, in nesting order, or the length is wrong and the stream becomes unreadable.
-		SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
+		SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
 		// This call resolves to the GroupInfo overload by the static type of newgroup.
-		Write(newgroup, b);
-		ProtoBuf.ProtoWriter.EndSubItem(token, b);
+		Write(newgroup, writer);
+		ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
     /// <summary>
     /// A nonzero result and the nested group are decoded independently. This method does not tie
     /// one to the other.
     /// </summary>
-    private  static global::Packet.CreateGroupAns Read( global::Packet.CreateGroupAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.CreateGroupAns Read( global::Packet.CreateGroupAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateGroupAns arg = a;
+                    global::Packet.CreateGroupAns arg = obj;
                     {
-                        uint num3 = b.ReadUInt32();
-                        arg.result = num3;
+                        uint result = reader.ReadUInt32();
+                        arg.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateGroupAns arg2 = a;
+                    global::Packet.CreateGroupAns arg2 = obj;
                     // The existing newgroup instance is passed in, so the nested fields merge into
                     // it instead of replacing it. A second field 2 on the wire merges again into
                     // the same object.
-                    global::Packet.GroupInfo encoded = arg2.newgroup;
+                    global::Packet.GroupInfo newgroup = arg2.newgroup;
                     // StartSubItem limits reading to the nested length, so the inner Read loop
                     // stops at the sub-item end rather than consuming the outer message.
-                    SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-                    global::Packet.GroupInfo decoded = Read(encoded, b);
+                    SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    global::Packet.GroupInfo decoded = Read(newgroup, reader);
                     // EndSubItem must follow the inner Read before any outer field is read, so the
                     // reader resumes at the byte after the nested body.
-                    ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The assignment stores the instance Read returned. Because Read returns what
                     // it was given, this is the same object when one already existed.
                     arg2.newgroup = decoded;
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.CreateGroupReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.CreateGroupReq obj, ProtoWriter writer ) {
         {
-            string roomname = a.roomname;
+            string roomname = obj.roomname;
             if( roomname != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( roomname, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( roomname, writer);
             }
         }
     }
-    private  static global::Packet.CreateGroupReq Read( global::Packet.CreateGroupReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.CreateGroupReq Read( global::Packet.CreateGroupReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateGroupReq arg = a;
+                    global::Packet.CreateGroupReq arg = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string roomname = reader.ReadString();
+                        if( roomname != null )
                         {
-                            arg.roomname = encoded;
+                            arg.roomname = roomname;
                         }
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.CreateGuildNoticeReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.CreateGuildNoticeReq obj, ProtoWriter writer ) {
         {
-            uint guildid = a.guildid;
+            uint guildid = obj.guildid;
             if( guildid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildid, writer);
             }
         }
         {
-            uint guildmark = a.guildmark1;
+            uint guildmark = obj.guildmark1;
             if( guildmark != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildmark, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildmark, writer);
             }
         }
         {
-            uint guildmark2 = a.guildmark2;
+            uint guildmark2 = obj.guildmark2;
             if( guildmark2 != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildmark2, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildmark2, writer);
             }
         }
         {
-            string guildname = a.guildname;
+            string guildname = obj.guildname;
             if( guildname != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( guildname, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( guildname, writer);
             }
         }
     }
-    private  static global::Packet.CreateGuildNoticeReq Read( global::Packet.CreateGuildNoticeReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.CreateGuildNoticeReq Read( global::Packet.CreateGuildNoticeReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateGuildNoticeReq arg = a;
+                    global::Packet.CreateGuildNoticeReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.guildid = num2;
+                        uint guildid = reader.ReadUInt32();
+                        arg.guildid = guildid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateGuildNoticeReq arg2 = a;
+                    global::Packet.CreateGuildNoticeReq arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.guildmark1 = num2;
+                        uint guildmark1 = reader.ReadUInt32();
+                        arg2.guildmark1 = guildmark1;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.CreateGuildNoticeReq arg3 = a;
+                    global::Packet.CreateGuildNoticeReq arg3 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg3.guildmark2 = num2;
+                        uint guildmark2 = reader.ReadUInt32();
+                        arg3.guildmark2 = guildmark2;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.CreateGuildNoticeReq arg4 = a;
+                    global::Packet.CreateGuildNoticeReq arg4 = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string guildname = reader.ReadString();
+                        if( guildname != null )
                         {
-                            arg4.guildname = encoded;
+                            arg4.guildname = guildname;
                         }
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Numbering here differs from CreateRoomReq (gametype is 3 here and 2 there, roomname is 4
     /// here and 3 there). Code that copies between the two must go by property name, not field
     /// number.
     /// </summary>
-    private  static void Write( global::Packet.CreateRoomAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.CreateRoomAns obj, ProtoWriter writer ) {
         {
-            uint stageid = a.stageid;
+            uint stageid = obj.stageid;
             if( stageid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( stageid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( stageid, writer);
             }
         }
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
         {
-            uint gametype = a.gametype;
+            uint gametype = obj.gametype;
             if( gametype != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( gametype, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( gametype, writer);
             }
         }
         {
-            string roomname = a.roomname;
+            string roomname = obj.roomname;
             if( roomname != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( roomname, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( roomname, writer);
             }
         }
     }
-    private  static global::Packet.CreateRoomAns Read( global::Packet.CreateRoomAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.CreateRoomAns Read( global::Packet.CreateRoomAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateRoomAns arg = a;
+                    global::Packet.CreateRoomAns arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.stageid = num2;
+                        uint stageid = reader.ReadUInt32();
+                        arg.stageid = stageid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateRoomAns arg2 = a;
+                    global::Packet.CreateRoomAns arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg2.roomid = roomid;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.CreateRoomAns arg3 = a;
+                    global::Packet.CreateRoomAns arg3 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg3.gametype = num2;
+                        uint gametype = reader.ReadUInt32();
+                        arg3.gametype = gametype;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.CreateRoomAns arg4 = a;
+                    global::Packet.CreateRoomAns arg4 = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string roomname = reader.ReadString();
+                        if( roomname != null )
                         {
-                            arg4.roomname = encoded;
+                            arg4.roomname = roomname;
                         }
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// password travels as a plain length-prefixed string field. This method applies no
     /// transformation to it.
     /// </summary>
-    private  static void Write( global::Packet.CreateRoomReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.CreateRoomReq obj, ProtoWriter writer ) {
         {
-            uint stageid = a.stageid;
+            uint stageid = obj.stageid;
             if( stageid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( stageid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( stageid, writer);
             }
         }
         {
-            uint gametype = a.gametype;
+            uint gametype = obj.gametype;
             if( gametype != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( gametype, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( gametype, writer);
             }
         }
         {
-            string roomname = a.roomname;
+            string roomname = obj.roomname;
             if( roomname != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( roomname, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( roomname, writer);
             }
         }
         {
-            string password = a.password;
+            string password = obj.password;
             if( password != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( password, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( password, writer);
             }
         }
         {
-            uint cleartype = a.cleartype;
+            uint cleartype = obj.cleartype;
             if( cleartype != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 5, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( cleartype, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 5, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( cleartype, writer);
             }
         }
     }
-    private  static global::Packet.CreateRoomReq Read( global::Packet.CreateRoomReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.CreateRoomReq Read( global::Packet.CreateRoomReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateRoomReq arg = a;
+                    global::Packet.CreateRoomReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.stageid = num2;
+                        uint stageid = reader.ReadUInt32();
+                        arg.stageid = stageid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateRoomReq arg2 = a;
+                    global::Packet.CreateRoomReq arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.gametype = num2;
+                        uint gametype = reader.ReadUInt32();
+                        arg2.gametype = gametype;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.CreateRoomReq arg3 = a;
+                    global::Packet.CreateRoomReq arg3 = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string roomname = reader.ReadString();
+                        if( roomname != null )
                         {
-                            arg3.roomname = encoded;
+                            arg3.roomname = roomname;
                         }
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.CreateRoomReq arg4 = a;
+                    global::Packet.CreateRoomReq arg4 = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string password = reader.ReadString();
+                        if( password != null )
                         {
-                            arg4.password = encoded;
+                            arg4.password = password;
                         }
                     }
                 }
                 break;
             case 5:
                 {
-                    global::Packet.CreateRoomReq arg5 = a;
+                    global::Packet.CreateRoomReq arg5 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg5.cleartype = num2;
+                        uint cleartype = reader.ReadUInt32();
+                        arg5.cleartype = cleartype;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// The three coordinates are floats encoded as Fixed32, so each present axis always costs 1
     /// header byte plus 4 little-endian bytes. Example: x alone gives header 0x0D = (1 &lt;&lt; 3)
     /// | 5 followed by 4 bytes.
     /// </summary>
-    private  static void Write( global::Packet.cVector3 a, ProtoWriter b ) {
-        if( a == null ) return;
+    private  static void Write( global::Packet.cVector3 obj, ProtoWriter writer ) {
+        if( obj == null ) return;
         {
-            float x = a.x;
+            float x = obj.x;
             // 0f compares equal to -0f, so a negative zero is omitted and reads back as the
             // receiver's existing value. NaN is not equal to 0f, so NaN is written.
             if( x != 0f )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Fixed32, b);
-                ProtoBuf.ProtoWriter.WriteSingle( x, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle( x, writer);
             }
         }
         {
-            float y = a.y;
+            float y = obj.y;
             if( y != 0f )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Fixed32, b);
-                ProtoBuf.ProtoWriter.WriteSingle( y, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle( y, writer);
             }
         }
         {
-            float z = a.z;
+            float z = obj.z;
             if( z != 0f )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Fixed32, b);
-                ProtoBuf.ProtoWriter.WriteSingle( z, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Fixed32, writer);
+                ProtoBuf.ProtoWriter.WriteSingle( z, writer);
             }
         }
     }
@@ -681,659 +681,659 @@ public sealed partial class PBSerializer : TypeModel {
     /// Axes absent from the wire keep the value already in the instance. An all-zero vector
     /// produces an empty body and leaves all three axes untouched on read.
     /// </summary>
-    private  static global::Packet.cVector3 Read( global::Packet.cVector3 a, ProtoReader b ) {
-        if( a == null ) a = new global::Packet.cVector3();
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.cVector3 Read( global::Packet.cVector3 obj, ProtoReader reader ) {
+        if( obj == null ) obj = new global::Packet.cVector3();
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.cVector3 arg = a;
+                    global::Packet.cVector3 arg = obj;
                     {
                         // ReadSingle expects the Fixed32 wire type that Write uses. A peer sending
                         // these as varints would not decode as floats.
-                        float num2 = b.ReadSingle();
-                        arg.x = num2;
+                        float x = reader.ReadSingle();
+                        arg.x = x;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.cVector3 arg2 = a;
+                    global::Packet.cVector3 arg2 = obj;
                     {
-                        float num2 = b.ReadSingle();
-                        arg2.y = num2;
+                        float y = reader.ReadSingle();
+                        arg2.y = y;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.cVector3 arg3 = a;
+                    global::Packet.cVector3 arg3 = obj;
                     {
-                        float num2 = b.ReadSingle();
-                        arg3.z = num2;
+                        float z = reader.ReadSingle();
+                        arg3.z = z;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Only nonzero result and roomid are sent. A message with both zero has an empty body.
     /// </summary>
-    private  static void Write( global::Packet.DeportRoomAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DeportRoomAns obj, ProtoWriter writer ) {
         {
-            uint result = a.result;
+            uint result = obj.result;
             if( result != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( result, writer);
             }
         }
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
     }
-    private  static global::Packet.DeportRoomAns Read( global::Packet.DeportRoomAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DeportRoomAns Read( global::Packet.DeportRoomAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomAns arg = a;
+                    global::Packet.DeportRoomAns arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.result = num2;
+                        uint result = reader.ReadUInt32();
+                        arg.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DeportRoomAns arg2 = a;
+                    global::Packet.DeportRoomAns arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg2.roomid = roomid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Field order here is roomid then acctid, which matches DeportRoomReq for fields 1 and 2.
     /// DeportRoomReq adds gamemode and hostid as fields 3 and 4.
     /// </summary>
-    private  static void Write( global::Packet.DeportRoomBc a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DeportRoomBc obj, ProtoWriter writer ) {
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
         {
-            uint acctid = a.acctid;
+            uint acctid = obj.acctid;
             if( acctid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( acctid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( acctid, writer);
             }
         }
     }
-    private  static global::Packet.DeportRoomBc Read( global::Packet.DeportRoomBc a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DeportRoomBc Read( global::Packet.DeportRoomBc obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomBc arg = a;
+                    global::Packet.DeportRoomBc arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg.roomid = roomid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DeportRoomBc arg2 = a;
+                    global::Packet.DeportRoomBc arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.acctid = num2;
+                        uint acctid = reader.ReadUInt32();
+                        arg2.acctid = acctid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// This message has only roomid. When roomid is 0, nothing is written at all.
     /// </summary>
-    private  static void Write( global::Packet.DeportRoomInf a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DeportRoomInf obj, ProtoWriter writer ) {
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
     }
-    private  static global::Packet.DeportRoomInf Read( global::Packet.DeportRoomInf a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DeportRoomInf Read( global::Packet.DeportRoomInf obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomInf arg = a;
+                    global::Packet.DeportRoomInf arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg.roomid = roomid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.DeportRoomReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DeportRoomReq obj, ProtoWriter writer ) {
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
         {
-            uint acctid = a.acctid;
+            uint acctid = obj.acctid;
             if( acctid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( acctid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( acctid, writer);
             }
         }
         {
-            uint gamemode = a.gamemode;
+            uint gamemode = obj.gamemode;
             if( gamemode != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( gamemode, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( gamemode, writer);
             }
         }
         {
-            uint hostid = a.hostid;
+            uint hostid = obj.hostid;
             if( hostid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( hostid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( hostid, writer);
             }
         }
     }
-    private  static global::Packet.DeportRoomReq Read( global::Packet.DeportRoomReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DeportRoomReq Read( global::Packet.DeportRoomReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomReq arg = a;
+                    global::Packet.DeportRoomReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg.roomid = roomid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DeportRoomReq arg2 = a;
+                    global::Packet.DeportRoomReq arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.acctid = num2;
+                        uint acctid = reader.ReadUInt32();
+                        arg2.acctid = acctid;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.DeportRoomReq arg3 = a;
+                    global::Packet.DeportRoomReq arg3 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg3.gamemode = num2;
+                        uint gamemode = reader.ReadUInt32();
+                        arg3.gamemode = gamemode;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.DeportRoomReq arg4 = a;
+                    global::Packet.DeportRoomReq arg4 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg4.hostid = num2;
+                        uint hostid = reader.ReadUInt32();
+                        arg4.hostid = hostid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// DisbandGroupAns and DeportRoomAns share the same layout (result = 1, roomid = 2), so either
     /// can read the other's bytes.
     /// </summary>
-    private  static void Write( global::Packet.DisbandGroupAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DisbandGroupAns obj, ProtoWriter writer ) {
         {
-            uint result = a.result;
+            uint result = obj.result;
             if( result != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( result, writer);
             }
         }
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
     }
-    private  static global::Packet.DisbandGroupAns Read( global::Packet.DisbandGroupAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DisbandGroupAns Read( global::Packet.DisbandGroupAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGroupAns arg = a;
+                    global::Packet.DisbandGroupAns arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.result = num2;
+                        uint result = reader.ReadUInt32();
+                        arg.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DisbandGroupAns arg2 = a;
+                    global::Packet.DisbandGroupAns arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg2.roomid = roomid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.DisbandGroupBc a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DisbandGroupBc obj, ProtoWriter writer ) {
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
     }
-    private  static global::Packet.DisbandGroupBc Read( global::Packet.DisbandGroupBc a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DisbandGroupBc Read( global::Packet.DisbandGroupBc obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGroupBc arg = a;
+                    global::Packet.DisbandGroupBc arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg.roomid = roomid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.DisbandGroupReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DisbandGroupReq obj, ProtoWriter writer ) {
         {
-            uint roomid = a.roomid;
+            uint roomid = obj.roomid;
             if( roomid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( roomid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( roomid, writer);
             }
         }
     }
-    private  static global::Packet.DisbandGroupReq Read( global::Packet.DisbandGroupReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DisbandGroupReq Read( global::Packet.DisbandGroupReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGroupReq arg = a;
+                    global::Packet.DisbandGroupReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.roomid = num2;
+                        uint roomid = reader.ReadUInt32();
+                        arg.roomid = roomid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.DisbandGuildNoticeAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DisbandGuildNoticeAns obj, ProtoWriter writer ) {
         {
-            uint guildid = a.guildid;
+            uint guildid = obj.guildid;
             if( guildid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildid, writer);
             }
         }
     }
-    private  static global::Packet.DisbandGuildNoticeAns Read( global::Packet.DisbandGuildNoticeAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DisbandGuildNoticeAns Read( global::Packet.DisbandGuildNoticeAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGuildNoticeAns arg = a;
+                    global::Packet.DisbandGuildNoticeAns arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.guildid = num2;
+                        uint guildid = reader.ReadUInt32();
+                        arg.guildid = guildid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.DisbandGuildNoticeReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DisbandGuildNoticeReq obj, ProtoWriter writer ) {
         {
-            uint guildid = a.guildid;
+            uint guildid = obj.guildid;
             if( guildid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( guildid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( guildid, writer);
             }
         }
     }
-    private  static global::Packet.DisbandGuildNoticeReq Read( global::Packet.DisbandGuildNoticeReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DisbandGuildNoticeReq Read( global::Packet.DisbandGuildNoticeReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGuildNoticeReq arg = a;
+                    global::Packet.DisbandGuildNoticeReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.guildid = num2;
+                        uint guildid = reader.ReadUInt32();
+                        arg.guildid = guildid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// type is a plain uint here. Any meaning attached to its values lies outside this serializer.
     /// </summary>
-    private  static void Write( global::Packet.DuplicateLoginAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.DuplicateLoginAns obj, ProtoWriter writer ) {
         {
-            uint type = a.type;
+            uint type = obj.type;
             if( type != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( type, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( type, writer);
             }
         }
         {
-            string message = a.message;
+            string message = obj.message;
             if( message != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( message, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( message, writer);
             }
         }
     }
-    private  static global::Packet.DuplicateLoginAns Read( global::Packet.DuplicateLoginAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.DuplicateLoginAns Read( global::Packet.DuplicateLoginAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.DuplicateLoginAns arg = a;
+                    global::Packet.DuplicateLoginAns arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.type = num2;
+                        uint type = reader.ReadUInt32();
+                        arg.type = type;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DuplicateLoginAns arg2 = a;
+                    global::Packet.DuplicateLoginAns arg2 = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string message = reader.ReadString();
+                        if( message != null )
                         {
-                            arg2.message = encoded;
+                            arg2.message = message;
                         }
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// result and townid follow the zero-omission rule, but pos below is written unconditionally,
     /// like newgroup in CreateGroupAns.
     /// </summary>
-    private  static void Write( global::Packet.EnterTownAns a, ProtoWriter b ) {
+    private  static void Write( global::Packet.EnterTownAns obj, ProtoWriter writer ) {
         {
-            uint result = a.result;
+            uint result = obj.result;
             if( result != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( result, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( result, writer);
             }
         }
         {
-            uint townid = a.townid;
+            uint townid = obj.townid;
             if( townid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( townid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( townid, writer);
             }
         }
-        global::Packet.cVector3 pos = a.pos;
+        global::Packet.cVector3 pos = obj.pos;
 	    // Field 3 uses the length-delimited header (3 << 3) | 2 = 0x1A even though cVector3 only
 	    // holds floats. The nested body carries its own Fixed32 fields.
-	    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+	    ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 		// The start/end token pairing must enclose exactly the cVector3 body. Writing anything
 		// else between these calls would be counted inside the nested length.
-		SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, b);
-		Write(pos, b);
-		ProtoBuf.ProtoWriter.EndSubItem(token, b);
+		SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+		Write(pos, writer);
+		ProtoBuf.ProtoWriter.EndSubItem(token, writer);
     }
-    private  static global::Packet.EnterTownAns Read( global::Packet.EnterTownAns a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.EnterTownAns Read( global::Packet.EnterTownAns obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.EnterTownAns arg = a;
+                    global::Packet.EnterTownAns arg = obj;
                     {
-                        uint num3 = b.ReadUInt32();
-                        arg.result = num3;
+                        uint result = reader.ReadUInt32();
+                        arg.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.EnterTownAns arg2 = a;
+                    global::Packet.EnterTownAns arg2 = obj;
                     {
-                        uint num3 = b.ReadUInt32();
-                        arg2.townid = num3;
+                        uint townid = reader.ReadUInt32();
+                        arg2.townid = townid;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.EnterTownAns arg3 = a;
+                    global::Packet.EnterTownAns arg3 = obj;
                     // Passing the current pos lets a repeated field 3 merge axis by axis. An axis
                     // present only in the earlier occurrence survives.
-                    global::Packet.cVector3 encoded = arg3.pos;
-                    SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                    global::Packet.cVector3 pos = arg3.pos;
+                    SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The inner loop ends at the sub-item boundary set by StartSubItem, not at the
                     // end of the whole message.
-                    global::Packet.cVector3 decoded = Read(encoded, b);
-                    ProtoBuf.ProtoReader.EndSubItem(token, b);
+                    global::Packet.cVector3 decoded = Read(pos, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     arg3.pos = decoded;
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
-    private  static void Write( global::Packet.EnterTownReq a, ProtoWriter b ) {
+    private  static void Write( global::Packet.EnterTownReq obj, ProtoWriter writer ) {
         {
-            uint townid = a.townid;
+            uint townid = obj.townid;
             if( townid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( townid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( townid, writer);
             }
         }
     }
-    private  static global::Packet.EnterTownReq Read( global::Packet.EnterTownReq a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.EnterTownReq Read( global::Packet.EnterTownReq obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.EnterTownReq arg = a;
+                    global::Packet.EnterTownReq arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.townid = num2;
+                        uint townid = reader.ReadUInt32();
+                        arg.townid = townid;
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
     /// <summary>
     /// Fields 1 to 6 are varints and 7 to 8 are strings. optid and optvalue are carried as text, so
     /// any structure inside them is up to the caller.
     /// </summary>
-    private  static void Write( global::Packet.EquipCostumeItem a, ProtoWriter b ) {
+    private  static void Write( global::Packet.EquipCostumeItem obj, ProtoWriter writer ) {
         {
-            uint itemid = a.itemid;
+            uint itemid = obj.itemid;
             if( itemid != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( itemid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 1, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( itemid, writer);
             }
         }
         {
-            uint itemcd = a.itemcd;
+            uint itemcd = obj.itemcd;
             if( itemcd != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( itemcd, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 2, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( itemcd, writer);
             }
         }
         {
             // A slot or show of 0 is indistinguishable from absent. A receiver reusing an instance
             // keeps its previous slot when 0 is sent.
-            uint slot = a.slot;
+            uint slot = obj.slot;
             if( slot != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( slot, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 3, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( slot, writer);
             }
         }
         {
-            uint job = a.job;
+            uint job = obj.job;
             if( job != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( job, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 4, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( job, writer);
             }
         }
         {
-            uint parts = a.parts;
+            uint parts = obj.parts;
             if( parts != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 5, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( parts, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 5, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( parts, writer);
             }
         }
         {
-            uint show = a.show;
+            uint show = obj.show;
             if( show != 0 )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 6, WireType.Variant, b);
-                ProtoBuf.ProtoWriter.WriteUInt32( show, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 6, WireType.Variant, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32( show, writer);
             }
         }
         {
-            string optid = a.optid;
+            string optid = obj.optid;
             if( optid != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 7, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( optid, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 7, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( optid, writer);
             }
         }
         {
-            string optvalue = a.optvalue;
+            string optvalue = obj.optvalue;
             if( optvalue != null )
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader( 8, WireType.String, b);
-                ProtoBuf.ProtoWriter.WriteString( optvalue, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader( 8, WireType.String, writer);
+                ProtoBuf.ProtoWriter.WriteString( optvalue, writer);
             }
         }
     }
@@ -1341,95 +1341,95 @@ public sealed partial class PBSerializer : TypeModel {
     /// Repeated fields overwrite individually, so a stream with field 3 twice keeps the later slot
     /// while all other fields are unaffected.
     /// </summary>
-    private  static global::Packet.EquipCostumeItem Read( global::Packet.EquipCostumeItem a, ProtoReader b ) {
-        int num;
-        while( (num = b.ReadFieldHeader()) > 0 ) {
-            switch( num ) {
+    private  static global::Packet.EquipCostumeItem Read( global::Packet.EquipCostumeItem obj, ProtoReader reader ) {
+        int field;
+        while( (field = reader.ReadFieldHeader()) > 0 ) {
+            switch( field ) {
             case 1:
                 {
-                    global::Packet.EquipCostumeItem arg = a;
+                    global::Packet.EquipCostumeItem arg = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg.itemid = num2;
+                        uint itemid = reader.ReadUInt32();
+                        arg.itemid = itemid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.EquipCostumeItem arg2 = a;
+                    global::Packet.EquipCostumeItem arg2 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg2.itemcd = num2;
+                        uint itemcd = reader.ReadUInt32();
+                        arg2.itemcd = itemcd;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.EquipCostumeItem arg3 = a;
+                    global::Packet.EquipCostumeItem arg3 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg3.slot = num2;
+                        uint slot = reader.ReadUInt32();
+                        arg3.slot = slot;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.EquipCostumeItem arg4 = a;
+                    global::Packet.EquipCostumeItem arg4 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg4.job = num2;
+                        uint job = reader.ReadUInt32();
+                        arg4.job = job;
                     }
                 }
                 break;
             case 5:
                 {
-                    global::Packet.EquipCostumeItem arg5 = a;
+                    global::Packet.EquipCostumeItem arg5 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg5.parts = num2;
+                        uint parts = reader.ReadUInt32();
+                        arg5.parts = parts;
                     }
                 }
                 break;
             case 6:
                 {
-                    global::Packet.EquipCostumeItem arg6 = a;
+                    global::Packet.EquipCostumeItem arg6 = obj;
                     {
-                        uint num2 = b.ReadUInt32();
-                        arg6.show = num2;
+                        uint show = reader.ReadUInt32();
+                        arg6.show = show;
                     }
                 }
                 break;
             case 7:
                 {
-                    global::Packet.EquipCostumeItem arg7 = a;
+                    global::Packet.EquipCostumeItem arg7 = obj;
                     {
-                        string encoded = b.ReadString();
+                        string optid = reader.ReadString();
                         // An empty optid is assigned, since only null is filtered. An empty string
                         // on the wire replaces any previous text.
-                        if( encoded != null )
+                        if( optid != null )
                         {
-                            arg7.optid = encoded;
+                            arg7.optid = optid;
                         }
                     }
                 }
                 break;
             case 8:
                 {
-                    global::Packet.EquipCostumeItem arg8 = a;
+                    global::Packet.EquipCostumeItem arg8 = obj;
                     {
-                        string encoded = b.ReadString();
-                        if( encoded != null )
+                        string optvalue = reader.ReadString();
+                        if( optvalue != null )
                         {
-                            arg8.optvalue = encoded;
+                            arg8.optvalue = optvalue;
                         }
                     }
                 }
                 break;
             default:
-                b.SkipField();
+                reader.SkipField();
                 break;
             }
         }
-        return a;
+        return obj;
     }
 }

@@ -417,12 +417,12 @@ public sealed partial class PBSerializer : TypeModel
     #endregion
     #region Read methods
     static global::Packet.EquipItem Read(global::Packet.EquipItem instance, ProtoReader source) {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the input or the enclosing nested message, which
         // ends the loop. Fields may arrive in any order, and a repeated scalar field is
         // overwritten, so the last one wins.
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.itemid = source.ReadUInt32();
                     break;
@@ -544,9 +544,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.ExitRoomAns Read(global::Packet.ExitRoomAns instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.roomid = source.ReadUInt32();
                     break;
@@ -561,9 +561,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.ExitRoomBc Read(global::Packet.ExitRoomBc instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 // acctid is field 1 here, matching Write(ExitRoomBc), not the roomid-first order
                 // of the Req and Ans messages.
                 case 1:
@@ -586,9 +586,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.ExitRoomReq Read(global::Packet.ExitRoomReq instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.roomid = source.ReadUInt32();
                     break;
@@ -603,9 +603,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.ExitTownAns Read(global::Packet.ExitTownAns instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.result = source.ReadUInt32();
                     break;
@@ -620,9 +620,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.ExitTownBc Read(global::Packet.ExitTownBc instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.state = source.ReadUInt32();
                     break;
@@ -637,9 +637,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.ExitTownReq Read(global::Packet.ExitTownReq instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.state = source.ReadUInt32();
                     break;
@@ -651,9 +651,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.FriendAcceptCallAns Read(global::Packet.FriendAcceptCallAns instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     // The current info is passed to the nested Read, and whatever it returns
                     // replaces instance.info. A second field 1 in one message goes through this
@@ -685,9 +685,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.FriendAcceptCallReq Read(global::Packet.FriendAcceptCallReq instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     // Same nested handling of info as FriendAcceptCallAns, bounded by StartSubItem
                     // and EndSubItem.
@@ -715,9 +715,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.FriendInviteCallAns Read(global::Packet.FriendInviteCallAns instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     // Same nested handling of info as the FriendAcceptCall messages.
                     global::Packet.tRFriendData existingInfo = instance.info;
@@ -741,9 +741,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.FriendInviteCallReq Read(global::Packet.FriendInviteCallReq instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     // Same nested handling of info as FriendInviteCallAns.
                     global::Packet.tRFriendData existingInfo = instance.info;
@@ -767,9 +767,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.FriendRejectCallAns Read(global::Packet.FriendRejectCallAns instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     string _rejectednickname = source.ReadString();
                     if (_rejectednickname != null) {
@@ -784,9 +784,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.FriendRejectCallReq Read(global::Packet.FriendRejectCallReq instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     string _rejectednickname = source.ReadString();
                     if (_rejectednickname != null) {
@@ -801,9 +801,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.GameEndAns Read(global::Packet.GameEndAns instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.stageid = source.ReadUInt32();
                     break;
@@ -818,9 +818,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.GameEndBc Read(global::Packet.GameEndBc instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.stageid = source.ReadUInt32();
                     break;
@@ -838,9 +838,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.GameEndReq Read(global::Packet.GameEndReq instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.stageid = source.ReadUInt32();
                     break;
@@ -855,9 +855,9 @@ public sealed partial class PBSerializer : TypeModel
         return instance;
     }
     static global::Packet.GameLoadedBc Read(global::Packet.GameLoadedBc instance, ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0){
-            switch (num) {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0){
+            switch (field) {
                 case 1:
                     instance.result = source.ReadUInt32();
                     break;

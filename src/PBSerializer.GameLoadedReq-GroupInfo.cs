@@ -12,29 +12,29 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     {
         // Zero is the protobuf default and is left off the wire. The reader then leaves the member
         // untouched, which on a fresh object is also zero.
-        uint val0 = obj.loaded;
-        if(val0 != default(uint))
+        uint loaded = obj.loaded;
+        if(loaded != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(loaded, dest);
         }
         // An empty string is not null, so it is still written, as a zero-length field, and reads
         // back as an empty string.
-        string val1 = obj.skilllist;
-        if(val1 != null)
+        string skilllist = obj.skilllist;
+        if(skilllist != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(skilllist, dest);
         }
         // Each element gets its own header, which is the unpacked form. A null list and an empty
         // list both write nothing and decode the same way.
-        System.Collections.Generic.List<uint> arr2 = obj.bufflist;
-        if(arr2 != null)
+        System.Collections.Generic.List<uint> bufflist = obj.bufflist;
+        if(bufflist != null)
         {
-            foreach(uint val2 in arr2)
+            foreach(uint item in bufflist)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
             }
         }
     }
@@ -45,29 +45,29 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static GameLoadedReq Read(GameLoadedReq obj, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
         // sub-item when called from a nested Read, which ends the loop.
-        while((num = source.ReadFieldHeader()) > 0)
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
                     // If field 1 repeats, each occurrence overwrites the last, so the last value
                     // wins. Every scalar and string case below behaves the same way.
-                    uint x = source.ReadUInt32();
-                    obj.loaded = x;
+                    uint loaded = source.ReadUInt32();
+                    obj.loaded = loaded;
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
+                    string skilllist = source.ReadString();
                     // A null result leaves the previous value of obj.skilllist in place rather
                     // than clearing it.
-                    if(x != null)
+                    if(skilllist != null)
                     {
-                        obj.skilllist = x;
+                        obj.skilllist = skilllist;
                     }
                     break;
                 }
@@ -76,7 +76,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     // newVal keeps the original reference so that line 81 can tell whether x was
                     // freshly allocated.
                     System.Collections.Generic.List<uint> x = obj.bufflist;
-                    System.Collections.Generic.List<uint> newVal = x;
+                    System.Collections.Generic.List<uint> bufflist = x;
                     if (x == null)
                     {
                         x = new System.Collections.Generic.List<uint>();
@@ -113,10 +113,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     // obj.bufflist was null. An existing list is filled in place, so reading into
                     // an object that already holds entries appends to them rather than replacing
                     // them.
-                    newVal = ReferenceEquals(newVal, x) ? null : x;
-                    if(newVal != null)
+                    bufflist = ReferenceEquals(bufflist, x) ? null : x;
+                    if(bufflist != null)
                     {
-                        obj.bufflist = newVal;
+                        obj.bufflist = bufflist;
                     }
                     break;
                 }
@@ -136,35 +136,35 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameModeInviteCallAns obj, ProtoBuf.ProtoWriter dest)
     {
-        uint val0 = obj.roomid;
-        if(val0 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
-        uint val1 = obj.stageid;
-        if(val1 != default(uint))
+        uint stageid = obj.stageid;
+        if(stageid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(stageid, dest);
         }
-        string val2 = obj.nickname;
-        if(val2 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val2, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        string val3 = obj.invitednickname;
-        if(val3 != null)
+        string invitednickname = obj.invitednickname;
+        if(invitednickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            ProtoBuf.ProtoWriter.WriteString(invitednickname, dest);
         }
-        uint val4 = obj.gamemode;
-        if(val4 != default(uint))
+        uint gamemode = obj.gamemode;
+        if(gamemode != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gamemode, dest);
         }
     }
     /// <summary>
@@ -173,45 +173,45 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static GameModeInviteCallAns Read(GameModeInviteCallAns obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.stageid = x;
+                    uint stageid = source.ReadUInt32();
+                    obj.stageid = stageid;
                     break;
                 }
                 case 3:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 4:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string invitednickname = source.ReadString();
+                    if(invitednickname != null)
                     {
-                        obj.invitednickname = x;
+                        obj.invitednickname = invitednickname;
                     }
                     break;
                 }
                 case 5:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gamemode = x;
+                    uint gamemode = source.ReadUInt32();
+                    obj.gamemode = gamemode;
                     break;
                 }
                 default:
@@ -227,78 +227,78 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameModeInviteCallReq obj, ProtoBuf.ProtoWriter dest)
     {
-        uint val0 = obj.roomid;
-        if(val0 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
-        uint val1 = obj.stageid;
-        if(val1 != default(uint))
+        uint stageid = obj.stageid;
+        if(stageid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(stageid, dest);
         }
-        string val2 = obj.nickname;
-        if(val2 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val2, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        string val3 = obj.invitednickname;
-        if(val3 != null)
+        string invitednickname = obj.invitednickname;
+        if(invitednickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            ProtoBuf.ProtoWriter.WriteString(invitednickname, dest);
         }
-        uint val4 = obj.gamemode;
-        if(val4 != default(uint))
+        uint gamemode = obj.gamemode;
+        if(gamemode != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gamemode, dest);
         }
     }
     private static GameModeInviteCallReq Read(GameModeInviteCallReq obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.stageid = x;
+                    uint stageid = source.ReadUInt32();
+                    obj.stageid = stageid;
                     break;
                 }
                 case 3:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 4:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string invitednickname = source.ReadString();
+                    if(invitednickname != null)
                     {
-                        obj.invitednickname = x;
+                        obj.invitednickname = invitednickname;
                     }
                     break;
                 }
                 case 5:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gamemode = x;
+                    uint gamemode = source.ReadUInt32();
+                    obj.gamemode = gamemode;
                     break;
                 }
                 default:
@@ -314,23 +314,23 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameModeInviteCancelCallAns obj, ProtoBuf.ProtoWriter dest)
     {
-        string val0 = obj.nickname;
-        if(val0 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        string val1 = obj.invitingnickname;
-        if(val1 != null)
+        string invitingnickname = obj.invitingnickname;
+        if(invitingnickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(invitingnickname, dest);
         }
-        uint val2 = obj.gamemode;
-        if(val2 != default(uint))
+        uint gamemode = obj.gamemode;
+        if(gamemode != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gamemode, dest);
         }
     }
     /// <summary>
@@ -339,33 +339,33 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static GameModeInviteCancelCallAns Read(GameModeInviteCancelCallAns obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string invitingnickname = source.ReadString();
+                    if(invitingnickname != null)
                     {
-                        obj.invitingnickname = x;
+                        obj.invitingnickname = invitingnickname;
                     }
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gamemode = x;
+                    uint gamemode = source.ReadUInt32();
+                    obj.gamemode = gamemode;
                     break;
                 }
                 default:
@@ -377,54 +377,54 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(GameModeInviteCancelCallReq obj, ProtoBuf.ProtoWriter dest)
     {
-        string val0 = obj.nickname;
-        if(val0 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        string val1 = obj.invitingnickname;
-        if(val1 != null)
+        string invitingnickname = obj.invitingnickname;
+        if(invitingnickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(invitingnickname, dest);
         }
-        uint val2 = obj.gamemode;
-        if(val2 != default(uint))
+        uint gamemode = obj.gamemode;
+        if(gamemode != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gamemode, dest);
         }
     }
     private static GameModeInviteCancelCallReq Read(GameModeInviteCancelCallReq obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string invitingnickname = source.ReadString();
+                    if(invitingnickname != null)
                     {
-                        obj.invitingnickname = x;
+                        obj.invitingnickname = invitingnickname;
                     }
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gamemode = x;
+                    uint gamemode = source.ReadUInt32();
+                    obj.gamemode = gamemode;
                     break;
                 }
                 default:
@@ -436,54 +436,54 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(GameModeRejectCallAns obj, ProtoBuf.ProtoWriter dest)
     {
-        string val0 = obj.nickname;
-        if(val0 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        string val1 = obj.invitingnickname;
-        if(val1 != null)
+        string invitingnickname = obj.invitingnickname;
+        if(invitingnickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(invitingnickname, dest);
         }
-        uint val2 = obj.gamemode;
-        if(val2 != default(uint))
+        uint gamemode = obj.gamemode;
+        if(gamemode != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gamemode, dest);
         }
     }
     private static GameModeRejectCallAns Read(GameModeRejectCallAns obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string invitingnickname = source.ReadString();
+                    if(invitingnickname != null)
                     {
-                        obj.invitingnickname = x;
+                        obj.invitingnickname = invitingnickname;
                     }
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gamemode = x;
+                    uint gamemode = source.ReadUInt32();
+                    obj.gamemode = gamemode;
                     break;
                 }
                 default:
@@ -495,54 +495,54 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(GameModeRejectCallReq obj, ProtoBuf.ProtoWriter dest)
     {
-        string val0 = obj.nickname;
-        if(val0 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        string val1 = obj.invitingnickname;
-        if(val1 != null)
+        string invitingnickname = obj.invitingnickname;
+        if(invitingnickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(invitingnickname, dest);
         }
-        uint val2 = obj.gamemode;
-        if(val2 != default(uint))
+        uint gamemode = obj.gamemode;
+        if(gamemode != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gamemode, dest);
         }
     }
     private static GameModeRejectCallReq Read(GameModeRejectCallReq obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string invitingnickname = source.ReadString();
+                    if(invitingnickname != null)
                     {
-                        obj.invitingnickname = x;
+                        obj.invitingnickname = invitingnickname;
                     }
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gamemode = x;
+                    uint gamemode = source.ReadUInt32();
+                    obj.gamemode = gamemode;
                     break;
                 }
                 default:
@@ -558,36 +558,36 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameStartAns obj, ProtoBuf.ProtoWriter dest)
     {
-        uint val0 = obj.roomid;
-        if(val0 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
-        uint val1 = obj.stageid;
-        if(val1 != default(uint))
+        uint stageid = obj.stageid;
+        if(stageid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(stageid, dest);
         }
     }
     private static GameStartAns Read(GameStartAns obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.stageid = x;
+                    uint stageid = source.ReadUInt32();
+                    obj.stageid = stageid;
                     break;
                 }
                 default:
@@ -603,68 +603,68 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameStartBc obj, ProtoBuf.ProtoWriter dest)
     {
-        uint val0 = obj.roomid;
-        if(val0 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
-        uint val1 = obj.stageid;
-        if(val1 != default(uint))
+        uint stageid = obj.stageid;
+        if(stageid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(stageid, dest);
         }
-        uint val2 = obj.gametype;
-        if(val2 != default(uint))
+        uint gametype = obj.gametype;
+        if(gametype != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gametype, dest);
         }
-        uint val3 = obj.cleartype;
-        if(val3 != default(uint))
+        uint cleartype = obj.cleartype;
+        if(cleartype != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val3, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(cleartype, dest);
         }
-        uint val4 = obj.superpeerid;
-        if(val4 != default(uint))
+        uint superpeerid = obj.superpeerid;
+        if(superpeerid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val4, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(superpeerid, dest);
         }
         // seasonevt is written unpacked, like bufflist. Read also accepts it packed.
-        System.Collections.Generic.List<uint> arr5 = obj.seasonevt;
-        if(arr5 != null)
+        System.Collections.Generic.List<uint> seasonevt = obj.seasonevt;
+        if(seasonevt != null)
         {
-            foreach(uint val5 in arr5)
+            foreach(uint item in seasonevt)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteUInt32(val5, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(item, dest);
             }
         }
-        System.Collections.Generic.List<tEventData> arr6 = obj.timeevt;
-        if(arr6 != null)
+        System.Collections.Generic.List<tEventData> timeevt = obj.timeevt;
+        if(timeevt != null)
         {
-            foreach(tEventData val6 in arr6)
+            foreach(tEventData item in timeevt)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
                 // A nested message is length-prefixed. Every StartSubItem token must be closed by
                 // the matching EndSubItem before the next field is written, or the prefix sizes go
                 // wrong.
                 ProtoBuf.SubItemToken token6 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                Write(val6, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token6, dest);
             }
         }
-        System.Collections.Generic.List<StartGamePlayerData> arr7 = obj.players;
-        if(arr7 != null)
+        System.Collections.Generic.List<StartGamePlayerData> players = obj.players;
+        if(players != null)
         {
-            foreach(StartGamePlayerData val7 in arr7)
+            foreach(StartGamePlayerData item in players)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
                 ProtoBuf.SubItemToken token7 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                Write(val7, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token7, dest);
             }
         }
@@ -675,45 +675,45 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static GameStartBc Read(GameStartBc obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.stageid = x;
+                    uint stageid = source.ReadUInt32();
+                    obj.stageid = stageid;
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gametype = x;
+                    uint gametype = source.ReadUInt32();
+                    obj.gametype = gametype;
                     break;
                 }
                 case 4:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.cleartype = x;
+                    uint cleartype = source.ReadUInt32();
+                    obj.cleartype = cleartype;
                     break;
                 }
                 case 5:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.superpeerid = x;
+                    uint superpeerid = source.ReadUInt32();
+                    obj.superpeerid = superpeerid;
                     break;
                 }
                 case 6:
                 {
                     System.Collections.Generic.List<uint> x = obj.seasonevt;
-                    System.Collections.Generic.List<uint> newVal = x;
+                    System.Collections.Generic.List<uint> seasonevt = x;
                     if (x == null)
                     {
                         x = new System.Collections.Generic.List<uint>();
@@ -739,17 +739,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     }
                     // obj.seasonevt is assigned only if this case created the list; otherwise the
                     // entries were added to the existing list in place.
-                    newVal = ReferenceEquals(newVal, x) ? null : x;
-                    if(newVal != null)
+                    seasonevt = ReferenceEquals(seasonevt, x) ? null : x;
+                    if(seasonevt != null)
                     {
-                        obj.seasonevt = newVal;
+                        obj.seasonevt = seasonevt;
                     }
                     break;
                 }
                 case 7:
                 {
                     System.Collections.Generic.List<tEventData> x = obj.timeevt;
-                    System.Collections.Generic.List<tEventData> newVal = x;
+                    System.Collections.Generic.List<tEventData> timeevt = x;
                     if (x == null)
                     {
                         x = new System.Collections.Generic.List<tEventData>();
@@ -771,17 +771,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     } while (source.TryReadFieldHeader(fieldNumber));
                     // As with the uint lists, obj.timeevt is assigned only when the list was newly
                     // created; an existing list is appended to.
-                    newVal = ReferenceEquals(newVal, x) ? null : x;
-                    if(newVal != null)
+                    timeevt = ReferenceEquals(timeevt, x) ? null : x;
+                    if(timeevt != null)
                     {
-                        obj.timeevt = newVal;
+                        obj.timeevt = timeevt;
                     }
                     break;
                 }
                 case 8:
                 {
                     System.Collections.Generic.List<StartGamePlayerData> x = obj.players;
-                    System.Collections.Generic.List<StartGamePlayerData> newVal = x;
+                    System.Collections.Generic.List<StartGamePlayerData> players = x;
                     if (x == null)
                     {
                         x = new System.Collections.Generic.List<StartGamePlayerData>();
@@ -798,10 +798,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                         x.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
-                    newVal = ReferenceEquals(newVal, x) ? null : x;
-                    if(newVal != null)
+                    players = ReferenceEquals(players, x) ? null : x;
+                    if(players != null)
                     {
-                        obj.players = newVal;
+                        obj.players = players;
                     }
                     break;
                 }
@@ -818,36 +818,36 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GameStartReq obj, ProtoBuf.ProtoWriter dest)
     {
-        uint val0 = obj.stageid;
-        if(val0 != default(uint))
+        uint stageid = obj.stageid;
+        if(stageid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(stageid, dest);
         }
-        uint val1 = obj.gametype;
-        if(val1 != default(uint))
+        uint gametype = obj.gametype;
+        if(gametype != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(gametype, dest);
         }
     }
     private static GameStartReq Read(GameStartReq obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.stageid = x;
+                    uint stageid = source.ReadUInt32();
+                    obj.stageid = stageid;
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.gametype = x;
+                    uint gametype = source.ReadUInt32();
+                    obj.gametype = gametype;
                     break;
                 }
                 default:
@@ -863,36 +863,36 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GroupChatAns obj, ProtoBuf.ProtoWriter dest)
     {
-        uint val0 = obj.result;
-        if(val0 != default(uint))
+        uint result = obj.result;
+        if(result != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(result, dest);
         }
-        uint val1 = obj.roomid;
-        if(val1 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
     }
     private static GroupChatAns Read(GroupChatAns obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.result = x;
+                    uint result = source.ReadUInt32();
+                    obj.result = result;
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 default:
@@ -908,53 +908,53 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GroupChatBc obj, ProtoBuf.ProtoWriter dest)
     {
-        string val0 = obj.message;
-        if(val0 != null)
+        string message = obj.message;
+        if(message != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
-        uint val1 = obj.roomid;
-        if(val1 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
-        string val2 = obj.nickname;
-        if(val2 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val2, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
     }
     private static GroupChatBc Read(GroupChatBc obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string message = source.ReadString();
+                    if(message != null)
                     {
-                        obj.message = x;
+                        obj.message = message;
                     }
                     break;
                 }
                 case 2:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 case 3:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
@@ -970,23 +970,23 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(GroupChatReq obj, ProtoBuf.ProtoWriter dest)
     {
-        string val0 = obj.message;
-        if(val0 != null)
+        string message = obj.message;
+        if(message != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            ProtoBuf.ProtoWriter.WriteString(message, dest);
         }
-        string val1 = obj.nickname;
-        if(val1 != null)
+        string nickname = obj.nickname;
+        if(nickname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(nickname, dest);
         }
-        uint val2 = obj.roomid;
-        if(val2 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
     }
     /// <summary>
@@ -994,33 +994,33 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static GroupChatReq Read(GroupChatReq obj, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string message = source.ReadString();
+                    if(message != null)
                     {
-                        obj.message = x;
+                        obj.message = message;
                     }
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string nickname = source.ReadString();
+                    if(nickname != null)
                     {
-                        obj.nickname = x;
+                        obj.nickname = nickname;
                     }
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 default:
@@ -1037,34 +1037,34 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(GroupInfo obj, ProtoBuf.ProtoWriter dest)
     {
         if(obj == null) return;
-        uint val0 = obj.roomid;
-        if(val0 != default(uint))
+        uint roomid = obj.roomid;
+        if(roomid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val0, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(roomid, dest);
         }
-        string val1 = obj.roomname;
-        if(val1 != null)
+        string roomname = obj.roomname;
+        if(roomname != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-            ProtoBuf.ProtoWriter.WriteString(val1, dest);
+            ProtoBuf.ProtoWriter.WriteString(roomname, dest);
         }
-        uint val2 = obj.leaderid;
-        if(val2 != default(uint))
+        uint leaderid = obj.leaderid;
+        if(leaderid != default(uint))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(val2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(leaderid, dest);
         }
-        System.Collections.Generic.List<GroupMemberInfo> arr3 = obj.roominfo;
-        if(arr3 != null)
+        System.Collections.Generic.List<GroupMemberInfo> roominfo = obj.roominfo;
+        if(roominfo != null)
         {
-            foreach(GroupMemberInfo val3 in arr3)
+            foreach(GroupMemberInfo item in roominfo)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
                 // Passing null to StartSubItem and closing with EndSubItem makes the writer fill
                 // in the length once the member's bytes are known.
                 ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoWriter.StartSubItem(null, dest);
-                Write(val3, dest);
+                Write(item, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token3, dest);
             }
         }
@@ -1076,36 +1076,36 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     private static GroupInfo Read(GroupInfo obj, ProtoBuf.ProtoReader source)
     {
         if(obj == null) obj = new GroupInfo();
-        int num;
-        while((num = source.ReadFieldHeader()) > 0)
+        int field;
+        while((field = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(field)
             {
                 case 1:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.roomid = x;
+                    uint roomid = source.ReadUInt32();
+                    obj.roomid = roomid;
                     break;
                 }
                 case 2:
                 {
-                    string x = source.ReadString();
-                    if(x != null)
+                    string roomname = source.ReadString();
+                    if(roomname != null)
                     {
-                        obj.roomname = x;
+                        obj.roomname = roomname;
                     }
                     break;
                 }
                 case 3:
                 {
-                    uint x = source.ReadUInt32();
-                    obj.leaderid = x;
+                    uint leaderid = source.ReadUInt32();
+                    obj.leaderid = leaderid;
                     break;
                 }
                 case 4:
                 {
                     System.Collections.Generic.List<GroupMemberInfo> x = obj.roominfo;
-                    System.Collections.Generic.List<GroupMemberInfo> newVal = x;
+                    System.Collections.Generic.List<GroupMemberInfo> roominfo = x;
                     if (x == null)
                     {
                         x = new System.Collections.Generic.List<GroupMemberInfo>();
@@ -1122,10 +1122,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     } while (source.TryReadFieldHeader(fieldNumber));
                     // obj.roominfo is replaced only if it was null on entry. Otherwise the new
                     // members were already added to the existing list.
-                    newVal = ReferenceEquals(newVal, x) ? null : x;
-                    if(newVal != null)
+                    roominfo = ReferenceEquals(roominfo, x) ? null : x;
+                    if(roominfo != null)
                     {
-                        obj.roominfo = newVal;
+                        obj.roominfo = roominfo;
                     }
                     break;
                 }

@@ -119,72 +119,72 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     private static Packet.GroupMemberInfo Read(Packet.GroupMemberInfo obj, ProtoBuf.ProtoReader reader)
     {
         if (obj == null) obj = new Packet.GroupMemberInfo();
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
         // the loop. Fields are accepted in any order, not only the order Write uses.
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.acctid = x1;
+                uint acctid = reader.ReadUInt32();
+                obj.acctid = acctid;
                 break;
             case 2:
-                string x2 = reader.ReadString();
+                string playername = reader.ReadString();
                 // A non-null string is required before assigning. A null result leaves the
                 // previous value in place rather than clearing it.
-                if (x2 != null)
+                if (playername != null)
                 {
-                    obj.playername = x2;
+                    obj.playername = playername;
                 }
                 break;
             case 3:
-                uint x3 = reader.ReadUInt32();
-                obj.job = x3;
+                uint job = reader.ReadUInt32();
+                obj.job = job;
                 break;
             case 4:
-                uint x4 = reader.ReadUInt32();
-                obj.level = x4;
+                uint level = reader.ReadUInt32();
+                obj.level = level;
                 break;
             case 5:
-                uint x5 = reader.ReadUInt32();
-                obj.pvplevel = x5;
+                uint pvplevel = reader.ReadUInt32();
+                obj.pvplevel = pvplevel;
                 break;
             case 6:
-                uint x6 = reader.ReadUInt32();
-                obj.onoff = x6;
+                uint onoff = reader.ReadUInt32();
+                obj.onoff = onoff;
                 break;
             case 7:
-                uint x7 = reader.ReadUInt32();
-                obj.lastconnectsec = x7;
+                uint lastconnectsec = reader.ReadUInt32();
+                obj.lastconnectsec = lastconnectsec;
                 break;
             case 8:
-                string x8 = reader.ReadString();
-                if (x8 != null)
+                string guildname = reader.ReadString();
+                if (guildname != null)
                 {
-                    obj.guildname = x8;
+                    obj.guildname = guildname;
                 }
                 break;
             case 9:
-                uint x9 = reader.ReadUInt32();
-                obj.guildid = x9;
+                uint guildid = reader.ReadUInt32();
+                obj.guildid = guildid;
                 break;
             case 10:
-                uint x10 = reader.ReadUInt32();
-                obj.emblemLayer1 = x10;
+                uint emblemLayer1 = reader.ReadUInt32();
+                obj.emblemLayer1 = emblemLayer1;
                 break;
             case 11:
-                uint x11 = reader.ReadUInt32();
-                obj.emblemLayer2 = x11;
+                uint emblemLayer2 = reader.ReadUInt32();
+                obj.emblemLayer2 = emblemLayer2;
                 break;
             case 12:
-                uint x12 = reader.ReadUInt32();
-                obj.picsflag = x12;
+                uint picsflag = reader.ReadUInt32();
+                obj.picsflag = picsflag;
                 break;
             case 13:
-                string x13 = reader.ReadString();
-                if (x13 != null)
+                string picspath = reader.ReadString();
+                if (picspath != null)
                 {
-                    obj.picspath = x13;
+                    obj.picspath = picspath;
                 }
                 break;
             default:
@@ -219,16 +219,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.GroupMemberLogoutBc Read(Packet.GroupMemberLogoutBc obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.acctid = x1;
+                uint acctid = reader.ReadUInt32();
+                obj.acctid = acctid;
                 break;
             case 2:
-                uint x2 = reader.ReadUInt32();
-                obj.roomid = x2;
+                uint roomid = reader.ReadUInt32();
+                obj.roomid = roomid;
                 break;
             default:
                 reader.SkipField();
@@ -256,21 +256,21 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.GuildChatBc Read(Packet.GuildChatBc obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                string x1 = reader.ReadString();
-                if (x1 != null)
+                string nickname = reader.ReadString();
+                if (nickname != null)
                 {
-                    obj.nickname = x1;
+                    obj.nickname = nickname;
                 }
                 break;
             case 2:
-                string x2 = reader.ReadString();
-                if (x2 != null)
+                string message = reader.ReadString();
+                if (message != null)
                 {
-                    obj.message = x2;
+                    obj.message = message;
                 }
                 break;
             default:
@@ -299,18 +299,18 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.GuildChatReq Read(Packet.GuildChatReq obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.guildid = x1;
+                uint guildid = reader.ReadUInt32();
+                obj.guildid = guildid;
                 break;
             case 2:
-                string x2 = reader.ReadString();
-                if (x2 != null)
+                string message = reader.ReadString();
+                if (message != null)
                 {
-                    obj.message = x2;
+                    obj.message = message;
                 }
                 break;
             default:
@@ -339,16 +339,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.GuildSkillList Read(Packet.GuildSkillList obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.skillcd = x1;
+                uint skillcd = reader.ReadUInt32();
+                obj.skillcd = skillcd;
                 break;
             case 2:
-                uint x2 = reader.ReadUInt32();
-                obj.skilllvl = x2;
+                uint skilllvl = reader.ReadUInt32();
+                obj.skilllvl = skilllvl;
                 break;
             default:
                 reader.SkipField();
@@ -373,12 +373,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.HeartBeatAns Read(Packet.HeartBeatAns obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.result = x1;
+                uint result = reader.ReadUInt32();
+                obj.result = result;
                 break;
             default:
                 reader.SkipField();
@@ -399,12 +399,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.HeartBeatChatAns Read(Packet.HeartBeatChatAns obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.result = x1;
+                uint result = reader.ReadUInt32();
+                obj.result = result;
                 break;
             default:
                 reader.SkipField();
@@ -429,12 +429,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.HeartBeatChatReq Read(Packet.HeartBeatChatReq obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.acctid = x1;
+                uint acctid = reader.ReadUInt32();
+                obj.acctid = acctid;
                 break;
             default:
                 reader.SkipField();
@@ -455,12 +455,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.HeartBeatReq Read(Packet.HeartBeatReq obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.acctid = x1;
+                uint acctid = reader.ReadUInt32();
+                obj.acctid = acctid;
                 break;
             default:
                 reader.SkipField();
@@ -499,27 +499,27 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.IdleReq Read(Packet.IdleReq obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                int x1 = reader.ReadInt32();
-                obj.gtime = x1;
+                int gtime = reader.ReadInt32();
+                obj.gtime = gtime;
                 break;
             case 2:
                 // The vector currently on obj is handed to Read, and the returned value is stored
                 // back. This works whether Read fills the given instance or returns another one.
-                Packet.cVector3 x2 = obj.dir;
+                Packet.cVector3 dir = obj.dir;
                 var subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z1 = Read(x2, reader);
+                Packet.cVector3 z1 = Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
                 Packet.cVector3 x2_ = z1;
                 obj.dir = x2_;
                 break;
             case 3:
-                Packet.cVector3 x3 = obj.pos;
+                Packet.cVector3 pos = obj.pos;
                 var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z2 = Read(x3, reader);
+                Packet.cVector3 z2 = Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
                 Packet.cVector3 x3_ = z2;
                 obj.pos = x3_;
@@ -570,35 +570,35 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.IdleUnit Read(Packet.IdleUnit obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.acctid = x1;
+                uint acctid = reader.ReadUInt32();
+                obj.acctid = acctid;
                 break;
             case 2:
-                uint x2 = reader.ReadUInt32();
-                obj.version = x2;
+                uint version = reader.ReadUInt32();
+                obj.version = version;
                 break;
             case 3:
-                int x3 = reader.ReadInt32();
-                obj.gtime = x3;
+                int gtime = reader.ReadInt32();
+                obj.gtime = gtime;
                 break;
             case 4:
                 // Same handling as IdleReq: the existing vector goes to Read and the result
                 // replaces obj.dir. Field 5 below does the same for pos.
-                Packet.cVector3 x4 = obj.dir;
+                Packet.cVector3 dir = obj.dir;
                 var subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z1 = Read(x4, reader);
+                Packet.cVector3 z1 = Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
                 Packet.cVector3 x4_ = z1;
                 obj.dir = x4_;
                 break;
             case 5:
-                Packet.cVector3 x5 = obj.pos;
+                Packet.cVector3 pos = obj.pos;
                 var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z2 = Read(x5, reader);
+                Packet.cVector3 z2 = Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
                 Packet.cVector3 x5_ = z2;
                 obj.pos = x5_;
@@ -636,23 +636,23 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.InviteGroupAns Read(Packet.InviteGroupAns obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.result = x1;
+                uint result = reader.ReadUInt32();
+                obj.result = result;
                 break;
             case 2:
-                string x2 = reader.ReadString();
-                if (x2 != null)
+                string playername = reader.ReadString();
+                if (playername != null)
                 {
-                    obj.playername = x2;
+                    obj.playername = playername;
                 }
                 break;
             case 3:
-                uint x3 = reader.ReadUInt32();
-                obj.roomid = x3;
+                uint roomid = reader.ReadUInt32();
+                obj.roomid = roomid;
                 break;
             default:
                 reader.SkipField();
@@ -673,12 +673,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.InviteGroupDisbandBc Read(Packet.InviteGroupDisbandBc obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.roomid = x1;
+                uint roomid = reader.ReadUInt32();
+                obj.roomid = roomid;
                 break;
             default:
                 reader.SkipField();
@@ -720,30 +720,30 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.InviteGroupInf Read(Packet.InviteGroupInf obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                string x1 = reader.ReadString();
-                if (x1 != null)
+                string roomname = reader.ReadString();
+                if (roomname != null)
                 {
-                    obj.roomname = x1;
+                    obj.roomname = roomname;
                 }
                 break;
             case 2:
-                uint x2 = reader.ReadUInt32();
-                obj.roomid = x2;
+                uint roomid = reader.ReadUInt32();
+                obj.roomid = roomid;
                 break;
             case 3:
-                string x3 = reader.ReadString();
-                if (x3 != null)
+                string leadername = reader.ReadString();
+                if (leadername != null)
                 {
-                    obj.leadername = x3;
+                    obj.leadername = leadername;
                 }
                 break;
             case 4:
-                uint x4 = reader.ReadUInt32();
-                obj.job = x4;
+                uint job = reader.ReadUInt32();
+                obj.job = job;
                 break;
             default:
                 reader.SkipField();
@@ -782,23 +782,23 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.InviteGroupReq Read(Packet.InviteGroupReq obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                string x1 = reader.ReadString();
-                if (x1 != null)
+                string playername = reader.ReadString();
+                if (playername != null)
                 {
-                    obj.playername = x1;
+                    obj.playername = playername;
                 }
                 break;
             case 2:
-                uint x2 = reader.ReadUInt32();
-                obj.inviteroomid = x2;
+                uint inviteroomid = reader.ReadUInt32();
+                obj.inviteroomid = inviteroomid;
                 break;
             case 3:
-                uint x3 = reader.ReadUInt32();
-                obj.inviterjob = x3;
+                uint inviterjob = reader.ReadUInt32();
+                obj.inviterjob = inviterjob;
                 break;
             default:
                 reader.SkipField();
@@ -862,10 +862,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             // Each element gets its own field-7 header, so [5, 9] becomes header, 5, header, 9. A
             // null list and an empty list both put nothing on the wire, and the reader cannot tell
             // them apart.
-            foreach (var __record in __args)
+            foreach (var item in __args)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-                ProtoBuf.ProtoWriter.WriteUInt32(__record, writer);
+                ProtoBuf.ProtoWriter.WriteUInt32(item, writer);
             }
         }
 
@@ -873,13 +873,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         if (players != null)
         {
             var __args = players;
-            foreach (var __record in __args)
+            foreach (var item in __args)
             {
                 // Each player is written as its own length-delimited sub-message under field 8, in
                 // list order. The reader appends in that same order.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
                 var subItemToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-                Write(__record, writer);
+                Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(subItemToken, writer);
             }
 
@@ -897,35 +897,35 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static Packet.JoinRoomAns Read(Packet.JoinRoomAns obj, ProtoBuf.ProtoReader reader)
     {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) switch(field)
         {
             case 1:
-                uint x1 = reader.ReadUInt32();
-                obj.result = x1;
+                uint result = reader.ReadUInt32();
+                obj.result = result;
                 break;
             case 2:
-                uint x2 = reader.ReadUInt32();
-                obj.roomid = x2;
+                uint roomid = reader.ReadUInt32();
+                obj.roomid = roomid;
                 break;
             case 3:
-                uint x3 = reader.ReadUInt32();
-                obj.stageid = x3;
+                uint stageid = reader.ReadUInt32();
+                obj.stageid = stageid;
                 break;
             case 4:
-                uint x4 = reader.ReadUInt32();
-                obj.gametype = x4;
+                uint gametype = reader.ReadUInt32();
+                obj.gametype = gametype;
                 break;
             case 5:
-                string x5 = reader.ReadString();
-                if (x5 != null)
+                string roomname = reader.ReadString();
+                if (roomname != null)
                 {
-                    obj.roomname = x5;
+                    obj.roomname = roomname;
                 }
                 break;
             case 6:
-                uint x6 = reader.ReadUInt32();
-                obj.blessingbuffstep = x6;
+                uint blessingbuffstep = reader.ReadUInt32();
+                obj.blessingbuffstep = blessingbuffstep;
                 break;
             case 7:
                 global::System.Collections.Generic.List<uint> x7 = obj.blessingbuffperformingid;
@@ -990,8 +990,8 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 if (x8 != null) obj.players = x8;
                 break;
             case 9:
-                uint x9 = reader.ReadUInt32();
-                obj.cleartype = x9;
+                uint cleartype = reader.ReadUInt32();
+                obj.cleartype = cleartype;
                 break;
             default:
                 reader.SkipField();

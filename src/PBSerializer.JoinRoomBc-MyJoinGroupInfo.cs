@@ -11,91 +11,91 @@ public sealed partial class PBSerializer : TypeModel {
 	/// varint takes one byte up to 127; 128 takes two bytes (0x80 0x01).
 	/// </summary>
 	static void Write(Packet.JoinRoomBc obj, ProtoWriter writeStream) {
-		var tmp0 = obj.roomid;
-		if(tmp0 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
-		var tmp1 = obj.acctid;
-		if(tmp1 != default(uint)) {
+		var acctid = obj.acctid;
+		if(acctid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(acctid, writeStream);
 		}
-		var tmp2 = obj.job;
-		if(tmp2 != default(uint)) {
+		var job = obj.job;
+		if(job != default(uint)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp2, writeStream);
+			ProtoWriter.WriteUInt32(job, writeStream);
 		}
-		var tmp3 = obj.level;
-		if(tmp3 != default(uint)) {
+		var level = obj.level;
+		if(level != default(uint)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp3, writeStream);
+			ProtoWriter.WriteUInt32(level, writeStream);
 		}
-		var tmp4 = obj.pf;
-		if(tmp4 != default(uint)) {
+		var pf = obj.pf;
+		if(pf != default(uint)) {
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp4, writeStream);
+			ProtoWriter.WriteUInt32(pf, writeStream);
 		}
-		var tmp5 = obj.plvl;
-		if(tmp5 != default(uint)) {
+		var plvl = obj.plvl;
+		if(plvl != default(uint)) {
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp5, writeStream);
+			ProtoWriter.WriteUInt32(plvl, writeStream);
 		}
-		var tmp6 = obj.name;
+		var name = obj.name;
 		// Only null is skipped here. A zero-length string is not null, so it still gets a header
 		// and a length byte of 0.
-		if(tmp6 != default(string)) {
+		if(name != default(string)) {
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp6, writeStream);
+			ProtoWriter.WriteString(name, writeStream);
 		}
-		var tmp7 = obj.picspath;
-		if(tmp7 != default(string)) {
+		var picspath = obj.picspath;
+		if(picspath != default(string)) {
 			ProtoWriter.WriteFieldHeader(8, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp7, writeStream);
+			ProtoWriter.WriteString(picspath, writeStream);
 		}
-		var tmp8 = obj.randombuffid;
-		if(tmp8 != default(uint)) {
+		var randombuffid = obj.randombuffid;
+		if(randombuffid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp8, writeStream);
+			ProtoWriter.WriteUInt32(randombuffid, writeStream);
 		}
-		var tmp9 = obj.blessingbuffstep;
-		if(tmp9 != default(uint)) {
+		var blessingbuffstep = obj.blessingbuffstep;
+		if(blessingbuffstep != default(uint)) {
 			ProtoWriter.WriteFieldHeader(10, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp9, writeStream);
+			ProtoWriter.WriteUInt32(blessingbuffstep, writeStream);
 		}
-		var tmp10 = obj.blessingbuffperformingid;
+		var blessingbuffperformingid = obj.blessingbuffperformingid;
 		// Each element gets its own header (unpacked form). Zero elements are still written,
 		// unlike the scalar fields above. An empty list writes nothing, the same as a null one.
-		if(tmp10 != null) {
-			var _tmp10 = tmp10; foreach(var obj10 in _tmp10) {
+		if(blessingbuffperformingid != null) {
+			var _tmp10 = blessingbuffperformingid; foreach(var item in _tmp10) {
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writeStream);
-				ProtoWriter.WriteUInt32(obj10, writeStream);
+				ProtoWriter.WriteUInt32(item, writeStream);
 			}
 		}
-		var tmp11 = obj.guildmark1;
-		if(tmp11 != default(uint)) {
+		var guildmark1 = obj.guildmark1;
+		if(guildmark1 != default(uint)) {
 			ProtoWriter.WriteFieldHeader(12, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp11, writeStream);
+			ProtoWriter.WriteUInt32(guildmark1, writeStream);
 		}
-		var tmp12 = obj.guildmark2;
-		if(tmp12 != default(uint)) {
+		var guildmark2 = obj.guildmark2;
+		if(guildmark2 != default(uint)) {
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp12, writeStream);
+			ProtoWriter.WriteUInt32(guildmark2, writeStream);
 		}
-		var tmp13 = obj.guildname;
-		if(tmp13 != default(string)) {
+		var guildname = obj.guildname;
+		if(guildname != default(string)) {
 			ProtoWriter.WriteFieldHeader(14, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp13, writeStream);
+			ProtoWriter.WriteString(guildname, writeStream);
 		}
-		var tmp14 = obj.headcd;
-		if(tmp14 != default(uint)) {
+		var headcd = obj.headcd;
+		if(headcd != default(uint)) {
 			ProtoWriter.WriteFieldHeader(15, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp14, writeStream);
+			ProtoWriter.WriteUInt32(headcd, writeStream);
 		}
-		var tmp15 = obj.facecd;
-		if(tmp15 != default(uint)) {
+		var facecd = obj.facecd;
+		if(facecd != default(uint)) {
 			ProtoWriter.WriteFieldHeader(16, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp15, writeStream);
+			ProtoWriter.WriteUInt32(facecd, writeStream);
 		}
 	}
 	/// <summary>
@@ -104,9 +104,9 @@ public sealed partial class PBSerializer : TypeModel {
 	/// stream does not matter. If a scalar field repeats, the last value wins.
 	/// </summary>
 	static Packet.JoinRoomBc Read(Packet.JoinRoomBc obj, ProtoReader readStream) {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.roomid = readStream.ReadUInt32();
 			} break;
@@ -126,13 +126,13 @@ public sealed partial class PBSerializer : TypeModel {
 				obj.plvl = readStream.ReadUInt32();
 			} break;
 			case 7: {
-				var tmp7 = readStream.ReadString();
+				var name = readStream.ReadString();
 				// The guard means a null read result never overwrites an existing name.
-				if(tmp7 != default(string)) obj.name = tmp7;
+				if(name != default(string)) obj.name = name;
 			} break;
 			case 8: {
-				var tmp8 = readStream.ReadString();
-				if(tmp8 != default(string)) obj.picspath = tmp8;
+				var picspath = readStream.ReadString();
+				if(picspath != default(string)) obj.picspath = picspath;
 			} break;
 			case 9: {
 				obj.randombuffid = readStream.ReadUInt32();
@@ -143,9 +143,9 @@ public sealed partial class PBSerializer : TypeModel {
 			case 11: {
 				// An existing list is appended to, not replaced. Reading into an object that
 				// already holds ids adds to them.
-				var tmp11 = obj.blessingbuffperformingid;
-				List<System.UInt32> _tmp11 = tmp11;
-				if(tmp11 == null) tmp11 = new List<System.UInt32>();
+				var blessingbuffperformingid = obj.blessingbuffperformingid;
+				List<System.UInt32> _tmp11 = blessingbuffperformingid;
+				if(blessingbuffperformingid == null) blessingbuffperformingid = new List<System.UInt32>();
 				// Both encodings are accepted. The unpacked form has one header per value. The
 				// packed form is a single length-delimited block. This writer only produces the
 				// unpacked form.
@@ -155,7 +155,7 @@ public sealed partial class PBSerializer : TypeModel {
 					// other fields come in between, the case is entered again and appends to the
 					// same list.
 					do {
-						tmp11.Add(readStream.ReadUInt32());
+						blessingbuffperformingid.Add(readStream.ReadUInt32());
 					} while(readStream.TryReadFieldHeader(numIter));
 				} else {
 					// The packed block is bounded by its length prefix. StartSubItem and
@@ -163,13 +163,13 @@ public sealed partial class PBSerializer : TypeModel {
 					// it.
 					var token = ProtoReader.StartSubItem(readStream);
 					while (ProtoReader.HasSubValue(WireType.Variant, readStream)) {
-						tmp11.Add(readStream.ReadUInt32());
+						blessingbuffperformingid.Add(readStream.ReadUInt32());
 					}
 					ProtoReader.EndSubItem(token, readStream);
 				}
 				// Assigns back only when a new list was created here. An existing list was already
 				// filled in place.
-				if(!ReferenceEquals(_tmp11, tmp11)) obj.blessingbuffperformingid = tmp11;
+				if(!ReferenceEquals(_tmp11, blessingbuffperformingid)) obj.blessingbuffperformingid = blessingbuffperformingid;
 			} break;
 			case 12: {
 				obj.guildmark1 = readStream.ReadUInt32();
@@ -178,8 +178,8 @@ public sealed partial class PBSerializer : TypeModel {
 				obj.guildmark2 = readStream.ReadUInt32();
 			} break;
 			case 14: {
-				var tmp14 = readStream.ReadString();
-				if(tmp14 != default(string)) obj.guildname = tmp14;
+				var guildname = readStream.ReadString();
+				if(guildname != default(string)) obj.guildname = guildname;
 			} break;
 			case 15: {
 				obj.headcd = readStream.ReadUInt32();
@@ -196,30 +196,30 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write JoinRoomReq
 	static void Write(Packet.JoinRoomReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.roomid;
-		if(tmp0 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
-		var tmp1 = obj.gametype;
-		if(tmp1 != default(uint)) {
+		var gametype = obj.gametype;
+		if(gametype != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(gametype, writeStream);
 		}
-		var tmp2 = obj.stageid;
-		if(tmp2 != default(uint)) {
+		var stageid = obj.stageid;
+		if(stageid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp2, writeStream);
+			ProtoWriter.WriteUInt32(stageid, writeStream);
 		}
-		var tmp3 = obj.joinmode;
-		if(tmp3 != default(uint)) {
+		var joinmode = obj.joinmode;
+		if(joinmode != default(uint)) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp3, writeStream);
+			ProtoWriter.WriteUInt32(joinmode, writeStream);
 		}
 	}
 	static Packet.JoinRoomReq Read(Packet.JoinRoomReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.roomid = readStream.ReadUInt32();
 			} break;
@@ -243,35 +243,35 @@ public sealed partial class PBSerializer : TypeModel {
 	/// correctly as the other, so any renumbering must be applied to both.
 	/// </summary>
 	static void Write(Packet.KickGuildNoticeAns obj, ProtoWriter writeStream) {
-		var tmp0 = obj.guildid;
-		if(tmp0 != default(uint)) {
+		var guildid = obj.guildid;
+		if(guildid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(guildid, writeStream);
 		}
-		var tmp1 = obj.guildname;
-		if(tmp1 != default(string)) {
+		var guildname = obj.guildname;
+		if(guildname != default(string)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp1, writeStream);
+			ProtoWriter.WriteString(guildname, writeStream);
 		}
-		var tmp2 = obj.nickname;
-		if(tmp2 != default(string)) {
+		var nickname = obj.nickname;
+		if(nickname != default(string)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp2, writeStream);
+			ProtoWriter.WriteString(nickname, writeStream);
 		}
 	}
 	static Packet.KickGuildNoticeAns Read(Packet.KickGuildNoticeAns obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.guildid = readStream.ReadUInt32();
 			} break;
 			case 2: {
-				var tmp2 = readStream.ReadString();
-				if(tmp2 != default(string)) obj.guildname = tmp2;
+				var guildname = readStream.ReadString();
+				if(guildname != default(string)) obj.guildname = guildname;
 			} break;
 			case 3: {
-				var tmp3 = readStream.ReadString();
-				if(tmp3 != default(string)) obj.nickname = tmp3;
+				var nickname = readStream.ReadString();
+				if(nickname != default(string)) obj.nickname = nickname;
 			} break;
 			default: readStream.SkipField(); break;
 		}
@@ -280,35 +280,35 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write KickGuildNoticeReq
 	static void Write(Packet.KickGuildNoticeReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.guildid;
-		if(tmp0 != default(uint)) {
+		var guildid = obj.guildid;
+		if(guildid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(guildid, writeStream);
 		}
-		var tmp1 = obj.guildname;
-		if(tmp1 != default(string)) {
+		var guildname = obj.guildname;
+		if(guildname != default(string)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp1, writeStream);
+			ProtoWriter.WriteString(guildname, writeStream);
 		}
-		var tmp2 = obj.nickname;
-		if(tmp2 != default(string)) {
+		var nickname = obj.nickname;
+		if(nickname != default(string)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp2, writeStream);
+			ProtoWriter.WriteString(nickname, writeStream);
 		}
 	}
 	static Packet.KickGuildNoticeReq Read(Packet.KickGuildNoticeReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.guildid = readStream.ReadUInt32();
 			} break;
 			case 2: {
-				var tmp2 = readStream.ReadString();
-				if(tmp2 != default(string)) obj.guildname = tmp2;
+				var guildname = readStream.ReadString();
+				if(guildname != default(string)) obj.guildname = guildname;
 			} break;
 			case 3: {
-				var tmp3 = readStream.ReadString();
-				if(tmp3 != default(string)) obj.nickname = tmp3;
+				var nickname = readStream.ReadString();
+				if(nickname != default(string)) obj.nickname = nickname;
 			} break;
 			default: readStream.SkipField(); break;
 		}
@@ -317,26 +317,26 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write KickPlayerBc
 	static void Write(Packet.KickPlayerBc obj, ProtoWriter writeStream) {
-		var tmp0 = obj.type;
-		if(tmp0 != default(uint)) {
+		var type = obj.type;
+		if(type != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(type, writeStream);
 		}
-		var tmp1 = obj.message;
-		if(tmp1 != default(string)) {
+		var message = obj.message;
+		if(message != default(string)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writeStream);
-			ProtoWriter.WriteString(tmp1, writeStream);
+			ProtoWriter.WriteString(message, writeStream);
 		}
 	}
 	static Packet.KickPlayerBc Read(Packet.KickPlayerBc obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.type = readStream.ReadUInt32();
 			} break;
 			case 2: {
-				var tmp2 = readStream.ReadString();
-				if(tmp2 != default(string)) obj.message = tmp2;
+				var message = readStream.ReadString();
+				if(message != default(string)) obj.message = message;
 			} break;
 			default: readStream.SkipField(); break;
 		}
@@ -349,20 +349,20 @@ public sealed partial class PBSerializer : TypeModel {
 	/// object started that way.
 	/// </summary>
 	static void Write(Packet.LeaveGroupAns obj, ProtoWriter writeStream) {
-		var tmp0 = obj.result;
-		if(tmp0 != default(uint)) {
+		var result = obj.result;
+		if(result != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(result, writeStream);
 		}
-		var tmp1 = obj.roomid;
-		if(tmp1 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
 	}
 	static Packet.LeaveGroupAns Read(Packet.LeaveGroupAns obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.result = readStream.ReadUInt32();
 			} break;
@@ -379,20 +379,20 @@ public sealed partial class PBSerializer : TypeModel {
 	/// Same layout as LogoutGroupInvitePlayerInf: acctid is field 1 and roomid is field 2.
 	/// </summary>
 	static void Write(Packet.LeaveGroupBc obj, ProtoWriter writeStream) {
-		var tmp0 = obj.acctid;
-		if(tmp0 != default(uint)) {
+		var acctid = obj.acctid;
+		if(acctid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(acctid, writeStream);
 		}
-		var tmp1 = obj.roomid;
-		if(tmp1 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
 	}
 	static Packet.LeaveGroupBc Read(Packet.LeaveGroupBc obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.acctid = readStream.ReadUInt32();
 			} break;
@@ -406,15 +406,15 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write LeaveGroupReq
 	static void Write(Packet.LeaveGroupReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.roomid;
-		if(tmp0 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
 	}
 	static Packet.LeaveGroupReq Read(Packet.LeaveGroupReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.roomid = readStream.ReadUInt32();
 			} break;
@@ -425,15 +425,15 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write LeaveGuildNoticeReq
 	static void Write(Packet.LeaveGuildNoticeReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.guildid;
-		if(tmp0 != default(uint)) {
+		var guildid = obj.guildid;
+		if(guildid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(guildid, writeStream);
 		}
 	}
 	static Packet.LeaveGuildNoticeReq Read(Packet.LeaveGuildNoticeReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.guildid = readStream.ReadUInt32();
 			} break;
@@ -444,20 +444,20 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write LogoutGroupInvitePlayerInf
 	static void Write(Packet.LogoutGroupInvitePlayerInf obj, ProtoWriter writeStream) {
-		var tmp0 = obj.acctid;
-		if(tmp0 != default(uint)) {
+		var acctid = obj.acctid;
+		if(acctid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(acctid, writeStream);
 		}
-		var tmp1 = obj.roomid;
-		if(tmp1 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
 	}
 	static Packet.LogoutGroupInvitePlayerInf Read(Packet.LogoutGroupInvitePlayerInf obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.acctid = readStream.ReadUInt32();
 			} break;
@@ -475,15 +475,15 @@ public sealed partial class PBSerializer : TypeModel {
 	/// the only ones that appear in the bytes.
 	/// </summary>
 	static void Write(Packet.MatchingStartAns obj, ProtoWriter writeStream) {
-		var tmp0 = obj.result;
-		if(tmp0 != default(uint)) {
+		var result = obj.result;
+		if(result != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(result, writeStream);
 		}
 	}
 	static Packet.MatchingStartAns Read(Packet.MatchingStartAns obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.result = readStream.ReadUInt32();
 			} break;
@@ -494,20 +494,20 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write MatchingStartReq
 	static void Write(Packet.MatchingStartReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.stageid;
-		if(tmp0 != default(uint)) {
+		var stageid = obj.stageid;
+		if(stageid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(stageid, writeStream);
 		}
-		var tmp1 = obj.gametype;
-		if(tmp1 != default(uint)) {
+		var gametype = obj.gametype;
+		if(gametype != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(gametype, writeStream);
 		}
 	}
 	static Packet.MatchingStartReq Read(Packet.MatchingStartReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.stageid = readStream.ReadUInt32();
 			} break;
@@ -521,15 +521,15 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write MatchingStopAns
 	static void Write(Packet.MatchingStopAns obj, ProtoWriter writeStream) {
-		var tmp0 = obj.result;
-		if(tmp0 != default(uint)) {
+		var result = obj.result;
+		if(result != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(result, writeStream);
 		}
 	}
 	static Packet.MatchingStopAns Read(Packet.MatchingStopAns obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.result = readStream.ReadUInt32();
 			} break;
@@ -540,15 +540,15 @@ public sealed partial class PBSerializer : TypeModel {
 	#endregion
 	#region Read/Write MatchingStopReq
 	static void Write(Packet.MatchingStopReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.roomid;
-		if(tmp0 != default(uint)) {
+		var roomid = obj.roomid;
+		if(roomid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(roomid, writeStream);
 		}
 	}
 	static Packet.MatchingStopReq Read(Packet.MatchingStopReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.roomid = readStream.ReadUInt32();
 			} break;
@@ -563,32 +563,32 @@ public sealed partial class PBSerializer : TypeModel {
 	/// List order is kept on the wire.
 	/// </summary>
 	static void Write(Packet.MoveChunkBc obj, ProtoWriter writeStream) {
-		var tmp0 = obj.move;
-		if(tmp0 != null) {
-			var _tmp0 = tmp0; foreach(var obj0 in _tmp0) {
+		var move = obj.move;
+		if(move != null) {
+			var _tmp0 = move; foreach(var item in _tmp0) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writeStream);
 				// The length prefix is settled when EndSubItem runs. Every StartSubItem needs its
 				// matching EndSubItem before the next field is written.
 				var token0 = ProtoWriter.StartSubItem(null, writeStream);
-				Write(obj0, writeStream);
+				Write(item, writeStream);
 				ProtoWriter.EndSubItem(token0, writeStream);
 			}
 		}
-		var tmp1 = obj.idle;
-		if(tmp1 != null) {
-			var _tmp1 = tmp1; foreach(var obj1 in _tmp1) {
+		var idle = obj.idle;
+		if(idle != null) {
+			var _tmp1 = idle; foreach(var item in _tmp1) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writeStream);
 				var token1 = ProtoWriter.StartSubItem(null, writeStream);
-				Write(obj1, writeStream);
+				Write(item, writeStream);
 				ProtoWriter.EndSubItem(token1, writeStream);
 			}
 		}
-		var tmp2 = obj.state;
-		if(tmp2 != null) {
-			var _tmp2 = tmp2; foreach(var obj2 in _tmp2) {
+		var state = obj.state;
+		if(state != null) {
+			var _tmp2 = state; foreach(var item in _tmp2) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writeStream);
 				var token2 = ProtoWriter.StartSubItem(null, writeStream);
-				Write(obj2, writeStream);
+				Write(item, writeStream);
 				ProtoWriter.EndSubItem(token2, writeStream);
 			}
 		}
@@ -598,12 +598,12 @@ public sealed partial class PBSerializer : TypeModel {
 	/// when the field was null.
 	/// </summary>
 	static Packet.MoveChunkBc Read(Packet.MoveChunkBc obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
-				var tmp1 = obj.move;
-				List<Packet.MoveToUnit> _tmp1 = tmp1;
-				if(tmp1 == null) tmp1 = new List<Packet.MoveToUnit>();
+				var move = obj.move;
+				List<Packet.MoveToUnit> _tmp1 = move;
+				if(move == null) move = new List<Packet.MoveToUnit>();
 				{
 					var numIter = readStream.FieldNumber;
 					do {
@@ -613,16 +613,16 @@ public sealed partial class PBSerializer : TypeModel {
 						var token1 = ProtoReader.StartSubItem(readStream);
 						var item1 = Read(tmpobj1, readStream);
 						ProtoReader.EndSubItem(token1, readStream);
-						tmp1.Add(item1);
+						move.Add(item1);
 					} while(readStream.TryReadFieldHeader(numIter));
 				}
 				// Assigns the list only if it was created in this case.
-				if(!ReferenceEquals(_tmp1, tmp1)) obj.move = tmp1;
+				if(!ReferenceEquals(_tmp1, move)) obj.move = move;
 			} break;
 			case 2: {
-				var tmp2 = obj.idle;
-				List<Packet.IdleUnit> _tmp2 = tmp2;
-				if(tmp2 == null) tmp2 = new List<Packet.IdleUnit>();
+				var idle = obj.idle;
+				List<Packet.IdleUnit> _tmp2 = idle;
+				if(idle == null) idle = new List<Packet.IdleUnit>();
 				{
 					var numIter = readStream.FieldNumber;
 					do {
@@ -630,15 +630,15 @@ public sealed partial class PBSerializer : TypeModel {
 						var token2 = ProtoReader.StartSubItem(readStream);
 						var item2 = Read(tmpobj2, readStream);
 						ProtoReader.EndSubItem(token2, readStream);
-						tmp2.Add(item2);
+						idle.Add(item2);
 					} while(readStream.TryReadFieldHeader(numIter));
 				}
-				if(!ReferenceEquals(_tmp2, tmp2)) obj.idle = tmp2;
+				if(!ReferenceEquals(_tmp2, idle)) obj.idle = idle;
 			} break;
 			case 3: {
-				var tmp3 = obj.state;
-				List<Packet.StateUnit> _tmp3 = tmp3;
-				if(tmp3 == null) tmp3 = new List<Packet.StateUnit>();
+				var state = obj.state;
+				List<Packet.StateUnit> _tmp3 = state;
+				if(state == null) state = new List<Packet.StateUnit>();
 				{
 					var numIter = readStream.FieldNumber;
 					do {
@@ -646,10 +646,10 @@ public sealed partial class PBSerializer : TypeModel {
 						var token3 = ProtoReader.StartSubItem(readStream);
 						var item3 = Read(tmpobj3, readStream);
 						ProtoReader.EndSubItem(token3, readStream);
-						tmp3.Add(item3);
+						state.Add(item3);
 					} while(readStream.TryReadFieldHeader(numIter));
 				}
-				if(!ReferenceEquals(_tmp3, tmp3)) obj.state = tmp3;
+				if(!ReferenceEquals(_tmp3, state)) obj.state = state;
 			} break;
 			default: readStream.SkipField(); break;
 		}
@@ -662,48 +662,48 @@ public sealed partial class PBSerializer : TypeModel {
 	/// contents write no bytes, so a reader always sees fields 2 and 3.
 	/// </summary>
 	static void Write(Packet.MoveToReq obj, ProtoWriter writeStream) {
-		var tmp0 = obj.gtime;
+		var gtime = obj.gtime;
 		// gtime is a signed int written as a plain varint. 300 takes two bytes (0xAC 0x02), but
 		// any negative value takes ten.
-		if(tmp0 != default(int)) {
+		if(gtime != default(int)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteInt32(tmp0, writeStream);
+			ProtoWriter.WriteInt32(gtime, writeStream);
 		}
-		var tmp1 = obj.dir;
+		var dir = obj.dir;
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writeStream);
 			var token1 = ProtoWriter.StartSubItem(null, writeStream);
-			Write(tmp1, writeStream);
+			Write(dir, writeStream);
 			ProtoWriter.EndSubItem(token1, writeStream);
 		}
-		var tmp2 = obj.pos;
+		var pos = obj.pos;
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writeStream);
 			var token2 = ProtoWriter.StartSubItem(null, writeStream);
-			Write(tmp2, writeStream);
+			Write(pos, writeStream);
 			ProtoWriter.EndSubItem(token2, writeStream);
 		}
 	}
 	static Packet.MoveToReq Read(Packet.MoveToReq obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.gtime = readStream.ReadInt32();
 			} break;
 			case 2: {
 			{
-				var tmp2 = obj.dir;
+				var dir = obj.dir;
 				var token2 = ProtoReader.StartSubItem(readStream);
 				// Storing the returned value keeps the field correct whether Read changed the
 				// passed instance or produced a different one.
-				obj.dir = Read(tmp2, readStream);
+				obj.dir = Read(dir, readStream);
 				ProtoReader.EndSubItem(token2, readStream);
 			}} break;
 			case 3: {
 			{
-				var tmp3 = obj.pos;
+				var pos = obj.pos;
 				var token3 = ProtoReader.StartSubItem(readStream);
-				obj.pos = Read(tmp3, readStream);
+				obj.pos = Read(pos, readStream);
 				ProtoReader.EndSubItem(token3, readStream);
 			}} break;
 			default: readStream.SkipField(); break;
@@ -717,40 +717,40 @@ public sealed partial class PBSerializer : TypeModel {
 	/// dir and pos sit at 3, 4 and 5. dir and pos are always written.
 	/// </summary>
 	static void Write(Packet.MoveToUnit obj, ProtoWriter writeStream) {
-		var tmp0 = obj.acctid;
-		if(tmp0 != default(uint)) {
+		var acctid = obj.acctid;
+		if(acctid != default(uint)) {
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp0, writeStream);
+			ProtoWriter.WriteUInt32(acctid, writeStream);
 		}
-		var tmp1 = obj.version;
-		if(tmp1 != default(uint)) {
+		var version = obj.version;
+		if(version != default(uint)) {
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writeStream);
-			ProtoWriter.WriteUInt32(tmp1, writeStream);
+			ProtoWriter.WriteUInt32(version, writeStream);
 		}
-		var tmp2 = obj.gtime;
+		var gtime = obj.gtime;
 		// A negative gtime costs ten bytes on the wire, the same as in MoveToReq.
-		if(tmp2 != default(int)) {
+		if(gtime != default(int)) {
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writeStream);
-			ProtoWriter.WriteInt32(tmp2, writeStream);
+			ProtoWriter.WriteInt32(gtime, writeStream);
 		}
-		var tmp3 = obj.dir;
+		var dir = obj.dir;
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writeStream);
 			var token3 = ProtoWriter.StartSubItem(null, writeStream);
-			Write(tmp3, writeStream);
+			Write(dir, writeStream);
 			ProtoWriter.EndSubItem(token3, writeStream);
 		}
-		var tmp4 = obj.pos;
+		var pos = obj.pos;
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, writeStream);
 			var token4 = ProtoWriter.StartSubItem(null, writeStream);
-			Write(tmp4, writeStream);
+			Write(pos, writeStream);
 			ProtoWriter.EndSubItem(token4, writeStream);
 		}
 	}
 	static Packet.MoveToUnit Read(Packet.MoveToUnit obj, ProtoReader readStream) {
-        int num;
-        while((num = readStream.ReadFieldHeader()) > 0) switch (num) {
+        int field;
+        while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				obj.acctid = readStream.ReadUInt32();
 			} break;
@@ -762,17 +762,17 @@ public sealed partial class PBSerializer : TypeModel {
 			} break;
 			case 4: {
 			{
-				var tmp4 = obj.dir;
+				var dir = obj.dir;
 				var token4 = ProtoReader.StartSubItem(readStream);
 				// The value returned from the nested Read is stored back, as in MoveToReq.
-				obj.dir = Read(tmp4, readStream);
+				obj.dir = Read(dir, readStream);
 				ProtoReader.EndSubItem(token4, readStream);
 			}} break;
 			case 5: {
 			{
-				var tmp5 = obj.pos;
+				var pos = obj.pos;
 				var token5 = ProtoReader.StartSubItem(readStream);
-				obj.pos = Read(tmp5, readStream);
+				obj.pos = Read(pos, readStream);
 				ProtoReader.EndSubItem(token5, readStream);
 			}} break;
 			default: readStream.SkipField(); break;
@@ -786,12 +786,12 @@ public sealed partial class PBSerializer : TypeModel {
 	/// empty message.
 	/// </summary>
 	static void Write(Packet.MyJoinGroupInfo obj, ProtoWriter writeStream) {
-		var tmp0 = obj.roominfo;
-		if(tmp0 != null) {
-			var _tmp0 = tmp0; foreach(var obj0 in _tmp0) {
+		var roominfo = obj.roominfo;
+		if(roominfo != null) {
+			var _tmp0 = roominfo; foreach(var item in _tmp0) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writeStream);
 				var token0 = ProtoWriter.StartSubItem(null, writeStream);
-				Write(obj0, writeStream);
+				Write(item, writeStream);
 				ProtoWriter.EndSubItem(token0, writeStream);
 			}
 		}

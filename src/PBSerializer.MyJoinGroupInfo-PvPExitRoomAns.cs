@@ -11,11 +11,11 @@ public sealed partial class PBSerializer : TypeModel {
     /// skipped.
     /// </summary>
     private static MyJoinGroupInfo Read(MyJoinGroupInfo obj, ProtoReader reader) {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the message or the enclosing sub-item, which
         // ends the loop. Fields may arrive in any order.
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 List<GroupInfo> roominfo = obj.roominfo;
                 // len keeps the list obj had before reading. Entries are appended to that existing
@@ -69,9 +69,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static NoticeAllBc Read(NoticeAllBc obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 string text = reader.ReadString();
                 // Only a null result is ignored, in which case obj.message keeps its current
@@ -97,9 +97,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static NoticeAllReq Read(NoticeAllReq obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 string text = reader.ReadString();
                 bool flag = text != null;
@@ -129,9 +129,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static NoticeBc Read(NoticeBc obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 string text = reader.ReadString();
                 bool flag = text != null;
@@ -140,10 +140,10 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 break; }
             case 2: {
-                string text2 = reader.ReadString();
-                bool flag2 = text2 != null;
+                string msg2 = reader.ReadString();
+                bool flag2 = msg2 != null;
                 if (flag2) {
-                    obj.msg2 = text2;
+                    obj.msg2 = msg2;
                 }
                 break; }
             default:
@@ -168,9 +168,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static NoticeMatchingBc Read(NoticeMatchingBc obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint onoff = reader.ReadUInt32();
                 // The value is assigned whenever the field is present, zero included. Only an
@@ -199,9 +199,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static NoticeReq Read(NoticeReq obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 string text = reader.ReadString();
                 bool flag = text != null;
@@ -210,10 +210,10 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 break; }
             case 2: {
-                string text2 = reader.ReadString();
-                bool flag2 = text2 != null;
+                string msg2 = reader.ReadString();
+                bool flag2 = msg2 != null;
                 if (flag2) {
-                    obj.msg2 = text2;
+                    obj.msg2 = msg2;
                 }
                 break; }
             default:
@@ -242,9 +242,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static OnlineStatusAns Read(OnlineStatusAns obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint online = reader.ReadUInt32();
                 obj.online = online;
@@ -272,9 +272,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PacketChunkBc Read(PacketChunkBc obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 string text = reader.ReadString();
                 bool flag = text != null;
@@ -304,9 +304,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PacketDataCheck Read(PacketDataCheck obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint type = reader.ReadUInt32();
                 obj.type = type;
@@ -348,9 +348,9 @@ public sealed partial class PBSerializer : TypeModel {
     /// new list is stored only when obj.ans was null.
     /// </summary>
     private static PlayerDetailAns Read(PlayerDetailAns obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 List<PlayerDetailAnsUnit> ans = obj.ans;
                 List<PlayerDetailAnsUnit> list = ans;
@@ -487,12 +487,12 @@ public sealed partial class PBSerializer : TypeModel {
     /// skipped.
     /// </summary>
     private static PlayerDetailAnsUnit Read(PlayerDetailAnsUnit obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
             // One local is shared by all the uint cases. It is overwritten by each case before use
             // and carries nothing from one field to the next.
             uint uversion;
-            switch (num) {
+            switch (field) {
             case 1: {
                 uversion = reader.ReadUInt32();
                 obj.uversion = uversion;
@@ -535,10 +535,10 @@ public sealed partial class PBSerializer : TypeModel {
                 obj.guildmark2 = uversion;
                 continue; }
             case 9: {
-                string text2 = reader.ReadString();
-                bool flag2 = text2 != null;
+                string guildname = reader.ReadString();
+                bool flag2 = guildname != null;
                 if (flag2) {
-                    obj.guildname = text2;
+                    obj.guildname = guildname;
                 }
                 continue; }
             case 10: {
@@ -573,9 +573,9 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 continue; }
             }
-            // Reaching this point means num was not one of 1 to 12. Everything except 13 is
+            // Reaching this point means field was not one of 1 to 12. Everything except 13 is
             // skipped so the loop can go on to the next field.
-            if (num != 13) {
+            if (field != 13) {
                 reader.SkipField();
                 continue;
             }
@@ -613,9 +613,9 @@ public sealed partial class PBSerializer : TypeModel {
         bool flag = acctids == null;
         if (!flag) {
             List<uint> list = acctids;
-            foreach (uint num in list) {
+            foreach (uint item in list) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-                ProtoWriter.WriteUInt32(num, writer);
+                ProtoWriter.WriteUInt32(item, writer);
             }
         }
     }
@@ -624,9 +624,9 @@ public sealed partial class PBSerializer : TypeModel {
     /// ids are appended to any list obj already holds.
     /// </summary>
     private static PlayerDetailReq Read(PlayerDetailReq obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 List<uint> acctids = obj.acctids;
                 List<uint> list = acctids;
@@ -674,9 +674,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PlayerLevelUp Read(PlayerLevelUp obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint level = reader.ReadUInt32();
                 obj.level = level;
@@ -707,9 +707,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PVEGameReadyAns Read(PVEGameReadyAns obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint result = reader.ReadUInt32();
                 obj.result = result;
@@ -740,9 +740,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PVEGameReadyBc Read(PVEGameReadyBc obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint acctid = reader.ReadUInt32();
                 obj.acctid = acctid;
@@ -773,9 +773,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PVEGameReadyReq Read(PVEGameReadyReq obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint acctid = reader.ReadUInt32();
                 obj.acctid = acctid;
@@ -810,9 +810,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PvPChangeHost Read(PvPChangeHost obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint roomid = reader.ReadUInt32();
                 obj.roomid = roomid;
@@ -853,9 +853,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PvPChatRoomBc Read(PvPChatRoomBc obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 string text = reader.ReadString();
                 bool flag = text != null;
@@ -864,10 +864,10 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 break; }
             case 2: {
-                string text2 = reader.ReadString();
-                bool flag2 = text2 != null;
+                string message = reader.ReadString();
+                bool flag2 = message != null;
                 if (flag2) {
-                    obj.message = text2;
+                    obj.message = message;
                 }
                 break; }
             case 3: {
@@ -906,9 +906,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PvPChatRoomReq Read(PvPChatRoomReq obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint roomid = reader.ReadUInt32();
                 obj.roomid = roomid;
@@ -950,9 +950,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PvPCreateRoomAns Read(PvPCreateRoomAns obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint roomid = reader.ReadUInt32();
                 obj.roomid = roomid;
@@ -977,9 +977,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PvPCreateRoomReq Read(PvPCreateRoomReq obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint gametype = reader.ReadUInt32();
                 obj.gametype = gametype;
@@ -1010,9 +1010,9 @@ public sealed partial class PBSerializer : TypeModel {
         }
     }
     private static PvPExitRoomAns Read(PvPExitRoomAns obj, ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
             case 1: {
                 uint roomid = reader.ReadUInt32();
                 obj.roomid = roomid;

@@ -322,10 +322,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     instance.loaded = (uint)reader.ReadUInt32();
                     break;
                 case 2:
-                    string tmp;
+                    string skilllist;
                     // Same string rule as the other messages: null keeps the prior value, empty is
                     // stored.
-                    if ((tmp = reader.ReadString()) != null) instance.skilllist = tmp;
+                    if ((skilllist = reader.ReadString()) != null) instance.skilllist = skilllist;
                     break;
                 case 3:
                     instance.tickcount = (uint)reader.ReadUInt32();
@@ -693,14 +693,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     // tmp is declared in this section but is in scope for the whole switch, so
                     // cases 8 and 12 reuse it. Each assigns it before reading it, and moving the
                     // declaration out of case 7 breaks those cases.
-                    string tmp;
+                    string text;
                     // A null from ReadString leaves the old value in place. An empty string is
                     // assigned, and since Write sends any non-null string, an empty name and a
                     // missing name stay distinct.
-                    if ((tmp = reader.ReadString()) != null) instance.name = tmp;
+                    if ((text = reader.ReadString()) != null) instance.name = text;
                     break;
                 case 8:
-                    if ((tmp = reader.ReadString()) != null) instance.picspath = tmp;
+                    if ((text = reader.ReadString()) != null) instance.picspath = text;
                     break;
                 case 9:
                     instance.randombuffid = (uint)reader.ReadUInt32();
@@ -712,7 +712,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     instance.guildmark2 = (uint)reader.ReadUInt32();
                     break;
                 case 12:
-                    if ((tmp = reader.ReadString()) != null) instance.guildname = tmp;
+                    if ((text = reader.ReadString()) != null) instance.guildname = text;
                     break;
                 case 13:
                     instance.headcd = (uint)reader.ReadUInt32();

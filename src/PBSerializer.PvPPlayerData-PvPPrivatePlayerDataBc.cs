@@ -146,10 +146,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
     /// ReadFieldHeader returns 0 at the end of the message or sub-item.
     /// </summary>
     private static Packet.PvPPlayerData Read(Packet.PvPPlayerData obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 // A zero that does arrive overwrites the current value. However, Write never sends
                 // zero, so reading into a reused object keeps its previous value for any member
@@ -158,79 +158,79 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 obj.id = value;
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.job = value;
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.level = value;
                 continue;
             }
-            if (num == 4)
+            if (field == 4)
             {
                 global::System.String text = reader.ReadString();
                 if (text != null) obj.name = text;
                 continue;
             }
-            if (num == 5)
+            if (field == 5)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.host = value;
                 continue;
             }
-            if (num == 6)
+            if (field == 6)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.battleid = value;
                 continue;
             }
-            if (num == 7)
+            if (field == 7)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.amt = value;
                 continue;
             }
-            if (num == 8)
+            if (field == 8)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.tm = value;
                 continue;
             }
-            if (num == 9)
+            if (field == 9)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.teamid = value;
                 continue;
             }
-            if (num == 10)
+            if (field == 10)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.picsflag = value;
                 continue;
             }
-            if (num == 11)
+            if (field == 11)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.plvl = value;
                 continue;
             }
-            if (num == 12)
+            if (field == 12)
             {
                 global::System.String text = reader.ReadString();
                 if (text != null) obj.picspath = text;
                 continue;
             }
-            if (num == 13)
+            if (field == 13)
             {
                 global::System.String text = reader.ReadString();
                 if (text != null) obj.victorymsg = text;
                 continue;
             }
-            if (num == 14)
+            if (field == 14)
             {
                 // Entries are appended to whatever list obj already holds rather than replacing
                 // it, so reading into a reused object merges old and new elements.
@@ -256,7 +256,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 if (list != null) obj.items = list;
                 continue;
             }
-            if (num == 15)
+            if (field == 15)
             {
                 var list = obj.skills;
                 var oldVal = list;
@@ -272,7 +272,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 if (list != null) obj.skills = list;
                 continue;
             }
-            if (num == 16)
+            if (field == 16)
             {
                 var list = obj.citems;
                 var oldVal = list;
@@ -288,7 +288,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 if (list != null) obj.citems = list;
                 continue;
             }
-            if (num == 17)
+            if (field == 17)
             {
                 var list = obj.guildskills;
                 var oldVal = list;
@@ -304,43 +304,43 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 if (list != null) obj.guildskills = list;
                 continue;
             }
-            if (num == 18)
+            if (field == 18)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.guildid = value;
                 continue;
             }
-            if (num == 19)
+            if (field == 19)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.guildmark1 = value;
                 continue;
             }
-            if (num == 20)
+            if (field == 20)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.guildmark2 = value;
                 continue;
             }
-            if (num == 21)
+            if (field == 21)
             {
                 global::System.String text = reader.ReadString();
                 if (text != null) obj.guildname = text;
                 continue;
             }
-            if (num == 22)
+            if (field == 22)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.headcd = value;
                 continue;
             }
-            if (num == 23)
+            if (field == 23)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.facecd = value;
                 continue;
             }
-            if (num == 24)
+            if (field == 24)
             {
                 var list = obj.runes;
                 var oldVal = list;
@@ -385,22 +385,22 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
     /// arrives.
     /// </summary>
     private static Packet.PvPPrivateMatchingAns Read(Packet.PvPPrivateMatchingAns obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.result = value;
                 continue;
             }
-            if (num == 2)
+            if (field == 2)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.roomid = value;
                 continue;
             }
-            if (num == 3)
+            if (field == 3)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.gametype = value;
@@ -421,10 +421,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static Packet.PvPPrivateMatchingReq Read(Packet.PvPPrivateMatchingReq obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.gametype = value;
@@ -444,10 +444,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static Packet.PvPPrivateMatchingStopAns Read(Packet.PvPPrivateMatchingStopAns obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.result = value;
@@ -467,10 +467,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         }
     }
     private static Packet.PvPPrivateMatchingStopReq Read(Packet.PvPPrivateMatchingStopReq obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (field == 1)
             {
                 global::System.UInt32 value = reader.ReadUInt32();
                 obj.roomid = value;

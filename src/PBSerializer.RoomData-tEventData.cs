@@ -8,31 +8,31 @@ public sealed partial class PBSerializer : TypeModel {
   /// Field numbers and wire types here are the contract with the peer. Changing one breaks decoding
   /// on the other side, while adding a new number is skipped by older readers.
   /// </summary>
-  private static void Write(global::Packet.RoomData _, ProtoWriter writer) {
+  private static void Write(global::Packet.RoomData obj, ProtoWriter writer) {
     // Zero scalars and null strings are omitted. On read an absent field leaves whatever the
     // target instance already held, so 0 and "not sent" cannot be told apart. Field 1 as a varint
     // has tag byte (1<<3)|0 = 0x08, and a value of 300 encodes as 0xAC 0x02.
-    uint num = _.modeid;
-    if (num != 0U) {
+    uint modeid = obj.modeid;
+    if (modeid != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(modeid, writer);
     }
-    uint num2 = _.roomid;
-    if (num2 != 0U) {
+    uint roomid = obj.roomid;
+    if (roomid != 0U) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(roomid, writer);
     }
-    uint num3 = _.stageid;
-    if (num3 != 0U) {
+    uint stageid = obj.stageid;
+    if (stageid != 0U) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num3, writer);
+      ProtoWriter.WriteUInt32(stageid, writer);
     }
-    uint num4 = _.gametype;
-    if (num4 != 0U) {
+    uint gametype = obj.gametype;
+    if (gametype != 0U) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num4, writer);
+      ProtoWriter.WriteUInt32(gametype, writer);
     }
-    string text = _.roomname;
+    string text = obj.roomname;
     if (text != null) {
       ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
       ProtoWriter.WriteString(text, writer);
@@ -43,14 +43,14 @@ public sealed partial class PBSerializer : TypeModel {
   /// ReadFieldHeader returns 0 at the end of the stream or of the enclosing sub-item's length,
   /// which ends the loop. Field order on the wire does not matter.
   /// </summary>
-  private static global::Packet.RoomData Read(global::Packet.RoomData _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
-          if (num != 3) {
-            if (num != 4) {
-              if (num != 5) {
+  private static global::Packet.RoomData Read(global::Packet.RoomData obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
+          if (field != 3) {
+            if (field != 4) {
+              if (field != 5) {
                 // Unknown field numbers are skipped by their own wire type, so a peer with extra
                 // fields still decodes.
                 reader.SkipField();
@@ -58,111 +58,111 @@ public sealed partial class PBSerializer : TypeModel {
                 // A null result is ignored, so an existing roomname is kept rather than cleared.
                 string text = reader.ReadString();
                 if (text != null) {
-                  _.roomname = text;
+                  obj.roomname = text;
                 }
               }
             } else {
-              uint num2 = reader.ReadUInt32();
-              _.gametype = num2;
+              uint gametype = reader.ReadUInt32();
+              obj.gametype = gametype;
             }
           } else {
-            uint num2 = reader.ReadUInt32();
-            _.stageid = num2;
+            uint stageid = reader.ReadUInt32();
+            obj.stageid = stageid;
           }
         } else {
-          uint num2 = reader.ReadUInt32();
-          _.roomid = num2;
+          uint roomid = reader.ReadUInt32();
+          obj.roomid = roomid;
         }
       } else {
         // If field 1 appears more than once, the last value wins.
-        uint num2 = reader.ReadUInt32();
-        _.modeid = num2;
+        uint modeid = reader.ReadUInt32();
+        obj.modeid = modeid;
       }
     }
 
-    return _;
+    return obj;
   }
 
   /// <summary>
   /// Fields 1 to 15 all fit one-byte tags. Strings 4, 9 and 13 are skipped only when null, so an
   /// empty string is still written.
   /// </summary>
-  private static void Write(global::Packet.RoomPlayerData _, ProtoWriter writer) {
-    if (_ == null) return;
-    uint num = _.id;
-    if (num != 0U) {
+  private static void Write(global::Packet.RoomPlayerData obj, ProtoWriter writer) {
+    if (obj == null) return;
+    uint id = obj.id;
+    if (id != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(id, writer);
     }
-    uint num2 = _.job;
-    if (num2 != 0U) {
+    uint job = obj.job;
+    if (job != 0U) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(job, writer);
     }
-    uint num3 = _.level;
-    if (num3 != 0U) {
+    uint level = obj.level;
+    if (level != 0U) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num3, writer);
+      ProtoWriter.WriteUInt32(level, writer);
     }
-    string text = _.name;
+    string text = obj.name;
     if (text != null) {
       ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
       ProtoWriter.WriteString(text, writer);
     }
-    uint num4 = _.ready;
-    if (num4 != 0U) {
+    uint ready = obj.ready;
+    if (ready != 0U) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num4, writer);
+      ProtoWriter.WriteUInt32(ready, writer);
     }
-    uint num5 = _.host;
-    if (num5 != 0U) {
+    uint host = obj.host;
+    if (host != 0U) {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num5, writer);
+      ProtoWriter.WriteUInt32(host, writer);
     }
-    uint num6 = _.pf;
-    if (num6 != 0U) {
+    uint pf = obj.pf;
+    if (pf != 0U) {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num6, writer);
+      ProtoWriter.WriteUInt32(pf, writer);
     }
-    uint num7 = _.plvl;
-    if (num7 != 0U) {
+    uint plvl = obj.plvl;
+    if (plvl != 0U) {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num7, writer);
+      ProtoWriter.WriteUInt32(plvl, writer);
     }
-    string text2 = _.picspath;
-    if (text2 != null) {
+    string picspath = obj.picspath;
+    if (picspath != null) {
       ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-      ProtoWriter.WriteString(text2, writer);
+      ProtoWriter.WriteString(picspath, writer);
     }
-    uint num8 = _.randombuffid;
-    if (num8 != 0U) {
+    uint randombuffid = obj.randombuffid;
+    if (randombuffid != 0U) {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num8, writer);
+      ProtoWriter.WriteUInt32(randombuffid, writer);
     }
-    uint num9 = _.guildmark1;
-    if (num9 != 0U) {
+    uint guildmark1 = obj.guildmark1;
+    if (guildmark1 != 0U) {
       ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num9, writer);
+      ProtoWriter.WriteUInt32(guildmark1, writer);
     }
-    uint num10 = _.guildmark2;
-    if (num10 != 0U) {
+    uint guildmark2 = obj.guildmark2;
+    if (guildmark2 != 0U) {
       ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num10, writer);
+      ProtoWriter.WriteUInt32(guildmark2, writer);
     }
-    string text3 = _.guildname;
-    if (text3 != null) {
+    string guildname = obj.guildname;
+    if (guildname != null) {
       ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
-      ProtoWriter.WriteString(text3, writer);
+      ProtoWriter.WriteString(guildname, writer);
     }
-    uint num11 = _.headcd;
-    if (num11 != 0U) {
+    uint headcd = obj.headcd;
+    if (headcd != 0U) {
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num11, writer);
+      ProtoWriter.WriteUInt32(headcd, writer);
     }
-    uint num12 = _.facecd;
-    if (num12 != 0U) {
+    uint facecd = obj.facecd;
+    if (facecd != 0U) {
       ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num12, writer);
+      ProtoWriter.WriteUInt32(facecd, writer);
     }
   }
 
@@ -170,111 +170,111 @@ public sealed partial class PBSerializer : TypeModel {
   /// Any field not in 1 to 15 is skipped, and strings that read as null leave the existing value in
   /// place.
   /// </summary>
-  private static global::Packet.RoomPlayerData Read(global::Packet.RoomPlayerData _, ProtoReader reader) {
-    if (_ == null) _ = new global::Packet.RoomPlayerData();
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
-          if (num != 3) {
-            if (num != 4) {
-              if (num != 5) {
-                if (num != 6) {
-                  if (num != 7) {
-                    if (num != 8) {
-                      if (num != 9) {
-                        if (num != 10) {
-                          if (num != 11) {
-                            if (num != 12) {
-                              if (num != 13) {
-                                if (num != 14) {
-                                  if (num != 15) {
+  private static global::Packet.RoomPlayerData Read(global::Packet.RoomPlayerData obj, ProtoReader reader) {
+    if (obj == null) obj = new global::Packet.RoomPlayerData();
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
+          if (field != 3) {
+            if (field != 4) {
+              if (field != 5) {
+                if (field != 6) {
+                  if (field != 7) {
+                    if (field != 8) {
+                      if (field != 9) {
+                        if (field != 10) {
+                          if (field != 11) {
+                            if (field != 12) {
+                              if (field != 13) {
+                                if (field != 14) {
+                                  if (field != 15) {
                                     reader.SkipField();
                                   } else {
-                                    uint num2 = reader.ReadUInt32();
-                                    _.facecd = num2;
+                                    uint facecd = reader.ReadUInt32();
+                                    obj.facecd = facecd;
                                   }
                                 } else {
-                                  uint num2 = reader.ReadUInt32();
-                                  _.headcd = num2;
+                                  uint headcd = reader.ReadUInt32();
+                                  obj.headcd = headcd;
                                 }
                               } else {
                                 string text = reader.ReadString();
                                 if (text != null) {
-                                  _.guildname = text;
+                                  obj.guildname = text;
                                 }
                               }
                             } else {
-                              uint num2 = reader.ReadUInt32();
-                              _.guildmark2 = num2;
+                              uint guildmark2 = reader.ReadUInt32();
+                              obj.guildmark2 = guildmark2;
                             }
                           } else {
-                            uint num2 = reader.ReadUInt32();
-                            _.guildmark1 = num2;
+                            uint guildmark1 = reader.ReadUInt32();
+                            obj.guildmark1 = guildmark1;
                           }
                         } else {
-                          uint num2 = reader.ReadUInt32();
-                          _.randombuffid = num2;
+                          uint randombuffid = reader.ReadUInt32();
+                          obj.randombuffid = randombuffid;
                         }
                       } else {
                         string text = reader.ReadString();
                         if (text != null) {
-                          _.picspath = text;
+                          obj.picspath = text;
                         }
                       }
                     } else {
-                      uint num2 = reader.ReadUInt32();
-                      _.plvl = num2;
+                      uint plvl = reader.ReadUInt32();
+                      obj.plvl = plvl;
                     }
                   } else {
-                    uint num2 = reader.ReadUInt32();
-                    _.pf = num2;
+                    uint pf = reader.ReadUInt32();
+                    obj.pf = pf;
                   }
                 } else {
-                  uint num2 = reader.ReadUInt32();
-                  _.host = num2;
+                  uint host = reader.ReadUInt32();
+                  obj.host = host;
                 }
               } else {
-                uint num2 = reader.ReadUInt32();
-                _.ready = num2;
+                uint ready = reader.ReadUInt32();
+                obj.ready = ready;
               }
             } else {
               string text = reader.ReadString();
               if (text != null) {
-                _.name = text;
+                obj.name = text;
               }
             }
           } else {
-            uint num2 = reader.ReadUInt32();
-            _.level = num2;
+            uint level = reader.ReadUInt32();
+            obj.level = level;
           }
         } else {
-          uint num2 = reader.ReadUInt32();
-          _.job = num2;
+          uint job = reader.ReadUInt32();
+          obj.job = job;
         }
       } else {
-        uint num2 = reader.ReadUInt32();
-        _.id = num2;
+        uint id = reader.ReadUInt32();
+        obj.id = id;
       }
     }
 
-    return _;
+    return obj;
   }
 
   /// <summary>
   /// Two unsigned varints. A SkillList with both values zero encodes as an empty sub-item of length
   /// 0.
   /// </summary>
-  private static void Write(global::Packet.SkillList _, ProtoWriter writer) {
-    uint num = _.skillcd;
-    if (num != 0U) {
+  private static void Write(global::Packet.SkillList obj, ProtoWriter writer) {
+    uint skillcd = obj.skillcd;
+    if (skillcd != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(skillcd, writer);
     }
-    uint num2 = _.skilllvl;
-    if (num2 != 0U) {
+    uint skilllvl = obj.skilllvl;
+    if (skilllvl != 0U) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(skilllvl, writer);
     }
   }
 
@@ -282,102 +282,102 @@ public sealed partial class PBSerializer : TypeModel {
   /// An empty sub-item leaves both fields at their starting values. When called from the list
   /// readers, that start is a new SkillList.
   /// </summary>
-  private static global::Packet.SkillList Read(global::Packet.SkillList _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
+  private static global::Packet.SkillList Read(global::Packet.SkillList obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
           reader.SkipField();
         } else {
-          uint num2 = reader.ReadUInt32();
-          _.skilllvl = num2;
+          uint skilllvl = reader.ReadUInt32();
+          obj.skilllvl = skilllvl;
         }
       } else {
-        uint num2 = reader.ReadUInt32();
-        _.skillcd = num2;
+        uint skillcd = reader.ReadUInt32();
+        obj.skillcd = skillcd;
       }
     }
 
-    return _;
+    return obj;
   }
 
-  private static void Write(global::Packet.SocialActionReq _, ProtoWriter writer) {
+  private static void Write(global::Packet.SocialActionReq obj, ProtoWriter writer) {
     // gtime is signed and written as a plain varint, so any negative value takes 10 bytes on the
     // wire, while a value like 5 takes 1.
-    int num = _.gtime;
-    if (num != 0) {
+    int gtime = obj.gtime;
+    if (gtime != 0) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num, writer);
+      ProtoWriter.WriteInt32(gtime, writer);
     }
     // dir and pos are written on every call, with no zero check, unlike the scalar fields. Field 2
     // as length-delimited has tag byte (2<<3)|2 = 0x12.
-    global::Packet.cVector3 dir = _.dir;
+    global::Packet.cVector3 dir = obj.dir;
     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
     // StartSubItem/EndSubItem must stay paired around the nested Write. EndSubItem fills in the
     // length prefix of the bytes written between them.
     SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
     PBSerializer.Write(dir, writer);
     ProtoWriter.EndSubItem(subItemToken, writer);
-    global::Packet.cVector3 pos = _.pos;
+    global::Packet.cVector3 pos = obj.pos;
     ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
     subItemToken = ProtoWriter.StartSubItem(null, writer);
     PBSerializer.Write(pos, writer);
     ProtoWriter.EndSubItem(subItemToken, writer);
-    uint num2 = _.action;
-    if (num2 != 0U) {
+    uint action = obj.action;
+    if (action != 0U) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(action, writer);
     }
   }
 
-  private static global::Packet.SocialActionReq Read(global::Packet.SocialActionReq _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
-          if (num != 3) {
-            if (num != 4) {
+  private static global::Packet.SocialActionReq Read(global::Packet.SocialActionReq obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
+          if (field != 3) {
+            if (field != 4) {
               reader.SkipField();
             } else {
-              uint num2 = reader.ReadUInt32();
-              _.action = num2;
+              uint action = reader.ReadUInt32();
+              obj.action = action;
             }
           } else {
             // The current pos is passed in, so a second occurrence of field 3 merges into the
             // value already read instead of starting over.
-            global::Packet.cVector3 pos = _.pos;
+            global::Packet.cVector3 pos = obj.pos;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
             global::Packet.cVector3 pos2 = PBSerializer.Read(pos, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
             global::Packet.cVector3 pos3 = pos2;
-            _.pos = pos3;
+            obj.pos = pos3;
           }
         } else {
-          global::Packet.cVector3 dir = _.dir;
+          global::Packet.cVector3 dir = obj.dir;
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
           global::Packet.cVector3 dir2 = PBSerializer.Read(dir, reader);
           ProtoReader.EndSubItem(subItemToken, reader);
           global::Packet.cVector3 dir3 = dir2;
-          _.dir = dir3;
+          obj.dir = dir3;
         }
       } else {
         int gtime = reader.ReadInt32();
-        _.gtime = gtime;
+        obj.gtime = gtime;
       }
     }
 
-    return _;
+    return obj;
   }
 
-  private static void Write(global::Packet.StageNoticeBc _, ProtoWriter writer) {
+  private static void Write(global::Packet.StageNoticeBc obj, ProtoWriter writer) {
     // Written unpacked, one header per element. A null or empty list writes nothing, so both read
     // back as an absent field and the instance's list is left unchanged.
-    List<uint> acctlists = _.acctlists;
+    List<uint> acctlists = obj.acctlists;
     if (acctlists != null) {
       List<uint> list = acctlists;
-      foreach (uint num in list) {
+      foreach (uint item in list) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        ProtoWriter.WriteUInt32(num, writer);
+        ProtoWriter.WriteUInt32(item, writer);
       }
     }
   }
@@ -386,16 +386,16 @@ public sealed partial class PBSerializer : TypeModel {
   /// Reads a StageNoticeBc. Field 1 is accepted both packed (one length-delimited block of varints)
   /// and unpacked (one header per value), so either layout from the peer decodes to the same list.
   /// </summary>
-  private static global::Packet.StageNoticeBc Read(global::Packet.StageNoticeBc _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
+  private static global::Packet.StageNoticeBc Read(global::Packet.StageNoticeBc obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
         reader.SkipField();
       } else {
         // list2 keeps the reference that was on the instance before this field, so the code can
         // later tell whether a new list was made.
-        List<uint> list = _.acctlists;
-        List<uint> list2 = list;
+        List<uint> list = obj.acctlists;
+        List<uint> acctlists = list;
         if (list == null) {
           list = new List<uint>();
         }
@@ -424,77 +424,77 @@ public sealed partial class PBSerializer : TypeModel {
         // If the instance already had a list, values were appended to it in place and no
         // reassignment is needed. Only a freshly created list is stored back. Reading into a
         // populated instance therefore appends rather than replaces.
-        list2 = ((list2 == list) ? null : list);
-        if (list2 != null) {
-          _.acctlists = list2;
+        acctlists = ((acctlists == list) ? null : list);
+        if (acctlists != null) {
+          obj.acctlists = acctlists;
         }
       }
     }
 
-    return _;
+    return obj;
   }
 
   /// <summary>
   /// List fields are written one sub-item per element. Null lists are skipped, and null elements
   /// are passed straight to the element Write.
   /// </summary>
-  private static void Write(global::Packet.StartGamePlayerData _, ProtoWriter writer) {
-    uint num = _.id;
-    if (num != 0U) {
+  private static void Write(global::Packet.StartGamePlayerData obj, ProtoWriter writer) {
+    uint id = obj.id;
+    if (id != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(id, writer);
     }
-    uint num2 = _.job;
-    if (num2 != 0U) {
+    uint job = obj.job;
+    if (job != 0U) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(job, writer);
     }
-    uint num3 = _.level;
-    if (num3 != 0U) {
+    uint level = obj.level;
+    if (level != 0U) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num3, writer);
+      ProtoWriter.WriteUInt32(level, writer);
     }
-    string text = _.name;
+    string text = obj.name;
     if (text != null) {
       ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
       ProtoWriter.WriteString(text, writer);
     }
-    uint num4 = _.host;
-    if (num4 != 0U) {
+    uint host = obj.host;
+    if (host != 0U) {
       ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num4, writer);
+      ProtoWriter.WriteUInt32(host, writer);
     }
-    uint num5 = _.battleid;
-    if (num5 != 0U) {
+    uint battleid = obj.battleid;
+    if (battleid != 0U) {
       ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num5, writer);
+      ProtoWriter.WriteUInt32(battleid, writer);
     }
-    uint num6 = _.amt;
-    if (num6 != 0U) {
+    uint amt = obj.amt;
+    if (amt != 0U) {
       ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num6, writer);
+      ProtoWriter.WriteUInt32(amt, writer);
     }
-    uint num7 = _.tm;
-    if (num7 != 0U) {
+    uint tm = obj.tm;
+    if (tm != 0U) {
       ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num7, writer);
+      ProtoWriter.WriteUInt32(tm, writer);
     }
-    uint num8 = _.plvl;
-    if (num8 != 0U) {
+    uint plvl = obj.plvl;
+    if (plvl != 0U) {
       ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num8, writer);
+      ProtoWriter.WriteUInt32(plvl, writer);
     }
-    uint num9 = _.picsflag;
-    if (num9 != 0U) {
+    uint picsflag = obj.picsflag;
+    if (picsflag != 0U) {
       ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num9, writer);
+      ProtoWriter.WriteUInt32(picsflag, writer);
     }
-    string text2 = _.picspath;
-    if (text2 != null) {
+    string picspath = obj.picspath;
+    if (picspath != null) {
       ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-      ProtoWriter.WriteString(text2, writer);
+      ProtoWriter.WriteString(picspath, writer);
     }
-    List<global::Packet.EquipItem> items = _.items;
+    List<global::Packet.EquipItem> items = obj.items;
     if (items != null) {
       List<global::Packet.EquipItem> list = items;
       foreach (global::Packet.EquipItem equipItem in list) {
@@ -505,7 +505,7 @@ public sealed partial class PBSerializer : TypeModel {
       }
     }
 
-    List<global::Packet.SkillList> skills = _.skills;
+    List<global::Packet.SkillList> skills = obj.skills;
     if (skills != null) {
       List<global::Packet.SkillList> list2 = skills;
       foreach (global::Packet.SkillList skillList in list2) {
@@ -516,7 +516,7 @@ public sealed partial class PBSerializer : TypeModel {
       }
     }
 
-    List<global::Packet.EquipCostumeItem> citems = _.citems;
+    List<global::Packet.EquipCostumeItem> citems = obj.citems;
     if (citems != null) {
       List<global::Packet.EquipCostumeItem> list3 = citems;
       foreach (global::Packet.EquipCostumeItem equipCostumeItem in list3) {
@@ -527,7 +527,7 @@ public sealed partial class PBSerializer : TypeModel {
       }
     }
 
-    List<global::Packet.GuildSkillList> guildskills = _.guildskills;
+    List<global::Packet.GuildSkillList> guildskills = obj.guildskills;
     if (guildskills != null) {
       List<global::Packet.GuildSkillList> list4 = guildskills;
       foreach (global::Packet.GuildSkillList guildSkillList in list4) {
@@ -540,37 +540,37 @@ public sealed partial class PBSerializer : TypeModel {
 
     // Fields 16 and above need a two-byte tag: (16<<3)|0 = 128 encodes as 0x80 0x01, while fields
     // 1 to 15 fit in one byte.
-    uint num10 = _.guildid;
-    if (num10 != 0U) {
+    uint guildid = obj.guildid;
+    if (guildid != 0U) {
       ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num10, writer);
+      ProtoWriter.WriteUInt32(guildid, writer);
     }
-    uint num11 = _.guildmark1;
-    if (num11 != 0U) {
+    uint guildmark1 = obj.guildmark1;
+    if (guildmark1 != 0U) {
       ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num11, writer);
+      ProtoWriter.WriteUInt32(guildmark1, writer);
     }
-    uint num12 = _.guildmark2;
-    if (num12 != 0U) {
+    uint guildmark2 = obj.guildmark2;
+    if (guildmark2 != 0U) {
       ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num12, writer);
+      ProtoWriter.WriteUInt32(guildmark2, writer);
     }
-    string text3 = _.guildname;
-    if (text3 != null) {
+    string guildname = obj.guildname;
+    if (guildname != null) {
       ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-      ProtoWriter.WriteString(text3, writer);
+      ProtoWriter.WriteString(guildname, writer);
     }
-    uint num13 = _.headcd;
-    if (num13 != 0U) {
+    uint headcd = obj.headcd;
+    if (headcd != 0U) {
       ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num13, writer);
+      ProtoWriter.WriteUInt32(headcd, writer);
     }
-    uint num14 = _.facecd;
-    if (num14 != 0U) {
+    uint facecd = obj.facecd;
+    if (facecd != 0U) {
       ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num14, writer);
+      ProtoWriter.WriteUInt32(facecd, writer);
     }
-    List<global::Packet.EquipItem> runes = _.runes;
+    List<global::Packet.EquipItem> runes = obj.runes;
     if (runes != null) {
       List<global::Packet.EquipItem> list5 = runes;
       foreach (global::Packet.EquipItem equipItem2 in list5) {
@@ -586,31 +586,31 @@ public sealed partial class PBSerializer : TypeModel {
   /// Merges into the given instance: scalars are overwritten when present and the five list fields
   /// are appended to.
   /// </summary>
-  private static global::Packet.StartGamePlayerData Read(global::Packet.StartGamePlayerData _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
-          if (num != 3) {
-            if (num != 4) {
-              if (num != 5) {
-                if (num != 6) {
-                  if (num != 7) {
-                    if (num != 8) {
-                      if (num != 9) {
-                        if (num != 10) {
-                          if (num != 11) {
-                            if (num != 12) {
-                              if (num != 13) {
-                                if (num != 14) {
-                                  if (num != 15) {
-                                    if (num != 16) {
-                                      if (num != 17) {
-                                        if (num != 18) {
-                                          if (num != 19) {
-                                            if (num != 20) {
-                                              if (num != 21) {
-                                                if (num != 22) {
+  private static global::Packet.StartGamePlayerData Read(global::Packet.StartGamePlayerData obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
+          if (field != 3) {
+            if (field != 4) {
+              if (field != 5) {
+                if (field != 6) {
+                  if (field != 7) {
+                    if (field != 8) {
+                      if (field != 9) {
+                        if (field != 10) {
+                          if (field != 11) {
+                            if (field != 12) {
+                              if (field != 13) {
+                                if (field != 14) {
+                                  if (field != 15) {
+                                    if (field != 16) {
+                                      if (field != 17) {
+                                        if (field != 18) {
+                                          if (field != 19) {
+                                            if (field != 20) {
+                                              if (field != 21) {
+                                                if (field != 22) {
                                                   reader.SkipField();
                                                 } else {
                                                   // Repeated message fields are read only in unpacked
@@ -618,7 +618,7 @@ public sealed partial class PBSerializer : TypeModel {
                                                   // sub-item. Because the new list is stored on the
                                                   // instance, a later non-adjacent run of field 22
                                                   // appends to the same list.
-                                                  List<global::Packet.EquipItem> runes = _.runes;
+                                                  List<global::Packet.EquipItem> runes = obj.runes;
                                                   List<global::Packet.EquipItem> list = runes;
                                                   if (runes == null) {
                                                     runes = new List<global::Packet.EquipItem>();
@@ -640,37 +640,37 @@ public sealed partial class PBSerializer : TypeModel {
                                                   // is assigned.
                                                   list = ((list == runes) ? null : runes);
                                                   if (list != null) {
-                                                    _.runes = list;
+                                                    obj.runes = list;
                                                   }
                                                 }
                                               } else {
-                                                uint num2 = reader.ReadUInt32();
-                                                _.facecd = num2;
+                                                uint facecd = reader.ReadUInt32();
+                                                obj.facecd = facecd;
                                               }
                                             } else {
-                                              uint num2 = reader.ReadUInt32();
-                                              _.headcd = num2;
+                                              uint headcd = reader.ReadUInt32();
+                                              obj.headcd = headcd;
                                             }
                                           } else {
                                             string text = reader.ReadString();
                                             if (text != null) {
-                                              _.guildname = text;
+                                              obj.guildname = text;
                                             }
                                           }
                                         } else {
-                                          uint num2 = reader.ReadUInt32();
-                                          _.guildmark2 = num2;
+                                          uint guildmark2 = reader.ReadUInt32();
+                                          obj.guildmark2 = guildmark2;
                                         }
                                       } else {
-                                        uint num2 = reader.ReadUInt32();
-                                        _.guildmark1 = num2;
+                                        uint guildmark1 = reader.ReadUInt32();
+                                        obj.guildmark1 = guildmark1;
                                       }
                                     } else {
-                                      uint num2 = reader.ReadUInt32();
-                                      _.guildid = num2;
+                                      uint guildid = reader.ReadUInt32();
+                                      obj.guildid = guildid;
                                     }
                                   } else {
-                                    List<global::Packet.GuildSkillList> guildskills = _.guildskills;
+                                    List<global::Packet.GuildSkillList> guildskills = obj.guildskills;
                                     List<global::Packet.GuildSkillList> list2 = guildskills;
                                     if (guildskills == null) {
                                       guildskills = new List<global::Packet.GuildSkillList>();
@@ -686,11 +686,11 @@ public sealed partial class PBSerializer : TypeModel {
                                       } while (reader.TryReadFieldHeader(fieldNumber2));
                                     list2 = ((list2 == guildskills) ? null : guildskills);
                                     if (list2 != null) {
-                                      _.guildskills = list2;
+                                      obj.guildskills = list2;
                                     }
                                   }
                                 } else {
-                                  List<global::Packet.EquipCostumeItem> citems = _.citems;
+                                  List<global::Packet.EquipCostumeItem> citems = obj.citems;
                                   List<global::Packet.EquipCostumeItem> list3 = citems;
                                   if (citems == null) {
                                     citems = new List<global::Packet.EquipCostumeItem>();
@@ -706,11 +706,11 @@ public sealed partial class PBSerializer : TypeModel {
                                     } while (reader.TryReadFieldHeader(fieldNumber3));
                                   list3 = ((list3 == citems) ? null : citems);
                                   if (list3 != null) {
-                                    _.citems = list3;
+                                    obj.citems = list3;
                                   }
                                 }
                               } else {
-                                List<global::Packet.SkillList> skills = _.skills;
+                                List<global::Packet.SkillList> skills = obj.skills;
                                 List<global::Packet.SkillList> list4 = skills;
                                 if (skills == null) {
                                   skills = new List<global::Packet.SkillList>();
@@ -725,14 +725,14 @@ public sealed partial class PBSerializer : TypeModel {
                                   } while (reader.TryReadFieldHeader(fieldNumber4));
                                 list4 = ((list4 == skills) ? null : skills);
                                 if (list4 != null) {
-                                  _.skills = list4;
+                                  obj.skills = list4;
                                 }
                               }
                             } else {
-                              List<global::Packet.EquipItem> list5 = _.items;
-                              List<global::Packet.EquipItem> list6 = list5;
-                              if (list5 == null) {
-                                list5 = new List<global::Packet.EquipItem>();
+                              List<global::Packet.EquipItem> items = obj.items;
+                              List<global::Packet.EquipItem> list6 = items;
+                              if (items == null) {
+                                items = new List<global::Packet.EquipItem>();
                               }
 
                               int fieldNumber5 = reader.FieldNumber;
@@ -740,99 +740,99 @@ public sealed partial class PBSerializer : TypeModel {
                                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                                 global::Packet.EquipItem item = PBSerializer.Read(new global::Packet.EquipItem(), reader);
                                 ProtoReader.EndSubItem(subItemToken, reader);
-                                list5.Add(item);
+                                items.Add(item);
                                 } while (reader.TryReadFieldHeader(fieldNumber5));
-                              list6 = ((list6 == list5) ? null : list5);
+                              list6 = ((list6 == items) ? null : items);
                               if (list6 != null) {
-                                _.items = list6;
+                                obj.items = list6;
                               }
                             }
                           } else {
-                            string text2 = reader.ReadString();
-                            if (text2 != null) {
-                              _.picspath = text2;
+                            string picspath = reader.ReadString();
+                            if (picspath != null) {
+                              obj.picspath = picspath;
                             }
                           }
                         } else {
-                          uint num2 = reader.ReadUInt32();
-                          _.picsflag = num2;
+                          uint picsflag = reader.ReadUInt32();
+                          obj.picsflag = picsflag;
                         }
                       } else {
-                        uint num2 = reader.ReadUInt32();
-                        _.plvl = num2;
+                        uint plvl = reader.ReadUInt32();
+                        obj.plvl = plvl;
                       }
                     } else {
-                      uint num2 = reader.ReadUInt32();
-                      _.tm = num2;
+                      uint tm = reader.ReadUInt32();
+                      obj.tm = tm;
                     }
                   } else {
-                    uint num2 = reader.ReadUInt32();
-                    _.amt = num2;
+                    uint amt = reader.ReadUInt32();
+                    obj.amt = amt;
                   }
                 } else {
-                  uint num2 = reader.ReadUInt32();
-                  _.battleid = num2;
+                  uint battleid = reader.ReadUInt32();
+                  obj.battleid = battleid;
                 }
               } else {
-                uint num2 = reader.ReadUInt32();
-                _.host = num2;
+                uint host = reader.ReadUInt32();
+                obj.host = host;
               }
             } else {
               string text = reader.ReadString();
               if (text != null) {
-                _.name = text;
+                obj.name = text;
               }
             }
           } else {
-            uint num2 = reader.ReadUInt32();
-            _.level = num2;
+            uint level = reader.ReadUInt32();
+            obj.level = level;
           }
         } else {
-          uint num2 = reader.ReadUInt32();
-          _.job = num2;
+          uint job = reader.ReadUInt32();
+          obj.job = job;
         }
       } else {
-        uint num2 = reader.ReadUInt32();
-        _.id = num2;
+        uint id = reader.ReadUInt32();
+        obj.id = id;
       }
     }
 
-    return _;
+    return obj;
   }
 
   /// <summary>
   /// acctid, version, gtime and state follow the omit-on-zero rule, while dir and pos are always
   /// emitted as sub-items 5 and 6.
   /// </summary>
-  private static void Write(global::Packet.StateUnit _, ProtoWriter writer) {
-    uint num = _.acctid;
-    if (num != 0U) {
+  private static void Write(global::Packet.StateUnit obj, ProtoWriter writer) {
+    uint acctid = obj.acctid;
+    if (acctid != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(acctid, writer);
     }
-    uint num2 = _.version;
-    if (num2 != 0U) {
+    uint version = obj.version;
+    if (version != 0U) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(version, writer);
     }
     // Same signed varint rule as SocialActionReq.gtime, and it also applies to state: negative
     // values cost 10 bytes.
-    int num3 = _.gtime;
-    if (num3 != 0) {
+    int gtime = obj.gtime;
+    if (gtime != 0) {
       ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num3, writer);
+      ProtoWriter.WriteInt32(gtime, writer);
     }
-    int num4 = _.state;
-    if (num4 != 0) {
+    int state = obj.state;
+    if (state != 0) {
       ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num4, writer);
+      ProtoWriter.WriteInt32(state, writer);
     }
-    global::Packet.cVector3 dir = _.dir;
+    global::Packet.cVector3 dir = obj.dir;
     ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
     SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
     PBSerializer.Write(dir, writer);
     ProtoWriter.EndSubItem(subItemToken, writer);
-    global::Packet.cVector3 pos = _.pos;
+    global::Packet.cVector3 pos = obj.pos;
     ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
     subItemToken = ProtoWriter.StartSubItem(null, writer);
     PBSerializer.Write(pos, writer);
@@ -843,88 +843,88 @@ public sealed partial class PBSerializer : TypeModel {
   /// dir and pos are read by merging into their current values, so a repeated occurrence updates
   /// the earlier value instead of replacing it.
   /// </summary>
-  private static global::Packet.StateUnit Read(global::Packet.StateUnit _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
-          if (num != 3) {
-            if (num != 4) {
-              if (num != 5) {
-                if (num != 6) {
+  private static global::Packet.StateUnit Read(global::Packet.StateUnit obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
+          if (field != 3) {
+            if (field != 4) {
+              if (field != 5) {
+                if (field != 6) {
                   reader.SkipField();
                 } else {
-                  global::Packet.cVector3 pos = _.pos;
+                  global::Packet.cVector3 pos = obj.pos;
                   SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                   global::Packet.cVector3 pos2 = PBSerializer.Read(pos, reader);
                   ProtoReader.EndSubItem(subItemToken, reader);
                   global::Packet.cVector3 pos3 = pos2;
-                  _.pos = pos3;
+                  obj.pos = pos3;
                 }
               } else {
-                global::Packet.cVector3 dir = _.dir;
+                global::Packet.cVector3 dir = obj.dir;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
                 global::Packet.cVector3 dir2 = PBSerializer.Read(dir, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
                 global::Packet.cVector3 dir3 = dir2;
-                _.dir = dir3;
+                obj.dir = dir3;
               }
             } else {
               int state = reader.ReadInt32();
-              _.state = state;
+              obj.state = state;
             }
           } else {
             int gtime = reader.ReadInt32();
-            _.gtime = gtime;
+            obj.gtime = gtime;
           }
         } else {
-          uint num2 = reader.ReadUInt32();
-          _.version = num2;
+          uint version = reader.ReadUInt32();
+          obj.version = version;
         }
       } else {
-        uint num2 = reader.ReadUInt32();
-        _.acctid = num2;
+        uint acctid = reader.ReadUInt32();
+        obj.acctid = acctid;
       }
     }
 
-    return _;
+    return obj;
   }
 
   /// <summary>
   /// Both fields omitted when zero, so a default tEventData writes no bytes.
   /// </summary>
-  private static void Write(global::Packet.tEventData _, ProtoWriter writer) {
-    uint num = _.id;
-    if (num != 0U) {
+  private static void Write(global::Packet.tEventData obj, ProtoWriter writer) {
+    uint id = obj.id;
+    if (id != 0U) {
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num, writer);
+      ProtoWriter.WriteUInt32(id, writer);
     }
-    uint num2 = _.sec;
-    if (num2 != 0U) {
+    uint sec = obj.sec;
+    if (sec != 0U) {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-      ProtoWriter.WriteUInt32(num2, writer);
+      ProtoWriter.WriteUInt32(sec, writer);
     }
   }
 
   /// <summary>
   /// Same as SkillList: field 1 goes to id, field 2 to sec, and everything else is skipped.
   /// </summary>
-  private static global::Packet.tEventData Read(global::Packet.tEventData _, ProtoReader reader) {
-    int num;
-    while ((num = reader.ReadFieldHeader()) > 0) {
-      if (num != 1) {
-        if (num != 2) {
+  private static global::Packet.tEventData Read(global::Packet.tEventData obj, ProtoReader reader) {
+    int field;
+    while ((field = reader.ReadFieldHeader()) > 0) {
+      if (field != 1) {
+        if (field != 2) {
           reader.SkipField();
         } else {
-          uint num2 = reader.ReadUInt32();
-          _.sec = num2;
+          uint sec = reader.ReadUInt32();
+          obj.sec = sec;
         }
       } else {
-        uint num2 = reader.ReadUInt32();
-        _.id = num2;
+        uint id = reader.ReadUInt32();
+        obj.id = id;
       }
     }
 
-    return _;
+    return obj;
   }
 }

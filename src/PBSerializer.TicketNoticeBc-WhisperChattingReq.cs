@@ -9,9 +9,9 @@ public sealed partial class PBSerializer : TypeModel {
     /// nothing, so the reader leaves acctlists as it was, which is null on a fresh object.
     /// </summary>
     static void Write(Packet.TicketNoticeBc obj, ProtoWriter writer) {
-        var arr = obj.acctlists;
-        if(arr != null)
-            foreach(uint itm in arr) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(itm, writer); }
+        var acctlists = obj.acctlists;
+        if(acctlists != null)
+            foreach(uint item in acctlists) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt32(item, writer); }
     }
     static Packet.TicketNoticeBc Read(Packet.TicketNoticeBc obj, ProtoReader reader) {
         int field;
@@ -28,8 +28,8 @@ public sealed partial class PBSerializer : TypeModel {
                 // length-delimited tag means a packed block of varints that runs to the end of the
                 // sub-item. Protobuf readers must accept both forms, even though Write only emits
                 // the unpacked one.
-                if(reader.WireType != WireType.String) { int fnum = reader.FieldNumber; do obj.acctlists.Add(reader.ReadUInt32()); while(reader.TryReadFieldHeader(fnum)); }
-                else { SubItemToken _stok_ = ProtoReader.StartSubItem(reader); while(ProtoReader.HasSubValue(WireType.Variant, reader)) obj.acctlists.Add(reader.ReadUInt32()); ProtoReader.EndSubItem(_stok_, reader); }
+                if(reader.WireType != WireType.String) { int value = reader.FieldNumber; do obj.acctlists.Add(reader.ReadUInt32()); while(reader.TryReadFieldHeader(value)); }
+                else { SubItemToken token = ProtoReader.StartSubItem(reader); while(ProtoReader.HasSubValue(WireType.Variant, reader)) obj.acctlists.Add(reader.ReadUInt32()); ProtoReader.EndSubItem(token, reader); }
             }
             else reader.SkipField();
         return obj;
@@ -160,12 +160,12 @@ public sealed partial class PBSerializer : TypeModel {
         return obj;
     }
     static void Write(Packet.TownListAns obj, ProtoWriter writer) {
-        var arr = obj.townlists;
+        var townlists = obj.townlists;
         // Each town is a length-prefixed sub-message under field 1. StartSubItem and EndSubItem
         // must wrap exactly one nested Write, because the length prefix is settled when the item
         // ends.
-        if(arr != null)
-            foreach(var itm in arr) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); var tok = ProtoWriter.StartSubItem(null, writer); Write(itm, writer); ProtoWriter.EndSubItem(tok, writer); }
+        if(townlists != null)
+            foreach(var item in townlists) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); var tok = ProtoWriter.StartSubItem(null, writer); Write(item, writer); ProtoWriter.EndSubItem(tok, writer); }
     }
     static Packet.TownListAns Read(Packet.TownListAns obj, ProtoReader reader) {
         int field;
@@ -174,7 +174,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // StartSubItem bounds the item's bytes, and EndSubItem checks that the nested Read
                 // stopped exactly at that boundary. Field numbers inside TownInfo have their own
                 // numbering, so its field 1 does not end this loop.
-                int fnum = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.TownInfo itm = Read(new Packet.TownInfo(), reader); ProtoReader.EndSubItem(tok, reader); obj.townlists.Add(itm); } while(reader.TryReadFieldHeader(fnum)); }
+                int value = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.TownInfo itm = Read(new Packet.TownInfo(), reader); ProtoReader.EndSubItem(tok, reader); obj.townlists.Add(itm); } while(reader.TryReadFieldHeader(value)); }
             else reader.SkipField();
         return obj;
     }
@@ -277,9 +277,9 @@ public sealed partial class PBSerializer : TypeModel {
         return obj;
     }
     static void Write(Packet.WaitRoomListAns obj, ProtoWriter writer) {
-        var arr = obj.players;
-        if(arr != null)
-            foreach(var itm in arr) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); var tok = ProtoWriter.StartSubItem(null, writer); Write(itm, writer); ProtoWriter.EndSubItem(tok, writer); }
+        var players = obj.players;
+        if(players != null)
+            foreach(var item in players) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); var tok = ProtoWriter.StartSubItem(null, writer); Write(item, writer); ProtoWriter.EndSubItem(tok, writer); }
     }
     static Packet.WaitRoomListAns Read(Packet.WaitRoomListAns obj, ProtoReader reader) {
         int field;
@@ -288,7 +288,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // This follows the same sub-item pattern as the town list. Consecutive field 1
                 // entries are read in one pass, and each one is checked against its length
                 // boundary.
-                int fnum = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.RoomData itm = Read(new Packet.RoomData(), reader); ProtoReader.EndSubItem(tok, reader); obj.players.Add(itm); } while(reader.TryReadFieldHeader(fnum)); }
+                int value = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.RoomData itm = Read(new Packet.RoomData(), reader); ProtoReader.EndSubItem(tok, reader); obj.players.Add(itm); } while(reader.TryReadFieldHeader(value)); }
             else reader.SkipField();
         return obj;
     }

@@ -9,35 +9,35 @@
         /// emits fields in ascending number; AcceptGroupAns carries result in field 1 and the group
         /// nested in field 2.
         /// </summary>
-        static void Write(Packet.AcceptGroupAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AcceptGroupAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.result;
+                uint result = obj.result;
                 // Zero is never written. A zero result produces no bytes at all, and the reader
                 // then leaves the field at its existing value. A nonzero value goes out as header
                 // 0x08 ((1 << 3) | 0 for a varint) and then the varint; for example, 300 becomes
                 // 08 AC 02.
-                if (c != 0u)
+                if (result != 0u)
                 {
                     // Field numbers are the wire contract with the other side and must match the
                     // case labels in the matching Read. Renumbering one side alone makes the value
                     // land in a different member or be skipped.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
                 }
             }
             {
                 // The nested group is written on every call, with no null or default check, unlike
                 // the scalar fields next to it. Its header says wire type String because a
                 // sub-message travels length-prefixed, like a string.
-                var af = a.newgroup;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                var newgroup = obj.newgroup;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must stay paired with the same token, because the
                 // sub-message's length prefix is settled between them. Everything the nested Write
                 // emits has to happen before EndSubItem.
-                var sub = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                Write(af, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(sub, b);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(newgroup, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         /// <summary>
@@ -46,422 +46,422 @@
         /// and null strings, so the caller should pass an instance whose fields already hold those
         /// defaults, or stale values survive.
         /// </summary>
-        static Packet.AcceptGroupAns Read(Packet.AcceptGroupAns a, ProtoBuf.ProtoReader b)
+        static Packet.AcceptGroupAns Read(Packet.AcceptGroupAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the
             // loop. Fields are accepted in any order, and a scalar field sent twice leaves the
             // last value.
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
                             // The value is decoded as a varint into the uint range. A zero read
                             // here is indistinguishable in effect from the field being absent,
                             // except that it overwrites the member.
-                            var c = (uint)b.ReadUInt32();
-                            a.result = c;
+                            var result = (uint)reader.ReadUInt32();
+                            obj.result = result;
                             break;
                         }
                     case 2:
                         {
                             // The field's current value is handed to the nested reader, and
                             // whatever that reader returns replaces newgroup.
-                            var c = (global::Packet.GroupInfo)a.newgroup;
+                            var newgroup = (global::Packet.GroupInfo)obj.newgroup;
                             // StartSubItem limits reading to the length of field 2. The nested
                             // reader's ReadFieldHeader therefore returns 0 at the end of the group
                             // instead of running into the outer fields. EndSubItem must then be
                             // called with this same token.
-                            var sub = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            var af = Read(c, b);
-                            global::ProtoBuf.ProtoReader.EndSubItem(sub, b);
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var af = Read(newgroup, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             var x = af;
-                            a.newgroup = x;
+                            obj.newgroup = x;
                             break;
                         }
                     // Field numbers this message does not know are skipped rather than rejected. A
                     // sender that adds fields can still be read here, but the extra data is
                     // dropped, not kept.
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// AcceptGroupBc has the same shape as AcceptGroupAns, with a room id in field 1 and a
         /// member record nested in field 2.
         /// </summary>
-        static void Write(Packet.AcceptGroupBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AcceptGroupBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.roomid;
-                if (c != 0u)
+                uint roomid = obj.roomid;
+                if (roomid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
                 }
             }
             {
                 // As with the group in AcceptGroupAns, the member record is written every time.
                 // The header comes before StartSubItem because the header fixes the wire type and
                 // the sub-item supplies the length.
-                var af = a.info;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                var sub = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                Write(af, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(sub, b);
+                var info = obj.info;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(info, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        static Packet.AcceptGroupBc Read(Packet.AcceptGroupBc a, ProtoBuf.ProtoReader b)
+        static Packet.AcceptGroupBc Read(Packet.AcceptGroupBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.roomid = c;
+                            var roomid = (uint)reader.ReadUInt32();
+                            obj.roomid = roomid;
                             break;
                         }
                     case 2:
                         {
                             // The existing member record goes to the nested reader, and its result
                             // replaces info.
-                            var c = (global::Packet.GroupMemberInfo)a.info;
-                            var sub = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            var af = Read(c, b);
-                            global::ProtoBuf.ProtoReader.EndSubItem(sub, b);
+                            var info = (global::Packet.GroupMemberInfo)obj.info;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var af = Read(info, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             var x = af;
-                            a.info = x;
+                            obj.info = x;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// AcceptGroupReq carries only two varints. When both are zero the encoded message is empty
         /// (zero bytes), and reading it leaves the instance unchanged.
         /// </summary>
-        static void Write(Packet.AcceptGroupReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AcceptGroupReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.acctid;
-                if (c != 0u)
+                uint acctid = obj.acctid;
+                if (acctid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
                 }
             }
             {
-                uint c = a.roomid;
-                if (c != 0u)
+                uint roomid = obj.roomid;
+                if (roomid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
                 }
             }
         }
-        static Packet.AcceptGroupReq Read(Packet.AcceptGroupReq a, ProtoBuf.ProtoReader b)
+        static Packet.AcceptGroupReq Read(Packet.AcceptGroupReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.acctid = c;
+                            var acctid = (uint)reader.ReadUInt32();
+                            obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.roomid = c;
+                            var roomid = (uint)reader.ReadUInt32();
+                            obj.roomid = roomid;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// AcceptGuildNoticeAns and AcceptGuildNoticeReq use the same field numbers and wire types.
         /// Bytes written for one therefore decode as the other.
         /// </summary>
-        static void Write(Packet.AcceptGuildNoticeAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AcceptGuildNoticeAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.guildid;
-                if (c != 0u)
+                uint guildid = obj.guildid;
+                if (guildid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
                 }
             }
             {
-                string af = a.guildname;
+                string guildname = obj.guildname;
                 // Only a null string is left out. An empty string is still sent as header plus a
                 // zero length (12 00) and reads back as empty, so null and empty stay distinct on
                 // the wire.
-                if (af != null)
+                if (guildname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     // The text goes out length-delimited as UTF-8. For example, "ab" in field 2 is
                     // 12 02 61 62: header 0x12 ((2 << 3) | 2), then the byte count, then the
                     // bytes.
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteString(guildname, writer);
                 }
             }
             {
-                string af = a.nickname;
-                if (af != null)
+                string nickname = obj.nickname;
+                if (nickname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
                 }
             }
         }
-        static Packet.AcceptGuildNoticeAns Read(Packet.AcceptGuildNoticeAns a, ProtoBuf.ProtoReader b)
+        static Packet.AcceptGuildNoticeAns Read(Packet.AcceptGuildNoticeAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.guildid = c;
+                            var guildid = (uint)reader.ReadUInt32();
+                            obj.guildid = guildid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
+                            var guildname = reader.ReadString();
                             // The name is assigned only when ReadString returns non-null.
                             // Otherwise the previous value stays in place.
-                            if (af != null) a.guildname = af;
+                            if (guildname != null) obj.guildname = guildname;
                             break;
                         }
                     case 3:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.nickname = af;
+                            var nickname = reader.ReadString();
+                            if (nickname != null) obj.nickname = nickname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.AcceptGuildNoticeReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AcceptGuildNoticeReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.guildid;
-                if (c != 0u)
+                uint guildid = obj.guildid;
+                if (guildid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
                 }
             }
             {
-                string af = a.guildname;
-                if (af != null)
+                string guildname = obj.guildname;
+                if (guildname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(guildname, writer);
                 }
             }
             {
-                string af = a.nickname;
-                if (af != null)
+                string nickname = obj.nickname;
+                if (nickname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
                 }
             }
         }
-        static Packet.AcceptGuildNoticeReq Read(Packet.AcceptGuildNoticeReq a, ProtoBuf.ProtoReader b)
+        static Packet.AcceptGuildNoticeReq Read(Packet.AcceptGuildNoticeReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.guildid = c;
+                            var guildid = (uint)reader.ReadUInt32();
+                            obj.guildid = guildid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.guildname = af;
+                            var guildname = reader.ReadString();
+                            if (guildname != null) obj.guildname = guildname;
                             break;
                         }
                     case 3:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.nickname = af;
+                            var nickname = reader.ReadString();
+                            if (nickname != null) obj.nickname = nickname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// AllHeroDownBc and AllHeroDownReq share one single-field layout. With result zero, both
         /// encode to zero bytes.
         /// </summary>
-        static void Write(Packet.AllHeroDownBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AllHeroDownBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.result;
-                if (c != 0u)
+                uint result = obj.result;
+                if (result != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
                 }
             }
         }
-        static Packet.AllHeroDownBc Read(Packet.AllHeroDownBc a, ProtoBuf.ProtoReader b)
+        static Packet.AllHeroDownBc Read(Packet.AllHeroDownBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.result = c;
+                            var result = (uint)reader.ReadUInt32();
+                            obj.result = result;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.AllHeroDownReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.AllHeroDownReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.result;
-                if (c != 0u)
+                uint result = obj.result;
+                if (result != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
                 }
             }
         }
-        static Packet.AllHeroDownReq Read(Packet.AllHeroDownReq a, ProtoBuf.ProtoReader b)
+        static Packet.AllHeroDownReq Read(Packet.AllHeroDownReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.result = c;
+                            var result = (uint)reader.ReadUInt32();
+                            obj.result = result;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// Here field 3 is the varint moneytype, while in BuyBlessingBuffBc field 3 is the string
         /// buyernm. Field numbers are scoped to one message and cannot be compared across types.
         /// </summary>
-        static void Write(Packet.BuyBlessingBuffAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.BuyBlessingBuffAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.buffstep;
-                if (c != 0u)
+                uint buffstep = obj.buffstep;
+                if (buffstep != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(buffstep, writer);
                 }
             }
             {
-                uint c = a.goldamt;
-                if (c != 0u)
+                uint goldamt = obj.goldamt;
+                if (goldamt != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(goldamt, writer);
                 }
             }
             {
-                uint c = a.moneytype;
-                if (c != 0u)
+                uint moneytype = obj.moneytype;
+                if (moneytype != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(moneytype, writer);
                 }
             }
         }
-        static Packet.BuyBlessingBuffAns Read(Packet.BuyBlessingBuffAns a, ProtoBuf.ProtoReader b)
+        static Packet.BuyBlessingBuffAns Read(Packet.BuyBlessingBuffAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.buffstep = c;
+                            var buffstep = (uint)reader.ReadUInt32();
+                            obj.buffstep = buffstep;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.goldamt = c;
+                            var goldamt = (uint)reader.ReadUInt32();
+                            obj.goldamt = goldamt;
                             break;
                         }
                     case 3:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.moneytype = c;
+                            var moneytype = (uint)reader.ReadUInt32();
+                            obj.moneytype = moneytype;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// BuyBlessingBuffBc shares acctid and buffstep at fields 1 and 2 with BuyBlessingBuffReq,
         /// but field 3 differs in wire type. The two cannot be decoded with each other's Read.
         /// </summary>
-        static void Write(Packet.BuyBlessingBuffBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.BuyBlessingBuffBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.acctid;
-                if (c != 0u)
+                uint acctid = obj.acctid;
+                if (acctid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
                 }
             }
             {
-                uint c = a.buffstep;
-                if (c != 0u)
+                uint buffstep = obj.buffstep;
+                if (buffstep != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(buffstep, writer);
                 }
             }
             {
-                string af = a.buyernm;
-                if (af != null)
+                string buyernm = obj.buyernm;
+                if (buyernm != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(buyernm, writer);
                 }
             }
         }
-        static Packet.BuyBlessingBuffBc Read(Packet.BuyBlessingBuffBc a, ProtoBuf.ProtoReader b)
+        static Packet.BuyBlessingBuffBc Read(Packet.BuyBlessingBuffBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.acctid = c;
+                            var acctid = (uint)reader.ReadUInt32();
+                            obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.buffstep = c;
+                            var buffstep = (uint)reader.ReadUInt32();
+                            obj.buffstep = buffstep;
                             break;
                         }
                     case 3:
@@ -469,354 +469,354 @@
                             // A varint sent as field 3 by a peer using the Req layout would not
                             // match the string read here. Both sides must agree on which message
                             // they exchange.
-                            var af = b.ReadString();
-                            if (af != null) a.buyernm = af;
+                            var buyernm = reader.ReadString();
+                            if (buyernm != null) obj.buyernm = buyernm;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.BuyBlessingBuffReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.BuyBlessingBuffReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.acctid;
-                if (c != 0u)
+                uint acctid = obj.acctid;
+                if (acctid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
                 }
             }
             {
-                uint c = a.buffstep;
-                if (c != 0u)
+                uint buffstep = obj.buffstep;
+                if (buffstep != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(buffstep, writer);
                 }
             }
             {
-                uint c = a.moneytype;
-                if (c != 0u)
+                uint moneytype = obj.moneytype;
+                if (moneytype != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(moneytype, writer);
                 }
             }
         }
-        static Packet.BuyBlessingBuffReq Read(Packet.BuyBlessingBuffReq a, ProtoBuf.ProtoReader b)
+        static Packet.BuyBlessingBuffReq Read(Packet.BuyBlessingBuffReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.acctid = c;
+                            var acctid = (uint)reader.ReadUInt32();
+                            obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.buffstep = c;
+                            var buffstep = (uint)reader.ReadUInt32();
+                            obj.buffstep = buffstep;
                             break;
                         }
                     case 3:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.moneytype = c;
+                            var moneytype = (uint)reader.ReadUInt32();
+                            obj.moneytype = moneytype;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// BuyRandomBuffAns and BuyRandomBuffBc both carry two varints at fields 1 and 2, but with
         /// different members. Decoding one as the other would put the buff id into acctid.
         /// </summary>
-        static void Write(Packet.BuyRandomBuffAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.BuyRandomBuffAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.buffid;
-                if (c != 0u)
+                uint buffid = obj.buffid;
+                if (buffid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(buffid, writer);
                 }
             }
             {
-                uint c = a.goldamt;
-                if (c != 0u)
+                uint goldamt = obj.goldamt;
+                if (goldamt != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(goldamt, writer);
                 }
             }
         }
-        static Packet.BuyRandomBuffAns Read(Packet.BuyRandomBuffAns a, ProtoBuf.ProtoReader b)
+        static Packet.BuyRandomBuffAns Read(Packet.BuyRandomBuffAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.buffid = c;
+                            var buffid = (uint)reader.ReadUInt32();
+                            obj.buffid = buffid;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.goldamt = c;
+                            var goldamt = (uint)reader.ReadUInt32();
+                            obj.goldamt = goldamt;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.BuyRandomBuffBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.BuyRandomBuffBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.acctid;
-                if (c != 0u)
+                uint acctid = obj.acctid;
+                if (acctid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
                 }
             }
             {
-                uint c = a.buffid;
-                if (c != 0u)
+                uint buffid = obj.buffid;
+                if (buffid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(buffid, writer);
                 }
             }
         }
-        static Packet.BuyRandomBuffBc Read(Packet.BuyRandomBuffBc a, ProtoBuf.ProtoReader b)
+        static Packet.BuyRandomBuffBc Read(Packet.BuyRandomBuffBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.acctid = c;
+                            var acctid = (uint)reader.ReadUInt32();
+                            obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.buffid = c;
+                            var buffid = (uint)reader.ReadUInt32();
+                            obj.buffid = buffid;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// BuyRandomBuffReq has a single varint; an acctid of zero makes the whole message empty.
         /// </summary>
-        static void Write(Packet.BuyRandomBuffReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.BuyRandomBuffReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.acctid;
-                if (c != 0u)
+                uint acctid = obj.acctid;
+                if (acctid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
                 }
             }
         }
-        static Packet.BuyRandomBuffReq Read(Packet.BuyRandomBuffReq a, ProtoBuf.ProtoReader b)
+        static Packet.BuyRandomBuffReq Read(Packet.BuyRandomBuffReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.acctid = c;
+                            var acctid = (uint)reader.ReadUInt32();
+                            obj.acctid = acctid;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeChannelAns puts nickname at field 4, while ChangeChannelReq has it at field 2. The
         /// layouts differ, so each must be read with its own method.
         /// </summary>
-        static void Write(Packet.ChangeChannelAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeChannelAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.result;
-                if (c != 0u)
+                uint result = obj.result;
+                if (result != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
                 }
             }
             {
-                uint c = a.channelid;
-                if (c != 0u)
+                uint channelid = obj.channelid;
+                if (channelid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(channelid, writer);
                 }
             }
             {
                 // Like every uint field here, maxchnum is a varint: values under 128 take one
                 // byte, and the full uint range takes up to five.
-                uint c = a.maxchnum;
-                if (c != 0u)
+                uint maxchnum = obj.maxchnum;
+                if (maxchnum != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(maxchnum, writer);
                 }
             }
             {
-                string af = a.nickname;
-                if (af != null)
+                string nickname = obj.nickname;
+                if (nickname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
                 }
             }
         }
-        static Packet.ChangeChannelAns Read(Packet.ChangeChannelAns a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeChannelAns Read(Packet.ChangeChannelAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.result = c;
+                            var result = (uint)reader.ReadUInt32();
+                            obj.result = result;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.channelid = c;
+                            var channelid = (uint)reader.ReadUInt32();
+                            obj.channelid = channelid;
                             break;
                         }
                     case 3:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.maxchnum = c;
+                            var maxchnum = (uint)reader.ReadUInt32();
+                            obj.maxchnum = maxchnum;
                             break;
                         }
                     case 4:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.nickname = af;
+                            var nickname = reader.ReadString();
+                            if (nickname != null) obj.nickname = nickname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.ChangeChannelReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeChannelReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.channelid;
-                if (c != 0u)
+                uint channelid = obj.channelid;
+                if (channelid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(channelid, writer);
                 }
             }
             {
                 // A null nickname is left out entirely, and the reader then keeps its previous
                 // nickname.
-                string af = a.nickname;
-                if (af != null)
+                string nickname = obj.nickname;
+                if (nickname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(nickname, writer);
                 }
             }
         }
-        static Packet.ChangeChannelReq Read(Packet.ChangeChannelReq a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeChannelReq Read(Packet.ChangeChannelReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.channelid = c;
+                            var channelid = (uint)reader.ReadUInt32();
+                            obj.channelid = channelid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.nickname = af;
+                            var nickname = reader.ReadString();
+                            if (nickname != null) obj.nickname = nickname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.ChangeCharacterAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeCharacterAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.result;
-                if (c != 0u)
+                uint result = obj.result;
+                if (result != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
                 }
             }
         }
-        static Packet.ChangeCharacterAns Read(Packet.ChangeCharacterAns a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeCharacterAns Read(Packet.ChangeCharacterAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.result = c;
+                            var result = (uint)reader.ReadUInt32();
+                            obj.result = result;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeCharacterBc always carries a nested player at field 2, written length-prefixed
         /// like the group fields above.
         /// </summary>
-        static void Write(Packet.ChangeCharacterBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeCharacterBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.acctid;
-                if (c != 0u)
+                uint acctid = obj.acctid;
+                if (acctid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(acctid, writer);
                 }
             }
             {
-                var af = a.player;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                var sub = global::ProtoBuf.ProtoWriter.StartSubItem(null, b);
-                Write(af, b);
-                global::ProtoBuf.ProtoWriter.EndSubItem(sub, b);
+                var player = obj.player;
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                var token = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+                Write(player, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        static Packet.ChangeCharacterBc Read(Packet.ChangeCharacterBc a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeCharacterBc Read(Packet.ChangeCharacterBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.acctid = c;
+                            var acctid = (uint)reader.ReadUInt32();
+                            obj.acctid = acctid;
                             break;
                         }
                     case 2:
@@ -824,399 +824,399 @@
                             // The existing player record goes to the nested reader, and its result
                             // replaces player. As with the other nested fields, StartSubItem and
                             // EndSubItem bound it by its length prefix.
-                            var c = (global::Packet.RoomPlayerData)a.player;
-                            var sub = global::ProtoBuf.ProtoReader.StartSubItem(b);
-                            var af = Read(c, b);
-                            global::ProtoBuf.ProtoReader.EndSubItem(sub, b);
+                            var player = (global::Packet.RoomPlayerData)obj.player;
+                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                            var af = Read(player, reader);
+                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             var x = af;
-                            a.player = x;
+                            obj.player = x;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeCharacterReq carries four varints in fields 1 to 4, and any that are zero are
         /// omitted. For example, a request with job 3 and every other field zero encodes to just 08
         /// 03.
         /// </summary>
-        static void Write(Packet.ChangeCharacterReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeCharacterReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.job;
-                if (c != 0u)
+                uint job = obj.job;
+                if (job != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(job, writer);
                 }
             }
             {
-                uint c = a.level;
-                if (c != 0u)
+                uint level = obj.level;
+                if (level != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(level, writer);
                 }
             }
             {
-                uint c = a.headcd;
-                if (c != 0u)
+                uint headcd = obj.headcd;
+                if (headcd != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(headcd, writer);
                 }
             }
             {
-                uint c = a.facecd;
-                if (c != 0u)
+                uint facecd = obj.facecd;
+                if (facecd != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(facecd, writer);
                 }
             }
         }
-        static Packet.ChangeCharacterReq Read(Packet.ChangeCharacterReq a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeCharacterReq Read(Packet.ChangeCharacterReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.job = c;
+                            var job = (uint)reader.ReadUInt32();
+                            obj.job = job;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.level = c;
+                            var level = (uint)reader.ReadUInt32();
+                            obj.level = level;
                             break;
                         }
                     case 3:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.headcd = c;
+                            var headcd = (uint)reader.ReadUInt32();
+                            obj.headcd = headcd;
                             break;
                         }
                     case 4:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.facecd = c;
+                            var facecd = (uint)reader.ReadUInt32();
+                            obj.facecd = facecd;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeGuildMasterNoticeBc and ChangeGuildMasterNoticeReq share one layout: guildid as
         /// varint 1 and guildmaster as string 2.
         /// </summary>
-        static void Write(Packet.ChangeGuildMasterNoticeBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeGuildMasterNoticeBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.guildid;
-                if (c != 0u)
+                uint guildid = obj.guildid;
+                if (guildid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
                 }
             }
             {
-                string af = a.guildmaster;
-                if (af != null)
+                string guildmaster = obj.guildmaster;
+                if (guildmaster != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(guildmaster, writer);
                 }
             }
         }
-        static Packet.ChangeGuildMasterNoticeBc Read(Packet.ChangeGuildMasterNoticeBc a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeGuildMasterNoticeBc Read(Packet.ChangeGuildMasterNoticeBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.guildid = c;
+                            var guildid = (uint)reader.ReadUInt32();
+                            obj.guildid = guildid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.guildmaster = af;
+                            var guildmaster = reader.ReadString();
+                            if (guildmaster != null) obj.guildmaster = guildmaster;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.ChangeGuildMasterNoticeReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeGuildMasterNoticeReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.guildid;
-                if (c != 0u)
+                uint guildid = obj.guildid;
+                if (guildid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
                 }
             }
             {
-                string af = a.guildmaster;
-                if (af != null)
+                string guildmaster = obj.guildmaster;
+                if (guildmaster != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(guildmaster, writer);
                 }
             }
         }
-        static Packet.ChangeGuildMasterNoticeReq Read(Packet.ChangeGuildMasterNoticeReq a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeGuildMasterNoticeReq Read(Packet.ChangeGuildMasterNoticeReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.guildid = c;
+                            var guildid = (uint)reader.ReadUInt32();
+                            obj.guildid = guildid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.guildmaster = af;
+                            var guildmaster = reader.ReadString();
+                            if (guildmaster != null) obj.guildmaster = guildmaster;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeGuildNameNoticeBc and ChangeGuildNameNoticeReq share one layout: guildid as varint
         /// 1 and guildnm as string 2.
         /// </summary>
-        static void Write(Packet.ChangeGuildNameNoticeBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeGuildNameNoticeBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.guildid;
-                if (c != 0u)
+                uint guildid = obj.guildid;
+                if (guildid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
                 }
             }
             {
-                string af = a.guildnm;
-                if (af != null)
+                string guildnm = obj.guildnm;
+                if (guildnm != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(guildnm, writer);
                 }
             }
         }
-        static Packet.ChangeGuildNameNoticeBc Read(Packet.ChangeGuildNameNoticeBc a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeGuildNameNoticeBc Read(Packet.ChangeGuildNameNoticeBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.guildid = c;
+                            var guildid = (uint)reader.ReadUInt32();
+                            obj.guildid = guildid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.guildnm = af;
+                            var guildnm = reader.ReadString();
+                            if (guildnm != null) obj.guildnm = guildnm;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.ChangeGuildNameNoticeReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeGuildNameNoticeReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.guildid;
-                if (c != 0u)
+                uint guildid = obj.guildid;
+                if (guildid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(guildid, writer);
                 }
             }
             {
-                string af = a.guildnm;
-                if (af != null)
+                string guildnm = obj.guildnm;
+                if (guildnm != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(guildnm, writer);
                 }
             }
         }
-        static Packet.ChangeGuildNameNoticeReq Read(Packet.ChangeGuildNameNoticeReq a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeGuildNameNoticeReq Read(Packet.ChangeGuildNameNoticeReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.guildid = c;
+                            var guildid = (uint)reader.ReadUInt32();
+                            obj.guildid = guildid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.guildnm = af;
+                            var guildnm = reader.ReadString();
+                            if (guildnm != null) obj.guildnm = guildnm;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeRoomNameAns adds result at field 1. That shifts roomid and roomname to 2 and 3,
         /// compared with ChangeRoomNameBc and ChangeRoomNameReq.
         /// </summary>
-        static void Write(Packet.ChangeRoomNameAns a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeRoomNameAns obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.result;
-                if (c != 0u)
+                uint result = obj.result;
+                if (result != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(result, writer);
                 }
             }
             {
-                uint c = a.roomid;
-                if (c != 0u)
+                uint roomid = obj.roomid;
+                if (roomid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
                 }
             }
             {
-                string af = a.roomname;
-                if (af != null)
+                string roomname = obj.roomname;
+                if (roomname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(roomname, writer);
                 }
             }
         }
-        static Packet.ChangeRoomNameAns Read(Packet.ChangeRoomNameAns a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeRoomNameAns Read(Packet.ChangeRoomNameAns obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.result = c;
+                            var result = (uint)reader.ReadUInt32();
+                            obj.result = result;
                             break;
                         }
                     case 2:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.roomid = c;
+                            var roomid = (uint)reader.ReadUInt32();
+                            obj.roomid = roomid;
                             break;
                         }
                     case 3:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.roomname = af;
+                            var roomname = reader.ReadString();
+                            if (roomname != null) obj.roomname = roomname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
         /// <summary>
         /// ChangeRoomNameBc and ChangeRoomNameReq use the same field numbers and types, so their
         /// bytes are interchangeable.
         /// </summary>
-        static void Write(Packet.ChangeRoomNameBc a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeRoomNameBc obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.roomid;
-                if (c != 0u)
+                uint roomid = obj.roomid;
+                if (roomid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
                 }
             }
             {
-                string af = a.roomname;
-                if (af != null)
+                string roomname = obj.roomname;
+                if (roomname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(roomname, writer);
                 }
             }
         }
-        static Packet.ChangeRoomNameBc Read(Packet.ChangeRoomNameBc a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeRoomNameBc Read(Packet.ChangeRoomNameBc obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.roomid = c;
+                            var roomid = (uint)reader.ReadUInt32();
+                            obj.roomid = roomid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.roomname = af;
+                            var roomname = reader.ReadString();
+                            if (roomname != null) obj.roomname = roomname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
-        static void Write(Packet.ChangeRoomNameReq a, ProtoBuf.ProtoWriter b)
+        static void Write(Packet.ChangeRoomNameReq obj, ProtoBuf.ProtoWriter writer)
         {
             {
-                uint c = a.roomid;
-                if (c != 0u)
+                uint roomid = obj.roomid;
+                if (roomid != 0u)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
-                    global::ProtoBuf.ProtoWriter.WriteUInt32(c, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+                    global::ProtoBuf.ProtoWriter.WriteUInt32(roomid, writer);
                 }
             }
             {
-                string af = a.roomname;
-                if (af != null)
+                string roomname = obj.roomname;
+                if (roomname != null)
                 {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
-                    global::ProtoBuf.ProtoWriter.WriteString(af, b);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                    global::ProtoBuf.ProtoWriter.WriteString(roomname, writer);
                 }
             }
         }
-        static Packet.ChangeRoomNameReq Read(Packet.ChangeRoomNameReq a, ProtoBuf.ProtoReader b)
+        static Packet.ChangeRoomNameReq Read(Packet.ChangeRoomNameReq obj, ProtoBuf.ProtoReader reader)
         {
             int fieldNumber;
-            while ((fieldNumber = b.ReadFieldHeader()) > 0) switch (fieldNumber)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber)
                 {
                     case 1:
                         {
-                            var c = (uint)b.ReadUInt32();
-                            a.roomid = c;
+                            var roomid = (uint)reader.ReadUInt32();
+                            obj.roomid = roomid;
                             break;
                         }
                     case 2:
                         {
-                            var af = b.ReadString();
-                            if (af != null) a.roomname = af;
+                            var roomname = reader.ReadString();
+                            if (roomname != null) obj.roomname = roomname;
                             break;
                         }
-                    default: { b.SkipField(); break; }
+                    default: { reader.SkipField(); break; }
                 }
-            return a;
+            return obj;
         }
     }
