@@ -41,7 +41,7 @@ public sealed partial class PBSerializer : TypeModel {
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 // If the list is the one obj already held, len becomes null and no reassignment
                 // happens. Otherwise len is the newly created list, which is stored on obj.
-                len = ((object)len == (object)roominfo) ? null : roominfo;
+                len = (len == roominfo) ? null : roominfo;
                 bool flag = len == null;
                 if (!flag) {
                     obj.roominfo = len;
@@ -366,7 +366,7 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoReader.EndSubItem(token, reader);
                     ans.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                list = ((object)list == (object)ans) ? null : ans;
+                list = (list == ans) ? null : ans;
                 bool flag = list == null;
                 if (!flag) {
                     obj.ans = list;
@@ -566,7 +566,7 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoReader.EndSubItem(token2, reader);
                     items.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                list = ((object)list == (object)items) ? null : items;
+                list = (list == items) ? null : items;
                 bool flag3 = list == null;
                 if (!flag3) {
                     obj.items = list;
@@ -595,7 +595,7 @@ public sealed partial class PBSerializer : TypeModel {
             } while (reader.TryReadFieldHeader(fieldNumber2));
             // Same reference check as the other lists. obj.citems is reassigned only when it
             // started out null.
-            list2 = ((object)list2 == (object)citems) ? null : citems;
+            list2 = (list2 == citems) ? null : citems;
             bool flag4 = list2 == null;
             if (!flag4) {
                 obj.citems = list2;
@@ -652,7 +652,7 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 // obj.acctids is reassigned only when it was null before this field was read.
                 // Otherwise the ids were appended to the existing list.
-                list = ((object)list == (object)acctids) ? null : acctids;
+                list = (list == acctids) ? null : acctids;
                 bool flag = list == null;
                 if (!flag) {
                     obj.acctids = list;

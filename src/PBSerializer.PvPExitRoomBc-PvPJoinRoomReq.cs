@@ -8,7 +8,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     {
         // Zero values are never written, so a zero acctid costs no bytes. The reader then leaves
         // the field untouched, which gives zero only when decoding into a fresh instance.
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             // The header is (field << 3) | wire type, so field 1 as a varint is the byte 0x08.
             // Field numbers 1 to 15 fit in one header byte, which covers every field in this file.
@@ -17,17 +17,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             // 0x02).
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
         }
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.hostid != (uint)0)
+        if (instance.hostid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.hostid, writer);
         }
-        if (instance.superpeerid != (uint)0)
+        if (instance.superpeerid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.superpeerid, writer);
@@ -48,16 +48,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.hostid = (uint)reader.ReadUInt32();
+                    instance.hostid = reader.ReadUInt32();
                     break;
                 case 4:
-                    instance.superpeerid = (uint)reader.ReadUInt32();
+                    instance.superpeerid = reader.ReadUInt32();
                     break;
                 default:
                     // Unknown field numbers are skipped, so messages carrying fields this code
@@ -72,12 +72,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
     {
         // Field numbers are per message. Here roomid is 1 and acctid 2, the reverse of the exit
         // broadcast, and peers match on the numbers, not the names.
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
@@ -91,10 +91,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -105,17 +105,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameEndAns instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
         }
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
@@ -129,13 +129,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -146,24 +146,24 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameEndBc instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
         }
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.result != (uint)0)
+        if (instance.result != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.result, writer);
         }
         // acctid is field 4 in this broadcast but field 3 in the game-end answer and request;
         // renumbering either side breaks decoding on the other.
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
@@ -177,16 +177,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.result = (uint)reader.ReadUInt32();
+                    instance.result = reader.ReadUInt32();
                     break;
                 case 4:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -197,23 +197,23 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameEndReq instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
         }
         // result is field 2 in the request but field 3 in the game-end broadcast.
-        if (instance.result != (uint)0)
+        if (instance.result != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.result, writer);
         }
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
         }
-        if (instance.hp != (uint)0)
+        if (instance.hp != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.hp, writer);
@@ -227,16 +227,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.result = (uint)reader.ReadUInt32();
+                    instance.result = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 case 4:
-                    instance.hp = (uint)reader.ReadUInt32();
+                    instance.hp = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -247,17 +247,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameLoadedBc instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.result != (uint)0)
+        if (instance.result != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.result, writer);
         }
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
         }
-        if (instance.delaytick != (uint)0)
+        if (instance.delaytick != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.delaytick, writer);
@@ -271,13 +271,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.result = (uint)reader.ReadUInt32();
+                    instance.result = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.delaytick = (uint)reader.ReadUInt32();
+                    instance.delaytick = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -288,7 +288,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameLoadedReq instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.loaded != (uint)0)
+        if (instance.loaded != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.loaded, writer);
@@ -300,12 +300,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(instance.skilllist, writer);
         }
-        if (instance.tickcount != (uint)0)
+        if (instance.tickcount != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.tickcount, writer);
         }
-        if (instance.delaytick != (uint)0)
+        if (instance.delaytick != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.delaytick, writer);
@@ -319,7 +319,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.loaded = (uint)reader.ReadUInt32();
+                    instance.loaded = reader.ReadUInt32();
                     break;
                 case 2:
                     string skilllist;
@@ -328,10 +328,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     if ((skilllist = reader.ReadString()) != null) instance.skilllist = skilllist;
                     break;
                 case 3:
-                    instance.tickcount = (uint)reader.ReadUInt32();
+                    instance.tickcount = reader.ReadUInt32();
                     break;
                 case 4:
-                    instance.delaytick = (uint)reader.ReadUInt32();
+                    instance.delaytick = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -342,12 +342,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameStartAns instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
@@ -361,10 +361,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -375,32 +375,32 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameStartBc instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
         }
-        if (instance.cleartype != (uint)0)
+        if (instance.cleartype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.cleartype, writer);
         }
-        if (instance.superpeerid != (uint)0)
+        if (instance.superpeerid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.superpeerid, writer);
         }
-        if (instance.mapid != (uint)0)
+        if (instance.mapid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.mapid, writer);
         }
-        if (instance.tickcount != (uint)0)
+        if (instance.tickcount != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.tickcount, writer);
@@ -436,22 +436,22 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.cleartype = (uint)reader.ReadUInt32();
+                    instance.cleartype = reader.ReadUInt32();
                     break;
                 case 4:
-                    instance.superpeerid = (uint)reader.ReadUInt32();
+                    instance.superpeerid = reader.ReadUInt32();
                     break;
                 case 5:
-                    instance.mapid = (uint)reader.ReadUInt32();
+                    instance.mapid = reader.ReadUInt32();
                     break;
                 case 6:
-                    instance.tickcount = (uint)reader.ReadUInt32();
+                    instance.tickcount = reader.ReadUInt32();
                     break;
                 case 7:
                     var players = instance.players;
@@ -479,7 +479,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     // Attaches the list only when the instance had none. If it already had one,
                     // the items above were appended to that same list, so decoding into a reused
                     // instance merges players with the ones it held rather than replacing them.
-                    if ((object)players != (object)(instance.players ?? (instance.players = players))) instance.players = players;
+                    if (players != (instance.players ?? (instance.players = players))) instance.players = players;
                     break;
                 default:
                     reader.SkipField();
@@ -490,7 +490,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPGameStartReq instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
@@ -504,7 +504,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -515,17 +515,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPJoinRoomAns instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.result != (uint)0)
+        if (instance.result != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.result, writer);
         }
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
@@ -555,13 +555,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.result = (uint)reader.ReadUInt32();
+                    instance.result = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 case 4:
                     var players = instance.players;
@@ -580,7 +580,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     // Same merge rule as the start broadcast: a reused instance keeps its old room
                     // players and gains the decoded ones after them.
-                    if ((object)players != (object)(instance.players ?? (instance.players = players))) instance.players = players;
+                    if (players != (instance.players ?? (instance.players = players))) instance.players = players;
                     break;
                 default:
                     reader.SkipField();
@@ -591,32 +591,32 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPJoinRoomBc instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.acctid != (uint)0)
+        if (instance.acctid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.acctid, writer);
         }
-        if (instance.job != (uint)0)
+        if (instance.job != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.job, writer);
         }
-        if (instance.level != (uint)0)
+        if (instance.level != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.level, writer);
         }
-        if (instance.pf != (uint)0)
+        if (instance.pf != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.pf, writer);
         }
-        if (instance.plvl != (uint)0)
+        if (instance.plvl != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.plvl, writer);
@@ -632,17 +632,17 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, writer);
             ProtoBuf.ProtoWriter.WriteString(instance.picspath, writer);
         }
-        if (instance.randombuffid != (uint)0)
+        if (instance.randombuffid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.randombuffid, writer);
         }
-        if (instance.guildmark1 != (uint)0)
+        if (instance.guildmark1 != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.guildmark1, writer);
         }
-        if (instance.guildmark2 != (uint)0)
+        if (instance.guildmark2 != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.guildmark2, writer);
@@ -653,12 +653,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             ProtoBuf.ProtoWriter.WriteString(instance.guildname, writer);
         }
         // Fields 13 and 14 still fit a one-byte header: 14 as a varint is (14 << 3) = 112.
-        if (instance.headcd != (uint)0)
+        if (instance.headcd != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.headcd, writer);
         }
-        if (instance.facecd != (uint)0)
+        if (instance.facecd != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.facecd, writer);
@@ -672,22 +672,22 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.acctid = (uint)reader.ReadUInt32();
+                    instance.acctid = reader.ReadUInt32();
                     break;
                 case 3:
-                    instance.job = (uint)reader.ReadUInt32();
+                    instance.job = reader.ReadUInt32();
                     break;
                 case 4:
-                    instance.level = (uint)reader.ReadUInt32();
+                    instance.level = reader.ReadUInt32();
                     break;
                 case 5:
-                    instance.pf = (uint)reader.ReadUInt32();
+                    instance.pf = reader.ReadUInt32();
                     break;
                 case 6:
-                    instance.plvl = (uint)reader.ReadUInt32();
+                    instance.plvl = reader.ReadUInt32();
                     break;
                 case 7:
                     // tmp is declared in this section but is in scope for the whole switch, so
@@ -703,22 +703,22 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     if ((text = reader.ReadString()) != null) instance.picspath = text;
                     break;
                 case 9:
-                    instance.randombuffid = (uint)reader.ReadUInt32();
+                    instance.randombuffid = reader.ReadUInt32();
                     break;
                 case 10:
-                    instance.guildmark1 = (uint)reader.ReadUInt32();
+                    instance.guildmark1 = reader.ReadUInt32();
                     break;
                 case 11:
-                    instance.guildmark2 = (uint)reader.ReadUInt32();
+                    instance.guildmark2 = reader.ReadUInt32();
                     break;
                 case 12:
                     if ((text = reader.ReadString()) != null) instance.guildname = text;
                     break;
                 case 13:
-                    instance.headcd = (uint)reader.ReadUInt32();
+                    instance.headcd = reader.ReadUInt32();
                     break;
                 case 14:
-                    instance.facecd = (uint)reader.ReadUInt32();
+                    instance.facecd = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();
@@ -729,12 +729,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
 
     private static void Write(global::Packet.PvPJoinRoomReq instance, ProtoBuf.ProtoWriter writer)
     {
-        if (instance.roomid != (uint)0)
+        if (instance.roomid != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.roomid, writer);
         }
-        if (instance.gametype != (uint)0)
+        if (instance.gametype != 0u)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteUInt32(instance.gametype, writer);
@@ -748,10 +748,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
             switch (field)
             {
                 case 1:
-                    instance.roomid = (uint)reader.ReadUInt32();
+                    instance.roomid = reader.ReadUInt32();
                     break;
                 case 2:
-                    instance.gametype = (uint)reader.ReadUInt32();
+                    instance.gametype = reader.ReadUInt32();
                     break;
                 default:
                     reader.SkipField();

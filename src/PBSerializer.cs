@@ -59,7 +59,7 @@
                             // The value is decoded as a varint into the uint range. A zero read
                             // here is indistinguishable in effect from the field being absent,
                             // except that it overwrites the member.
-                            var result = (uint)reader.ReadUInt32();
+                            var result = reader.ReadUInt32();
                             obj.result = result;
                             break;
                         }
@@ -118,7 +118,7 @@
                 {
                     case 1:
                         {
-                            var roomid = (uint)reader.ReadUInt32();
+                            var roomid = reader.ReadUInt32();
                             obj.roomid = roomid;
                             break;
                         }
@@ -168,13 +168,13 @@
                 {
                     case 1:
                         {
-                            var acctid = (uint)reader.ReadUInt32();
+                            var acctid = reader.ReadUInt32();
                             obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var roomid = (uint)reader.ReadUInt32();
+                            var roomid = reader.ReadUInt32();
                             obj.roomid = roomid;
                             break;
                         }
@@ -226,7 +226,7 @@
                 {
                     case 1:
                         {
-                            var guildid = (uint)reader.ReadUInt32();
+                            var guildid = reader.ReadUInt32();
                             obj.guildid = guildid;
                             break;
                         }
@@ -282,7 +282,7 @@
                 {
                     case 1:
                         {
-                            var guildid = (uint)reader.ReadUInt32();
+                            var guildid = reader.ReadUInt32();
                             obj.guildid = guildid;
                             break;
                         }
@@ -324,7 +324,7 @@
                 {
                     case 1:
                         {
-                            var result = (uint)reader.ReadUInt32();
+                            var result = reader.ReadUInt32();
                             obj.result = result;
                             break;
                         }
@@ -350,7 +350,7 @@
                 {
                     case 1:
                         {
-                            var result = (uint)reader.ReadUInt32();
+                            var result = reader.ReadUInt32();
                             obj.result = result;
                             break;
                         }
@@ -396,19 +396,19 @@
                 {
                     case 1:
                         {
-                            var buffstep = (uint)reader.ReadUInt32();
+                            var buffstep = reader.ReadUInt32();
                             obj.buffstep = buffstep;
                             break;
                         }
                     case 2:
                         {
-                            var goldamt = (uint)reader.ReadUInt32();
+                            var goldamt = reader.ReadUInt32();
                             obj.goldamt = goldamt;
                             break;
                         }
                     case 3:
                         {
-                            var moneytype = (uint)reader.ReadUInt32();
+                            var moneytype = reader.ReadUInt32();
                             obj.moneytype = moneytype;
                             break;
                         }
@@ -454,13 +454,13 @@
                 {
                     case 1:
                         {
-                            var acctid = (uint)reader.ReadUInt32();
+                            var acctid = reader.ReadUInt32();
                             obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var buffstep = (uint)reader.ReadUInt32();
+                            var buffstep = reader.ReadUInt32();
                             obj.buffstep = buffstep;
                             break;
                         }
@@ -511,19 +511,19 @@
                 {
                     case 1:
                         {
-                            var acctid = (uint)reader.ReadUInt32();
+                            var acctid = reader.ReadUInt32();
                             obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var buffstep = (uint)reader.ReadUInt32();
+                            var buffstep = reader.ReadUInt32();
                             obj.buffstep = buffstep;
                             break;
                         }
                     case 3:
                         {
-                            var moneytype = (uint)reader.ReadUInt32();
+                            var moneytype = reader.ReadUInt32();
                             obj.moneytype = moneytype;
                             break;
                         }
@@ -561,13 +561,13 @@
                 {
                     case 1:
                         {
-                            var buffid = (uint)reader.ReadUInt32();
+                            var buffid = reader.ReadUInt32();
                             obj.buffid = buffid;
                             break;
                         }
                     case 2:
                         {
-                            var goldamt = (uint)reader.ReadUInt32();
+                            var goldamt = reader.ReadUInt32();
                             obj.goldamt = goldamt;
                             break;
                         }
@@ -601,13 +601,13 @@
                 {
                     case 1:
                         {
-                            var acctid = (uint)reader.ReadUInt32();
+                            var acctid = reader.ReadUInt32();
                             obj.acctid = acctid;
                             break;
                         }
                     case 2:
                         {
-                            var buffid = (uint)reader.ReadUInt32();
+                            var buffid = reader.ReadUInt32();
                             obj.buffid = buffid;
                             break;
                         }
@@ -636,7 +636,7 @@
                 {
                     case 1:
                         {
-                            var acctid = (uint)reader.ReadUInt32();
+                            var acctid = reader.ReadUInt32();
                             obj.acctid = acctid;
                             break;
                         }
@@ -692,19 +692,19 @@
                 {
                     case 1:
                         {
-                            var result = (uint)reader.ReadUInt32();
+                            var result = reader.ReadUInt32();
                             obj.result = result;
                             break;
                         }
                     case 2:
                         {
-                            var channelid = (uint)reader.ReadUInt32();
+                            var channelid = reader.ReadUInt32();
                             obj.channelid = channelid;
                             break;
                         }
                     case 3:
                         {
-                            var maxchnum = (uint)reader.ReadUInt32();
+                            var maxchnum = reader.ReadUInt32();
                             obj.maxchnum = maxchnum;
                             break;
                         }
@@ -746,7 +746,7 @@
                 {
                     case 1:
                         {
-                            var channelid = (uint)reader.ReadUInt32();
+                            var channelid = reader.ReadUInt32();
                             obj.channelid = channelid;
                             break;
                         }
@@ -778,7 +778,7 @@
                 {
                     case 1:
                         {
-                            var result = (uint)reader.ReadUInt32();
+                            var result = reader.ReadUInt32();
                             obj.result = result;
                             break;
                         }
@@ -815,7 +815,7 @@
                 {
                     case 1:
                         {
-                            var acctid = (uint)reader.ReadUInt32();
+                            var acctid = reader.ReadUInt32();
                             obj.acctid = acctid;
                             break;
                         }
@@ -883,25 +883,25 @@
                 {
                     case 1:
                         {
-                            var job = (uint)reader.ReadUInt32();
+                            var job = reader.ReadUInt32();
                             obj.job = job;
                             break;
                         }
                     case 2:
                         {
-                            var level = (uint)reader.ReadUInt32();
+                            var level = reader.ReadUInt32();
                             obj.level = level;
                             break;
                         }
                     case 3:
                         {
-                            var headcd = (uint)reader.ReadUInt32();
+                            var headcd = reader.ReadUInt32();
                             obj.headcd = headcd;
                             break;
                         }
                     case 4:
                         {
-                            var facecd = (uint)reader.ReadUInt32();
+                            var facecd = reader.ReadUInt32();
                             obj.facecd = facecd;
                             break;
                         }
@@ -939,7 +939,7 @@
                 {
                     case 1:
                         {
-                            var guildid = (uint)reader.ReadUInt32();
+                            var guildid = reader.ReadUInt32();
                             obj.guildid = guildid;
                             break;
                         }
@@ -979,7 +979,7 @@
                 {
                     case 1:
                         {
-                            var guildid = (uint)reader.ReadUInt32();
+                            var guildid = reader.ReadUInt32();
                             obj.guildid = guildid;
                             break;
                         }
@@ -1023,7 +1023,7 @@
                 {
                     case 1:
                         {
-                            var guildid = (uint)reader.ReadUInt32();
+                            var guildid = reader.ReadUInt32();
                             obj.guildid = guildid;
                             break;
                         }
@@ -1063,7 +1063,7 @@
                 {
                     case 1:
                         {
-                            var guildid = (uint)reader.ReadUInt32();
+                            var guildid = reader.ReadUInt32();
                             obj.guildid = guildid;
                             break;
                         }
@@ -1115,13 +1115,13 @@
                 {
                     case 1:
                         {
-                            var result = (uint)reader.ReadUInt32();
+                            var result = reader.ReadUInt32();
                             obj.result = result;
                             break;
                         }
                     case 2:
                         {
-                            var roomid = (uint)reader.ReadUInt32();
+                            var roomid = reader.ReadUInt32();
                             obj.roomid = roomid;
                             break;
                         }
@@ -1165,7 +1165,7 @@
                 {
                     case 1:
                         {
-                            var roomid = (uint)reader.ReadUInt32();
+                            var roomid = reader.ReadUInt32();
                             obj.roomid = roomid;
                             break;
                         }
@@ -1205,7 +1205,7 @@
                 {
                     case 1:
                         {
-                            var roomid = (uint)reader.ReadUInt32();
+                            var roomid = reader.ReadUInt32();
                             obj.roomid = roomid;
                             break;
                         }
