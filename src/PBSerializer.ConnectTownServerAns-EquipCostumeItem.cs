@@ -35,12 +35,11 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.ConnectTownServerAns arg = obj;
                     {
                         // If field 1 appears more than once, each occurrence overwrites the last,
                         // so the final one wins.
                         uint result = reader.ReadUInt32();
-                        arg.result = result;
+                        obj.result = result;
                     }
                 }
                 break;
@@ -158,99 +157,89 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.ConnectTownServerReq arg = obj;
                     {
                         uint acctid = reader.ReadUInt32();
-                        arg.acctid = acctid;
+                        obj.acctid = acctid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.ConnectTownServerReq arg2 = obj;
                     {
                         uint job = reader.ReadUInt32();
-                        arg2.job = job;
+                        obj.job = job;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.ConnectTownServerReq arg3 = obj;
                     {
                         uint level = reader.ReadUInt32();
-                        arg3.level = level;
+                        obj.level = level;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.ConnectTownServerReq arg4 = obj;
                     {
                         // Only a non-null result replaces name, so a prior value is never cleared
                         // to null by this branch.
                         string name = reader.ReadString();
                         if( name != null )
                         {
-                            arg4.name = name;
+                            obj.name = name;
                         }
                     }
                 }
                 break;
             case 5:
                 {
-                    global::Packet.ConnectTownServerReq arg5 = obj;
                     {
                         uint guildid = reader.ReadUInt32();
-                        arg5.guildid = guildid;
+                        obj.guildid = guildid;
                     }
                 }
                 break;
             case 6:
                 {
-                    global::Packet.ConnectTownServerReq arg6 = obj;
                     {
                         uint guildmark1 = reader.ReadUInt32();
-                        arg6.guildmark1 = guildmark1;
+                        obj.guildmark1 = guildmark1;
                     }
                 }
                 break;
             case 7:
                 {
-                    global::Packet.ConnectTownServerReq arg7 = obj;
                     {
                         uint guildmark2 = reader.ReadUInt32();
-                        arg7.guildmark2 = guildmark2;
+                        obj.guildmark2 = guildmark2;
                     }
                 }
                 break;
             case 8:
                 {
-                    global::Packet.ConnectTownServerReq arg8 = obj;
                     {
                         string guildname = reader.ReadString();
                         if( guildname != null )
                         {
-                            arg8.guildname = guildname;
+                            obj.guildname = guildname;
                         }
                     }
                 }
                 break;
             case 9:
                 {
-                    global::Packet.ConnectTownServerReq arg9 = obj;
                     {
                         uint headcd = reader.ReadUInt32();
-                        arg9.headcd = headcd;
+                        obj.headcd = headcd;
                     }
                 }
                 break;
             case 10:
                 {
-                    global::Packet.ConnectTownServerReq arg10 = obj;
                     {
                         uint facecd = reader.ReadUInt32();
-                        arg10.facecd = facecd;
+                        obj.facecd = facecd;
                     }
                 }
                 break;
@@ -296,20 +285,18 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateGroupAns arg = obj;
                     {
                         uint result = reader.ReadUInt32();
-                        arg.result = result;
+                        obj.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateGroupAns arg2 = obj;
                     // The existing newgroup instance is passed in, so the nested fields merge into
                     // it instead of replacing it. A second field 2 on the wire merges again into
                     // the same object.
-                    global::Packet.GroupInfo newgroup = arg2.newgroup;
+                    global::Packet.GroupInfo newgroup = obj.newgroup;
                     // StartSubItem limits reading to the nested length, so the inner Read loop
                     // stops at the sub-item end rather than consuming the outer message.
                     SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -319,7 +306,7 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     // The assignment stores the instance Read returned. Because Read returns what
                     // it was given, this is the same object when one already existed.
-                    arg2.newgroup = decoded;
+                    obj.newgroup = decoded;
                 }
                 break;
             default:
@@ -345,12 +332,11 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateGroupReq arg = obj;
                     {
                         string roomname = reader.ReadString();
                         if( roomname != null )
                         {
-                            arg.roomname = roomname;
+                            obj.roomname = roomname;
                         }
                     }
                 }
@@ -402,39 +388,35 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateGuildNoticeReq arg = obj;
                     {
                         uint guildid = reader.ReadUInt32();
-                        arg.guildid = guildid;
+                        obj.guildid = guildid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateGuildNoticeReq arg2 = obj;
                     {
                         uint guildmark1 = reader.ReadUInt32();
-                        arg2.guildmark1 = guildmark1;
+                        obj.guildmark1 = guildmark1;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.CreateGuildNoticeReq arg3 = obj;
                     {
                         uint guildmark2 = reader.ReadUInt32();
-                        arg3.guildmark2 = guildmark2;
+                        obj.guildmark2 = guildmark2;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.CreateGuildNoticeReq arg4 = obj;
                     {
                         string guildname = reader.ReadString();
                         if( guildname != null )
                         {
-                            arg4.guildname = guildname;
+                            obj.guildname = guildname;
                         }
                     }
                 }
@@ -491,39 +473,35 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateRoomAns arg = obj;
                     {
                         uint stageid = reader.ReadUInt32();
-                        arg.stageid = stageid;
+                        obj.stageid = stageid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateRoomAns arg2 = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg2.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.CreateRoomAns arg3 = obj;
                     {
                         uint gametype = reader.ReadUInt32();
-                        arg3.gametype = gametype;
+                        obj.gametype = gametype;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.CreateRoomAns arg4 = obj;
                     {
                         string roomname = reader.ReadString();
                         if( roomname != null )
                         {
-                            arg4.roomname = roomname;
+                            obj.roomname = roomname;
                         }
                     }
                 }
@@ -587,52 +565,47 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.CreateRoomReq arg = obj;
                     {
                         uint stageid = reader.ReadUInt32();
-                        arg.stageid = stageid;
+                        obj.stageid = stageid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.CreateRoomReq arg2 = obj;
                     {
                         uint gametype = reader.ReadUInt32();
-                        arg2.gametype = gametype;
+                        obj.gametype = gametype;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.CreateRoomReq arg3 = obj;
                     {
                         string roomname = reader.ReadString();
                         if( roomname != null )
                         {
-                            arg3.roomname = roomname;
+                            obj.roomname = roomname;
                         }
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.CreateRoomReq arg4 = obj;
                     {
                         string password = reader.ReadString();
                         if( password != null )
                         {
-                            arg4.password = password;
+                            obj.password = password;
                         }
                     }
                 }
                 break;
             case 5:
                 {
-                    global::Packet.CreateRoomReq arg5 = obj;
                     {
                         uint cleartype = reader.ReadUInt32();
-                        arg5.cleartype = cleartype;
+                        obj.cleartype = cleartype;
                     }
                 }
                 break;
@@ -688,30 +661,27 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.cVector3 arg = obj;
                     {
                         // ReadSingle expects the Fixed32 wire type that Write uses. A peer sending
                         // these as varints would not decode as floats.
                         float x = reader.ReadSingle();
-                        arg.x = x;
+                        obj.x = x;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.cVector3 arg2 = obj;
                     {
                         float y = reader.ReadSingle();
-                        arg2.y = y;
+                        obj.y = y;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.cVector3 arg3 = obj;
                     {
                         float z = reader.ReadSingle();
-                        arg3.z = z;
+                        obj.z = z;
                     }
                 }
                 break;
@@ -749,19 +719,17 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomAns arg = obj;
                     {
                         uint result = reader.ReadUInt32();
-                        arg.result = result;
+                        obj.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DeportRoomAns arg2 = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg2.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
@@ -800,19 +768,17 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomBc arg = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DeportRoomBc arg2 = obj;
                     {
                         uint acctid = reader.ReadUInt32();
-                        arg2.acctid = acctid;
+                        obj.acctid = acctid;
                     }
                 }
                 break;
@@ -842,10 +808,9 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomInf arg = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
@@ -896,37 +861,33 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DeportRoomReq arg = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DeportRoomReq arg2 = obj;
                     {
                         uint acctid = reader.ReadUInt32();
-                        arg2.acctid = acctid;
+                        obj.acctid = acctid;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.DeportRoomReq arg3 = obj;
                     {
                         uint gamemode = reader.ReadUInt32();
-                        arg3.gamemode = gamemode;
+                        obj.gamemode = gamemode;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.DeportRoomReq arg4 = obj;
                     {
                         uint hostid = reader.ReadUInt32();
-                        arg4.hostid = hostid;
+                        obj.hostid = hostid;
                     }
                 }
                 break;
@@ -965,19 +926,17 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGroupAns arg = obj;
                     {
                         uint result = reader.ReadUInt32();
-                        arg.result = result;
+                        obj.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DisbandGroupAns arg2 = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg2.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
@@ -1004,10 +963,9 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGroupBc arg = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
@@ -1034,10 +992,9 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGroupReq arg = obj;
                     {
                         uint roomid = reader.ReadUInt32();
-                        arg.roomid = roomid;
+                        obj.roomid = roomid;
                     }
                 }
                 break;
@@ -1064,10 +1021,9 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGuildNoticeAns arg = obj;
                     {
                         uint guildid = reader.ReadUInt32();
-                        arg.guildid = guildid;
+                        obj.guildid = guildid;
                     }
                 }
                 break;
@@ -1094,10 +1050,9 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DisbandGuildNoticeReq arg = obj;
                     {
                         uint guildid = reader.ReadUInt32();
-                        arg.guildid = guildid;
+                        obj.guildid = guildid;
                     }
                 }
                 break;
@@ -1135,21 +1090,19 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.DuplicateLoginAns arg = obj;
                     {
                         uint type = reader.ReadUInt32();
-                        arg.type = type;
+                        obj.type = type;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.DuplicateLoginAns arg2 = obj;
                     {
                         string message = reader.ReadString();
                         if( message != null )
                         {
-                            arg2.message = message;
+                            obj.message = message;
                         }
                     }
                 }
@@ -1198,34 +1151,31 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.EnterTownAns arg = obj;
                     {
                         uint result = reader.ReadUInt32();
-                        arg.result = result;
+                        obj.result = result;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.EnterTownAns arg2 = obj;
                     {
                         uint townid = reader.ReadUInt32();
-                        arg2.townid = townid;
+                        obj.townid = townid;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.EnterTownAns arg3 = obj;
                     // Passing the current pos lets a repeated field 3 merge axis by axis. An axis
                     // present only in the earlier occurrence survives.
-                    global::Packet.cVector3 pos = arg3.pos;
+                    global::Packet.cVector3 pos = obj.pos;
                     SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // The inner loop ends at the sub-item boundary set by StartSubItem, not at the
                     // end of the whole message.
                     global::Packet.cVector3 decoded = Read(pos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    arg3.pos = decoded;
+                    obj.pos = decoded;
                 }
                 break;
             default:
@@ -1251,10 +1201,9 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.EnterTownReq arg = obj;
                     {
                         uint townid = reader.ReadUInt32();
-                        arg.townid = townid;
+                        obj.townid = townid;
                     }
                 }
                 break;
@@ -1347,80 +1296,72 @@ public sealed partial class PBSerializer : TypeModel {
             switch( field ) {
             case 1:
                 {
-                    global::Packet.EquipCostumeItem arg = obj;
                     {
                         uint itemid = reader.ReadUInt32();
-                        arg.itemid = itemid;
+                        obj.itemid = itemid;
                     }
                 }
                 break;
             case 2:
                 {
-                    global::Packet.EquipCostumeItem arg2 = obj;
                     {
                         uint itemcd = reader.ReadUInt32();
-                        arg2.itemcd = itemcd;
+                        obj.itemcd = itemcd;
                     }
                 }
                 break;
             case 3:
                 {
-                    global::Packet.EquipCostumeItem arg3 = obj;
                     {
                         uint slot = reader.ReadUInt32();
-                        arg3.slot = slot;
+                        obj.slot = slot;
                     }
                 }
                 break;
             case 4:
                 {
-                    global::Packet.EquipCostumeItem arg4 = obj;
                     {
                         uint job = reader.ReadUInt32();
-                        arg4.job = job;
+                        obj.job = job;
                     }
                 }
                 break;
             case 5:
                 {
-                    global::Packet.EquipCostumeItem arg5 = obj;
                     {
                         uint parts = reader.ReadUInt32();
-                        arg5.parts = parts;
+                        obj.parts = parts;
                     }
                 }
                 break;
             case 6:
                 {
-                    global::Packet.EquipCostumeItem arg6 = obj;
                     {
                         uint show = reader.ReadUInt32();
-                        arg6.show = show;
+                        obj.show = show;
                     }
                 }
                 break;
             case 7:
                 {
-                    global::Packet.EquipCostumeItem arg7 = obj;
                     {
                         string optid = reader.ReadString();
                         // An empty optid is assigned, since only null is filtered. An empty string
                         // on the wire replaces any previous text.
                         if( optid != null )
                         {
-                            arg7.optid = optid;
+                            obj.optid = optid;
                         }
                     }
                 }
                 break;
             case 8:
                 {
-                    global::Packet.EquipCostumeItem arg8 = obj;
                     {
                         string optvalue = reader.ReadString();
                         if( optvalue != null )
                         {
-                            arg8.optvalue = optvalue;
+                            obj.optvalue = optvalue;
                         }
                     }
                 }

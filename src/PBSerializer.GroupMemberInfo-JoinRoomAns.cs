@@ -858,11 +858,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<uint> blessingbuffperformingid = obj.blessingbuffperformingid;
         if (blessingbuffperformingid != null)
         {
-            var __args = blessingbuffperformingid;
             // Each element gets its own field-7 header, so [5, 9] becomes header, 5, header, 9. A
             // null list and an empty list both put nothing on the wire, and the reader cannot tell
             // them apart.
-            foreach (var item in __args)
+            foreach (var item in blessingbuffperformingid)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteUInt32(item, writer);
@@ -872,8 +871,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         global::System.Collections.Generic.List<Packet.RoomPlayerData> players = obj.players;
         if (players != null)
         {
-            var __args = players;
-            foreach (var item in __args)
+            foreach (var item in players)
             {
                 // Each player is written as its own length-delimited sub-message under field 8, in
                 // list order. The reader appends in that same order.
@@ -938,12 +936,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 // form, but a peer may send either, so neither branch can be dropped.
                 if (reader.WireType == global::ProtoBuf.WireType.String)
                 {
-                    var blessingbuffperformingid_ = x7;
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // HasSubValue turns false at the end of the packed block. Every varint inside
                     // it becomes one list element, and an empty block adds nothing.
                     while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                    blessingbuffperformingid_.Add(reader.ReadUInt32());
+                    x7.Add(reader.ReadUInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 else

@@ -334,8 +334,7 @@ public sealed partial class PBSerializer : TypeModel {
         List<PlayerDetailAnsUnit> ans = obj.ans;
         bool flag = ans == null;
         if (!flag) {
-            List<PlayerDetailAnsUnit> list = ans;
-            foreach (PlayerDetailAnsUnit serializable in list) {
+            foreach (PlayerDetailAnsUnit serializable in ans) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(null, writer);
                 Write(serializable, writer);
@@ -457,8 +456,7 @@ public sealed partial class PBSerializer : TypeModel {
         List<EquipItem> items = obj.items;
         bool flag11 = items == null;
         if (!flag11) {
-            List<EquipItem> list = items;
-            foreach (EquipItem serializable in list) {
+            foreach (EquipItem serializable in items) {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
                 // The token from the pos sub-item is reused here. That works because each
                 // StartSubItem is closed by its EndSubItem before the next one starts.
@@ -472,8 +470,7 @@ public sealed partial class PBSerializer : TypeModel {
         List<EquipCostumeItem> citems = obj.citems;
         bool flag12 = citems == null;
         if (!flag12) {
-            List<EquipCostumeItem> list2 = citems;
-            foreach (EquipCostumeItem serializable2 in list2) {
+            foreach (EquipCostumeItem serializable2 in citems) {
                 ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
                 token = ProtoWriter.StartSubItem(null, writer);
                 Write(serializable2, writer);
@@ -612,8 +609,7 @@ public sealed partial class PBSerializer : TypeModel {
         List<uint> acctids = obj.acctids;
         bool flag = acctids == null;
         if (!flag) {
-            List<uint> list = acctids;
-            foreach (uint item in list) {
+            foreach (uint item in acctids) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(item, writer);
             }

@@ -374,8 +374,7 @@ public sealed partial class PBSerializer : TypeModel {
     // back as an absent field and the instance's list is left unchanged.
     List<uint> acctlists = obj.acctlists;
     if (acctlists != null) {
-      List<uint> list = acctlists;
-      foreach (uint item in list) {
+      foreach (uint item in acctlists) {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteUInt32(item, writer);
       }
@@ -496,8 +495,7 @@ public sealed partial class PBSerializer : TypeModel {
     }
     List<global::Packet.EquipItem> items = obj.items;
     if (items != null) {
-      List<global::Packet.EquipItem> list = items;
-      foreach (global::Packet.EquipItem equipItem in list) {
+      foreach (global::Packet.EquipItem equipItem in items) {
         ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
         PBSerializer.Write(equipItem, writer);
@@ -507,8 +505,7 @@ public sealed partial class PBSerializer : TypeModel {
 
     List<global::Packet.SkillList> skills = obj.skills;
     if (skills != null) {
-      List<global::Packet.SkillList> list2 = skills;
-      foreach (global::Packet.SkillList skillList in list2) {
+      foreach (global::Packet.SkillList skillList in skills) {
         ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
         PBSerializer.Write(skillList, writer);
@@ -518,8 +515,7 @@ public sealed partial class PBSerializer : TypeModel {
 
     List<global::Packet.EquipCostumeItem> citems = obj.citems;
     if (citems != null) {
-      List<global::Packet.EquipCostumeItem> list3 = citems;
-      foreach (global::Packet.EquipCostumeItem equipCostumeItem in list3) {
+      foreach (global::Packet.EquipCostumeItem equipCostumeItem in citems) {
         ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
         PBSerializer.Write(equipCostumeItem, writer);
@@ -529,8 +525,7 @@ public sealed partial class PBSerializer : TypeModel {
 
     List<global::Packet.GuildSkillList> guildskills = obj.guildskills;
     if (guildskills != null) {
-      List<global::Packet.GuildSkillList> list4 = guildskills;
-      foreach (global::Packet.GuildSkillList guildSkillList in list4) {
+      foreach (global::Packet.GuildSkillList guildSkillList in guildskills) {
         ProtoWriter.WriteFieldHeader(15, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
         PBSerializer.Write(guildSkillList, writer);
@@ -572,8 +567,7 @@ public sealed partial class PBSerializer : TypeModel {
     }
     List<global::Packet.EquipItem> runes = obj.runes;
     if (runes != null) {
-      List<global::Packet.EquipItem> list5 = runes;
-      foreach (global::Packet.EquipItem equipItem2 in list5) {
+      foreach (global::Packet.EquipItem equipItem2 in runes) {
         ProtoWriter.WriteFieldHeader(22, WireType.String, writer);
         SubItemToken subItemToken = ProtoWriter.StartSubItem(null, writer);
         PBSerializer.Write(equipItem2, writer);
