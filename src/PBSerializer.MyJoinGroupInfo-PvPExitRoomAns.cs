@@ -42,8 +42,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // If the list is the one obj already held, len becomes null and no reassignment
                 // happens. Otherwise len is the newly created list, which is stored on obj.
                 len = (len == roominfo) ? null : roominfo;
-                bool flag = len == null;
-                if (!flag) {
+                if (len != null) {
                     obj.roominfo = len;
                 }
                 break; }
@@ -62,8 +61,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(NoticeAllBc obj, ProtoWriter writer) {
         string message = obj.message;
-        bool flag = message == null;
-        if (!flag) {
+        if (message != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(message, writer);
         }
@@ -76,8 +74,7 @@ public sealed partial class PBSerializer : TypeModel {
                 string text = reader.ReadString();
                 // Only a null result is ignored, in which case obj.message keeps its current
                 // value. An empty string read from the stream is stored.
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.message = text;
                 }
                 break; }
@@ -90,8 +87,7 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(NoticeAllReq obj, ProtoWriter writer) {
         string message = obj.message;
-        bool flag = message == null;
-        if (!flag) {
+        if (message != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(message, writer);
         }
@@ -102,8 +98,7 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.message = text;
                 }
                 break; }
@@ -116,14 +111,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(NoticeBc obj, ProtoWriter writer) {
         string msg = obj.msg1;
-        bool flag = msg == null;
-        if (!flag) {
+        if (msg != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(msg, writer);
         }
         string msg2 = obj.msg2;
-        bool flag2 = msg2 == null;
-        if (!flag2) {
+        if (msg2 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(msg2, writer);
         }
@@ -134,15 +127,13 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.msg1 = text;
                 }
                 break; }
             case 2: {
                 string msg2 = reader.ReadString();
-                bool flag2 = msg2 != null;
-                if (flag2) {
+                if (msg2 != null) {
                     obj.msg2 = msg2;
                 }
                 break; }
@@ -159,8 +150,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(NoticeMatchingBc obj, ProtoWriter writer) {
         uint onoff = obj.onoff;
-        bool flag = onoff != 0u;
-        if (flag) {
+        if (onoff != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The value is written as a varint. For example, 1 takes one byte (01), 300 takes two
             // bytes (AC 02), and 4294967295 takes five bytes.
@@ -186,14 +176,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(NoticeReq obj, ProtoWriter writer) {
         string msg = obj.msg1;
-        bool flag = msg == null;
-        if (!flag) {
+        if (msg != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(msg, writer);
         }
         string msg2 = obj.msg2;
-        bool flag2 = msg2 == null;
-        if (!flag2) {
+        if (msg2 != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(msg2, writer);
         }
@@ -204,15 +192,13 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.msg1 = text;
                 }
                 break; }
             case 2: {
                 string msg2 = reader.ReadString();
-                bool flag2 = msg2 != null;
-                if (flag2) {
+                if (msg2 != null) {
                     obj.msg2 = msg2;
                 }
                 break; }
@@ -229,14 +215,12 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(OnlineStatusAns obj, ProtoWriter writer) {
         uint online = obj.online;
-        bool flag = online != 0u;
-        if (flag) {
+        if (online != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(online, writer);
         }
         string nickname = obj.nickname;
-        bool flag2 = nickname == null;
-        if (!flag2) {
+        if (nickname != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(nickname, writer);
         }
@@ -251,8 +235,7 @@ public sealed partial class PBSerializer : TypeModel {
                 break; }
             case 2: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.nickname = text;
                 }
                 break; }
@@ -265,8 +248,7 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(PacketChunkBc obj, ProtoWriter writer) {
         string data = obj.data;
-        bool flag = data == null;
-        if (!flag) {
+        if (data != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(data, writer);
         }
@@ -277,8 +259,7 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.data = text;
                 }
                 break; }
@@ -291,14 +272,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(PacketDataCheck obj, ProtoWriter writer) {
         uint type = obj.type;
-        bool flag = type != 0u;
-        if (flag) {
+        if (type != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(type, writer);
         }
         string data = obj.data;
-        bool flag2 = data == null;
-        if (!flag2) {
+        if (data != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(data, writer);
         }
@@ -313,8 +292,7 @@ public sealed partial class PBSerializer : TypeModel {
                 break; }
             case 2: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.data = text;
                 }
                 break; }
@@ -332,8 +310,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PlayerDetailAns obj, ProtoWriter writer) {
         List<PlayerDetailAnsUnit> ans = obj.ans;
-        bool flag = ans == null;
-        if (!flag) {
+        if (ans != null) {
             foreach (PlayerDetailAnsUnit serializable in ans) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
                 SubItemToken token = ProtoWriter.StartSubItem(null, writer);
@@ -366,8 +343,7 @@ public sealed partial class PBSerializer : TypeModel {
                     ans.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 list = (list == ans) ? null : ans;
-                bool flag = list == null;
-                if (!flag) {
+                if (list != null) {
                     obj.ans = list;
                 }
                 break; }
@@ -384,32 +360,27 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PlayerDetailAnsUnit obj, ProtoWriter writer) {
         uint uversion = obj.uversion;
-        bool flag = uversion != 0u;
-        if (flag) {
+        if (uversion != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(uversion, writer);
         }
         uint acctid = obj.acctid;
-        bool flag2 = acctid != 0u;
-        if (flag2) {
+        if (acctid != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(acctid, writer);
         }
         uint jobcd = obj.jobcd;
-        bool flag3 = jobcd != 0u;
-        if (flag3) {
+        if (jobcd != 0u) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(jobcd, writer);
         }
         uint level = obj.level;
-        bool flag4 = level != 0u;
-        if (flag4) {
+        if (level != 0u) {
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
         string name = obj.name;
-        bool flag5 = name == null;
-        if (!flag5) {
+        if (name != null) {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
             ProtoWriter.WriteString(name, writer);
         }
@@ -422,40 +393,34 @@ public sealed partial class PBSerializer : TypeModel {
         Write(pos, writer);
         ProtoWriter.EndSubItem(token, writer);
         uint guildmark = obj.guildmark1;
-        bool flag6 = guildmark != 0u;
-        if (flag6) {
+        if (guildmark != 0u) {
             ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(guildmark, writer);
         }
         uint guildmark2 = obj.guildmark2;
-        bool flag7 = guildmark2 != 0u;
-        if (flag7) {
+        if (guildmark2 != 0u) {
             ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(guildmark2, writer);
         }
         string guildname = obj.guildname;
-        bool flag8 = guildname == null;
-        if (!flag8) {
+        if (guildname != null) {
             ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
             ProtoWriter.WriteString(guildname, writer);
         }
         uint headcd = obj.headcd;
-        bool flag9 = headcd != 0u;
-        if (flag9) {
+        if (headcd != 0u) {
             ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(headcd, writer);
         }
         uint facecd = obj.facecd;
-        bool flag10 = facecd != 0u;
-        if (flag10) {
+        if (facecd != 0u) {
             ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(facecd, writer);
         }
         // Every equipment item gets its own field-12 header (tag 0x62). A list of 3 items
         // therefore produces 3 tagged, length-prefixed blocks, not a single block.
         List<EquipItem> items = obj.items;
-        bool flag11 = items == null;
-        if (!flag11) {
+        if (items != null) {
             foreach (EquipItem serializable in items) {
                 ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
                 // The token from the pos sub-item is reused here. That works because each
@@ -468,8 +433,7 @@ public sealed partial class PBSerializer : TypeModel {
         // Costume items use field 13 (tag 0x6A). They are written after field 12, but the reader
         // accepts the two in any order.
         List<EquipCostumeItem> citems = obj.citems;
-        bool flag12 = citems == null;
-        if (!flag12) {
+        if (citems != null) {
             foreach (EquipCostumeItem serializable2 in citems) {
                 ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
                 token = ProtoWriter.StartSubItem(null, writer);
@@ -508,8 +472,7 @@ public sealed partial class PBSerializer : TypeModel {
                 continue; }
             case 5: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.name = text;
                 }
                 continue; }
@@ -533,8 +496,7 @@ public sealed partial class PBSerializer : TypeModel {
                 continue; }
             case 9: {
                 string guildname = reader.ReadString();
-                bool flag2 = guildname != null;
-                if (flag2) {
+                if (guildname != null) {
                     obj.guildname = guildname;
                 }
                 continue; }
@@ -564,8 +526,7 @@ public sealed partial class PBSerializer : TypeModel {
                     items.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
                 list = (list == items) ? null : items;
-                bool flag3 = list == null;
-                if (!flag3) {
+                if (list != null) {
                     obj.items = list;
                 }
                 continue; }
@@ -593,8 +554,7 @@ public sealed partial class PBSerializer : TypeModel {
             // Same reference check as the other lists. obj.citems is reassigned only when it
             // started out null.
             list2 = (list2 == citems) ? null : citems;
-            bool flag4 = list2 == null;
-            if (!flag4) {
+            if (list2 != null) {
                 obj.citems = list2;
             }
         }
@@ -607,8 +567,7 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PlayerDetailReq obj, ProtoWriter writer) {
         List<uint> acctids = obj.acctids;
-        bool flag = acctids == null;
-        if (!flag) {
+        if (acctids != null) {
             foreach (uint item in acctids) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteUInt32(item, writer);
@@ -649,8 +608,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // obj.acctids is reassigned only when it was null before this field was read.
                 // Otherwise the ids were appended to the existing list.
                 list = (list == acctids) ? null : acctids;
-                bool flag = list == null;
-                if (!flag) {
+                if (list != null) {
                     obj.acctids = list;
                 }
                 break; }
@@ -663,8 +621,7 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(PlayerLevelUp obj, ProtoWriter writer) {
         uint level = obj.level;
-        bool flag = level != 0u;
-        if (flag) {
+        if (level != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(level, writer);
         }
@@ -690,14 +647,12 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PVEGameReadyAns obj, ProtoWriter writer) {
         uint result = obj.result;
-        bool flag = result != 0u;
-        if (flag) {
+        if (result != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(result, writer);
         }
         uint state = obj.state;
-        bool flag2 = state != 0u;
-        if (flag2) {
+        if (state != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(state, writer);
         }
@@ -723,14 +678,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(PVEGameReadyBc obj, ProtoWriter writer) {
         uint acctid = obj.acctid;
-        bool flag = acctid != 0u;
-        if (flag) {
+        if (acctid != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(acctid, writer);
         }
         uint state = obj.state;
-        bool flag2 = state != 0u;
-        if (flag2) {
+        if (state != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(state, writer);
         }
@@ -756,14 +709,12 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(PVEGameReadyReq obj, ProtoWriter writer) {
         uint acctid = obj.acctid;
-        bool flag = acctid != 0u;
-        if (flag) {
+        if (acctid != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(acctid, writer);
         }
         uint state = obj.state;
-        bool flag2 = state != 0u;
-        if (flag2) {
+        if (state != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(state, writer);
         }
@@ -793,14 +744,12 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PvPChangeHost obj, ProtoWriter writer) {
         uint roomid = obj.roomid;
-        bool flag = roomid != 0u;
-        if (flag) {
+        if (roomid != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(roomid, writer);
         }
         uint acctid = obj.acctid;
-        bool flag2 = acctid != 0u;
-        if (flag2) {
+        if (acctid != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(acctid, writer);
         }
@@ -830,20 +779,17 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PvPChatRoomBc obj, ProtoWriter writer) {
         string nickname = obj.nickname;
-        bool flag = nickname == null;
-        if (!flag) {
+        if (nickname != null) {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(nickname, writer);
         }
         string message = obj.message;
-        bool flag2 = message == null;
-        if (!flag2) {
+        if (message != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(message, writer);
         }
         uint emoticon = obj.emoticon;
-        bool flag3 = emoticon != 0u;
-        if (flag3) {
+        if (emoticon != 0u) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(emoticon, writer);
         }
@@ -854,15 +800,13 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.nickname = text;
                 }
                 break; }
             case 2: {
                 string message = reader.ReadString();
-                bool flag2 = message != null;
-                if (flag2) {
+                if (message != null) {
                     obj.message = message;
                 }
                 break; }
@@ -883,20 +827,17 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PvPChatRoomReq obj, ProtoWriter writer) {
         uint roomid = obj.roomid;
-        bool flag = roomid != 0u;
-        if (flag) {
+        if (roomid != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(roomid, writer);
         }
         string message = obj.message;
-        bool flag2 = message == null;
-        if (!flag2) {
+        if (message != null) {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(message, writer);
         }
         uint emoticon = obj.emoticon;
-        bool flag3 = emoticon != 0u;
-        if (flag3) {
+        if (emoticon != 0u) {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(emoticon, writer);
         }
@@ -911,8 +852,7 @@ public sealed partial class PBSerializer : TypeModel {
                 break; }
             case 2: {
                 string text = reader.ReadString();
-                bool flag = text != null;
-                if (flag) {
+                if (text != null) {
                     obj.message = text;
                 }
                 break; }
@@ -933,14 +873,12 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PvPCreateRoomAns obj, ProtoWriter writer) {
         uint roomid = obj.roomid;
-        bool flag = roomid != 0u;
-        if (flag) {
+        if (roomid != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(roomid, writer);
         }
         uint gametype = obj.gametype;
-        bool flag2 = gametype != 0u;
-        if (flag2) {
+        if (gametype != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(gametype, writer);
         }
@@ -966,8 +904,7 @@ public sealed partial class PBSerializer : TypeModel {
     }
     private static void Write(PvPCreateRoomReq obj, ProtoWriter writer) {
         uint gametype = obj.gametype;
-        bool flag = gametype != 0u;
-        if (flag) {
+        if (gametype != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(gametype, writer);
         }
@@ -993,14 +930,12 @@ public sealed partial class PBSerializer : TypeModel {
     /// </summary>
     private static void Write(PvPExitRoomAns obj, ProtoWriter writer) {
         uint roomid = obj.roomid;
-        bool flag = roomid != 0u;
-        if (flag) {
+        if (roomid != 0u) {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(roomid, writer);
         }
         uint acctid = obj.acctid;
-        bool flag2 = acctid != 0u;
-        if (flag2) {
+        if (acctid != 0u) {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteUInt32(acctid, writer);
         }
