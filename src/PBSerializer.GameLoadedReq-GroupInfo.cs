@@ -73,13 +73,13 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 }
                 case 3:
                 {
-                    // newVal keeps the original reference so that line 81 can tell whether x was
-                    // freshly allocated.
-                    System.Collections.Generic.List<uint> x = obj.bufflist;
-                    System.Collections.Generic.List<uint> bufflist = x;
-                    if (x == null)
+                    // original keeps the reference obj held, so that the end of this case can tell
+                    // whether list was freshly allocated.
+                    System.Collections.Generic.List<uint> list = obj.bufflist;
+                    System.Collections.Generic.List<uint> original = list;
+                    if (list == null)
                     {
-                        x = new System.Collections.Generic.List<uint>();
+                        list = new System.Collections.Generic.List<uint>();
                     }
                     // A packed block (length-delimited wire type) and one-value-per-header entries
                     // are both accepted for this list, although Write only ever emits the
@@ -93,7 +93,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         // through this case and is appended to the same list.
                         do
                         {
-                            x.Add(source.ReadUInt32());
+                            list.Add(source.ReadUInt32());
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
@@ -105,7 +105,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            x.Add(source.ReadUInt32());
+                            list.Add(source.ReadUInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
@@ -113,10 +113,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     // obj.bufflist was null. An existing list is filled in place, so reading into
                     // an object that already holds entries appends to them rather than replacing
                     // them.
-                    bufflist = ReferenceEquals(bufflist, x) ? null : x;
-                    if(bufflist != null)
+                    original = ReferenceEquals(original, list) ? null : list;
+                    if(original != null)
                     {
-                        obj.bufflist = bufflist;
+                        obj.bufflist = original;
                     }
                     break;
                 }
@@ -712,20 +712,20 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 }
                 case 6:
                 {
-                    System.Collections.Generic.List<uint> x = obj.seasonevt;
-                    System.Collections.Generic.List<uint> seasonevt = x;
-                    if (x == null)
+                    System.Collections.Generic.List<uint> list = obj.seasonevt;
+                    System.Collections.Generic.List<uint> original = list;
+                    if (list == null)
                     {
-                        x = new System.Collections.Generic.List<uint>();
+                        list = new System.Collections.Generic.List<uint>();
                     }
-                    // As with bufflist, both the packed and per-header encodings of seasonevt are
+                    // As with bufflist, both the packed and per-header encodings of original are
                     // accepted.
                     if (source.WireType != ProtoBuf.WireType.String)
                     {
                         int fieldNumber = source.FieldNumber;
                         do
                         {
-                            x.Add(source.ReadUInt32());
+                            list.Add(source.ReadUInt32());
                         } while (source.TryReadFieldHeader(fieldNumber));
                     }
                     else
@@ -733,26 +733,26 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
                         {
-                            x.Add(source.ReadUInt32());
+                            list.Add(source.ReadUInt32());
                         }
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
                     // obj.seasonevt is assigned only if this case created the list; otherwise the
                     // entries were added to the existing list in place.
-                    seasonevt = ReferenceEquals(seasonevt, x) ? null : x;
-                    if(seasonevt != null)
+                    original = ReferenceEquals(original, list) ? null : list;
+                    if(original != null)
                     {
-                        obj.seasonevt = seasonevt;
+                        obj.seasonevt = original;
                     }
                     break;
                 }
                 case 7:
                 {
-                    System.Collections.Generic.List<tEventData> x = obj.timeevt;
-                    System.Collections.Generic.List<tEventData> timeevt = x;
-                    if (x == null)
+                    System.Collections.Generic.List<tEventData> list = obj.timeevt;
+                    System.Collections.Generic.List<tEventData> original = list;
+                    if (list == null)
                     {
-                        x = new System.Collections.Generic.List<tEventData>();
+                        list = new System.Collections.Generic.List<tEventData>();
                     }
                     // Repeated messages have no packed form, so only the per-header loop is
                     // needed. Each entry is its own length-delimited block.
@@ -767,24 +767,24 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         // existing element, so duplicate entries become separate list items.
                         tEventData item = Read(new tEventData(), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        x.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     // As with the uint lists, obj.timeevt is assigned only when the list was newly
                     // created; an existing list is appended to.
-                    timeevt = ReferenceEquals(timeevt, x) ? null : x;
-                    if(timeevt != null)
+                    original = ReferenceEquals(original, list) ? null : list;
+                    if(original != null)
                     {
-                        obj.timeevt = timeevt;
+                        obj.timeevt = original;
                     }
                     break;
                 }
                 case 8:
                 {
-                    System.Collections.Generic.List<StartGamePlayerData> x = obj.players;
-                    System.Collections.Generic.List<StartGamePlayerData> players = x;
-                    if (x == null)
+                    System.Collections.Generic.List<StartGamePlayerData> list = obj.players;
+                    System.Collections.Generic.List<StartGamePlayerData> original = list;
+                    if (list == null)
                     {
-                        x = new System.Collections.Generic.List<StartGamePlayerData>();
+                        list = new System.Collections.Generic.List<StartGamePlayerData>();
                     }
                     // Consecutive player entries are read in one pass, and later runs of field 8
                     // append to the same list.
@@ -796,12 +796,12 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         // malformed entry cannot consume the fields that follow it.
                         StartGamePlayerData item = Read(new StartGamePlayerData(), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        x.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
-                    players = ReferenceEquals(players, x) ? null : x;
-                    if(players != null)
+                    original = ReferenceEquals(original, list) ? null : list;
+                    if(original != null)
                     {
-                        obj.players = players;
+                        obj.players = original;
                     }
                     break;
                 }
@@ -1104,11 +1104,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 }
                 case 4:
                 {
-                    System.Collections.Generic.List<GroupMemberInfo> x = obj.roominfo;
-                    System.Collections.Generic.List<GroupMemberInfo> roominfo = x;
-                    if (x == null)
+                    System.Collections.Generic.List<GroupMemberInfo> list = obj.roominfo;
+                    System.Collections.Generic.List<GroupMemberInfo> original = list;
+                    if (list == null)
                     {
-                        x = new System.Collections.Generic.List<GroupMemberInfo>();
+                        list = new System.Collections.Generic.List<GroupMemberInfo>();
                     }
                     // The field number is captured before the loop because TryReadFieldHeader only
                     // continues while the next header repeats this same field.
@@ -1118,14 +1118,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                         GroupMemberInfo item = Read(new GroupMemberInfo(), source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        x.Add(item);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(fieldNumber));
                     // obj.roominfo is replaced only if it was null on entry. Otherwise the new
                     // members were already added to the existing list.
-                    roominfo = ReferenceEquals(roominfo, x) ? null : x;
-                    if(roominfo != null)
+                    original = ReferenceEquals(original, list) ? null : list;
+                    if(original != null)
                     {
-                        obj.roominfo = roominfo;
+                        obj.roominfo = original;
                     }
                     break;
                 }

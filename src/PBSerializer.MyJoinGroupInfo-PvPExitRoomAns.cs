@@ -20,7 +20,7 @@ public sealed partial class PBSerializer : TypeModel {
                 List<GroupInfo> roominfo = obj.roominfo;
                 // len keeps the list obj had before reading. Entries are appended to that existing
                 // list in place. A new list is created and stored only when obj had none.
-                List<GroupInfo> len = roominfo;
+                List<GroupInfo> original = roominfo;
                 if (roominfo == null) {
                     roominfo = new List<GroupInfo>();
                 }
@@ -39,11 +39,12 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoReader.EndSubItem(token, reader);
                     roominfo.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                // If the list is the one obj already held, len becomes null and no reassignment
-                // happens. Otherwise len is the newly created list, which is stored on obj.
-                len = (len == roominfo) ? null : roominfo;
-                if (len != null) {
-                    obj.roominfo = len;
+                // If the list is the one obj already held, original becomes null and no
+                // reassignment happens. Otherwise original is the newly created list, which is
+                // stored on obj.
+                original = (original == roominfo) ? null : roominfo;
+                if (original != null) {
+                    obj.roominfo = original;
                 }
                 break; }
             default:
@@ -329,7 +330,7 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 List<PlayerDetailAnsUnit> ans = obj.ans;
-                List<PlayerDetailAnsUnit> list = ans;
+                List<PlayerDetailAnsUnit> original = ans;
                 if (ans == null) {
                     ans = new List<PlayerDetailAnsUnit>();
                 }
@@ -342,9 +343,9 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoReader.EndSubItem(token, reader);
                     ans.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                list = (list == ans) ? null : ans;
-                if (list != null) {
-                    obj.ans = list;
+                original = (original == ans) ? null : ans;
+                if (original != null) {
+                    obj.ans = original;
                 }
                 break; }
             default:
@@ -512,7 +513,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // Same list-merge rule as above. Items are appended to an existing list, and a
                 // fresh list is stored only when obj.items was null.
                 List<EquipItem> items = obj.items;
-                List<EquipItem> list = items;
+                List<EquipItem> original = items;
                 if (items == null) {
                     items = new List<EquipItem>();
                 }
@@ -525,9 +526,9 @@ public sealed partial class PBSerializer : TypeModel {
                     ProtoReader.EndSubItem(token2, reader);
                     items.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNumber));
-                list = (list == items) ? null : items;
-                if (list != null) {
-                    obj.items = list;
+                original = (original == items) ? null : items;
+                if (original != null) {
+                    obj.items = original;
                 }
                 continue; }
             }
@@ -538,24 +539,24 @@ public sealed partial class PBSerializer : TypeModel {
                 continue;
             }
             List<EquipCostumeItem> citems = obj.citems;
-            List<EquipCostumeItem> list2 = citems;
+            List<EquipCostumeItem> originalCitems = citems;
             if (citems == null) {
                 citems = new List<EquipCostumeItem>();
             }
             int fieldNumber2 = reader.FieldNumber;
             do {
                 SubItemToken token3 = ProtoReader.StartSubItem(reader);
-                EquipCostumeItem item2 = Read(
+                EquipCostumeItem costumeItem = Read(
                     (new EquipCostumeItem()), reader
                 );
                 ProtoReader.EndSubItem(token3, reader);
-                citems.Add(item2);
+                citems.Add(costumeItem);
             } while (reader.TryReadFieldHeader(fieldNumber2));
             // Same reference check as the other lists. obj.citems is reassigned only when it
             // started out null.
-            list2 = (list2 == citems) ? null : citems;
-            if (list2 != null) {
-                obj.citems = list2;
+            originalCitems = (originalCitems == citems) ? null : citems;
+            if (originalCitems != null) {
+                obj.citems = originalCitems;
             }
         }
         return obj;
@@ -584,7 +585,7 @@ public sealed partial class PBSerializer : TypeModel {
             switch (field) {
             case 1: {
                 List<uint> acctids = obj.acctids;
-                List<uint> list = acctids;
+                List<uint> original = acctids;
                 if (acctids == null) {
                     acctids = new List<uint>();
                 }
@@ -607,9 +608,9 @@ public sealed partial class PBSerializer : TypeModel {
                 }
                 // obj.acctids is reassigned only when it was null before this field was read.
                 // Otherwise the ids were appended to the existing list.
-                list = (list == acctids) ? null : acctids;
-                if (list != null) {
-                    obj.acctids = list;
+                original = (original == acctids) ? null : acctids;
+                if (original != null) {
+                    obj.acctids = original;
                 }
                 break; }
             default:

@@ -394,7 +394,7 @@ public sealed partial class PBSerializer : TypeModel {
         // list2 keeps the reference that was on the instance before this field, so the code can
         // later tell whether a new list was made.
         List<uint> list = obj.acctlists;
-        List<uint> acctlists = list;
+        List<uint> original = list;
         if (list == null) {
           list = new List<uint>();
         }
@@ -423,9 +423,9 @@ public sealed partial class PBSerializer : TypeModel {
         // If the instance already had a list, values were appended to it in place and no
         // reassignment is needed. Only a freshly created list is stored back. Reading into a
         // populated instance therefore appends rather than replaces.
-        acctlists = ((acctlists == list) ? null : list);
-        if (acctlists != null) {
-          obj.acctlists = acctlists;
+        original = ((original == list) ? null : list);
+        if (original != null) {
+          obj.acctlists = original;
         }
       }
     }
@@ -613,7 +613,7 @@ public sealed partial class PBSerializer : TypeModel {
                                                   // instance, a later non-adjacent run of field 22
                                                   // appends to the same list.
                                                   List<global::Packet.EquipItem> runes = obj.runes;
-                                                  List<global::Packet.EquipItem> list = runes;
+                                                  List<global::Packet.EquipItem> original = runes;
                                                   if (runes == null) {
                                                     runes = new List<global::Packet.EquipItem>();
                                                   }
@@ -632,9 +632,9 @@ public sealed partial class PBSerializer : TypeModel {
                                                   // Same rule as the packed reader: an existing list
                                                   // was filled in place, and only a newly created one
                                                   // is assigned.
-                                                  list = ((list == runes) ? null : runes);
-                                                  if (list != null) {
-                                                    obj.runes = list;
+                                                  original = ((original == runes) ? null : runes);
+                                                  if (original != null) {
+                                                    obj.runes = original;
                                                   }
                                                 }
                                               } else {
@@ -665,7 +665,7 @@ public sealed partial class PBSerializer : TypeModel {
                                     }
                                   } else {
                                     List<global::Packet.GuildSkillList> guildskills = obj.guildskills;
-                                    List<global::Packet.GuildSkillList> list2 = guildskills;
+                                    List<global::Packet.GuildSkillList> original = guildskills;
                                     if (guildskills == null) {
                                       guildskills = new List<global::Packet.GuildSkillList>();
                                     }
@@ -678,14 +678,14 @@ public sealed partial class PBSerializer : TypeModel {
                                       ProtoReader.EndSubItem(subItemToken, reader);
                                       guildskills.Add(guildSkill);
                                       } while (reader.TryReadFieldHeader(fieldNumber2));
-                                    list2 = ((list2 == guildskills) ? null : guildskills);
-                                    if (list2 != null) {
-                                      obj.guildskills = list2;
+                                    original = ((original == guildskills) ? null : guildskills);
+                                    if (original != null) {
+                                      obj.guildskills = original;
                                     }
                                   }
                                 } else {
                                   List<global::Packet.EquipCostumeItem> citems = obj.citems;
-                                  List<global::Packet.EquipCostumeItem> list3 = citems;
+                                  List<global::Packet.EquipCostumeItem> original = citems;
                                   if (citems == null) {
                                     citems = new List<global::Packet.EquipCostumeItem>();
                                   }
@@ -698,14 +698,14 @@ public sealed partial class PBSerializer : TypeModel {
                                     ProtoReader.EndSubItem(subItemToken, reader);
                                     citems.Add(costumeItem);
                                     } while (reader.TryReadFieldHeader(fieldNumber3));
-                                  list3 = ((list3 == citems) ? null : citems);
-                                  if (list3 != null) {
-                                    obj.citems = list3;
+                                  original = ((original == citems) ? null : citems);
+                                  if (original != null) {
+                                    obj.citems = original;
                                   }
                                 }
                               } else {
                                 List<global::Packet.SkillList> skills = obj.skills;
-                                List<global::Packet.SkillList> list4 = skills;
+                                List<global::Packet.SkillList> original = skills;
                                 if (skills == null) {
                                   skills = new List<global::Packet.SkillList>();
                                 }
@@ -717,14 +717,14 @@ public sealed partial class PBSerializer : TypeModel {
                                   ProtoReader.EndSubItem(subItemToken, reader);
                                   skills.Add(skill);
                                   } while (reader.TryReadFieldHeader(fieldNumber4));
-                                list4 = ((list4 == skills) ? null : skills);
-                                if (list4 != null) {
-                                  obj.skills = list4;
+                                original = ((original == skills) ? null : skills);
+                                if (original != null) {
+                                  obj.skills = original;
                                 }
                               }
                             } else {
                               List<global::Packet.EquipItem> items = obj.items;
-                              List<global::Packet.EquipItem> list6 = items;
+                              List<global::Packet.EquipItem> original = items;
                               if (items == null) {
                                 items = new List<global::Packet.EquipItem>();
                               }
@@ -736,9 +736,9 @@ public sealed partial class PBSerializer : TypeModel {
                                 ProtoReader.EndSubItem(subItemToken, reader);
                                 items.Add(item);
                                 } while (reader.TryReadFieldHeader(fieldNumber5));
-                              list6 = ((list6 == items) ? null : items);
-                              if (list6 != null) {
-                                obj.items = list6;
+                              original = ((original == items) ? null : items);
+                              if (original != null) {
+                                obj.items = original;
                               }
                             }
                           } else {

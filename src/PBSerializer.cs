@@ -67,16 +67,15 @@
                         {
                             // The field's current value is handed to the nested reader, and
                             // whatever that reader returns replaces newgroup.
-                            var newgroup = (global::Packet.GroupInfo)obj.newgroup;
+                            var newgroup = obj.newgroup;
                             // StartSubItem limits reading to the length of field 2. The nested
                             // reader's ReadFieldHeader therefore returns 0 at the end of the group
                             // instead of running into the outer fields. EndSubItem must then be
                             // called with this same token.
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var af = Read(newgroup, reader);
+                            var decoded = Read(newgroup, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var x = af;
-                            obj.newgroup = x;
+                            obj.newgroup = decoded;
                             break;
                         }
                     // Field numbers this message does not know are skipped rather than rejected. A
@@ -126,12 +125,11 @@
                         {
                             // The existing member record goes to the nested reader, and its result
                             // replaces info.
-                            var info = (global::Packet.GroupMemberInfo)obj.info;
+                            var info = obj.info;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var af = Read(info, reader);
+                            var decoded = Read(info, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var x = af;
-                            obj.info = x;
+                            obj.info = decoded;
                             break;
                         }
                     default: { reader.SkipField(); break; }
@@ -824,12 +822,11 @@
                             // The existing player record goes to the nested reader, and its result
                             // replaces player. As with the other nested fields, StartSubItem and
                             // EndSubItem bound it by its length prefix.
-                            var player = (global::Packet.RoomPlayerData)obj.player;
+                            var player = obj.player;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var af = Read(player, reader);
+                            var decoded = Read(player, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var x = af;
-                            obj.player = x;
+                            obj.player = decoded;
                             break;
                         }
                     default: { reader.SkipField(); break; }
