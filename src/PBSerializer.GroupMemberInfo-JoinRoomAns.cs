@@ -511,18 +511,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 // back. This works whether Read fills the given instance or returns another one.
                 Packet.cVector3 dir = obj.dir;
                 var subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z1 = Read(dir, reader);
+                Packet.cVector3 decodedDir = Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
-                Packet.cVector3 x2_ = z1;
-                obj.dir = x2_;
+                obj.dir = decodedDir;
                 break;
             case 3:
                 Packet.cVector3 pos = obj.pos;
                 var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z2 = Read(pos, reader);
+                Packet.cVector3 decodedPos = Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
-                Packet.cVector3 x3_ = z2;
-                obj.pos = x3_;
+                obj.pos = decodedPos;
                 break;
             default:
                 reader.SkipField();
@@ -590,18 +588,16 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 // replaces obj.dir. Field 5 below does the same for pos.
                 Packet.cVector3 dir = obj.dir;
                 var subItemToken1 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z1 = Read(dir, reader);
+                Packet.cVector3 decodedDir = Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken1, reader);
-                Packet.cVector3 x4_ = z1;
-                obj.dir = x4_;
+                obj.dir = decodedDir;
                 break;
             case 5:
                 Packet.cVector3 pos = obj.pos;
                 var subItemToken2 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                Packet.cVector3 z2 = Read(pos, reader);
+                Packet.cVector3 decodedPos = Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(subItemToken2, reader);
-                Packet.cVector3 x5_ = z2;
-                obj.pos = x5_;
+                obj.pos = decodedPos;
                 break;
             default:
                 reader.SkipField();
@@ -926,11 +922,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                 obj.blessingbuffstep = blessingbuffstep;
                 break;
             case 7:
-                global::System.Collections.Generic.List<uint> x7 = obj.blessingbuffperformingid;
-                var x7_ = x7;
+                global::System.Collections.Generic.List<uint> performingIds = obj.blessingbuffperformingid;
+                var originalPerformingIds = performingIds;
                 // A fresh list is created only when obj has none. Reading [5, 9] into an object
                 // already holding [1] gives [1, 5, 9].
-                if (x7 == null) x7 = new global::System.Collections.Generic.List<uint>();
+                if (performingIds == null) performingIds = new global::System.Collections.Generic.List<uint>();
                 // Field 7 is accepted in both list encodings. Packed is one length-delimited block
                 // of varints. Unpacked is one header per value. Write always emits the unpacked
                 // form, but a peer may send either, so neither branch can be dropped.
@@ -940,7 +936,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     // HasSubValue turns false at the end of the packed block. Every varint inside
                     // it becomes one list element, and an empty block adds nothing.
                     while(ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
-                    x7.Add(reader.ReadUInt32());
+                    performingIds.Add(reader.ReadUInt32());
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 }
                 else
@@ -952,39 +948,37 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
-                        x7.Add(reader.ReadUInt32());
+                        performingIds.Add(reader.ReadUInt32());
                     } while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 // When the list already existed, values were appended in place and nothing needs
-                // storing. Only a list created at 872 is assigned back. Either way, incoming
+                // storing. Only a list created above is assigned back. Either way, incoming
                 // values add to what obj already held rather than replacing it.
-                x7 = x7_ == x7 ? null : x7;
-                if (x7 != null) obj.blessingbuffperformingid = x7;
+                performingIds = originalPerformingIds == performingIds ? null : performingIds;
+                if (performingIds != null) obj.blessingbuffperformingid = performingIds;
                 break;
             case 8:
-                global::System.Collections.Generic.List<Packet.RoomPlayerData> x8 = obj.players;
-                var x8_ = x8;
+                global::System.Collections.Generic.List<Packet.RoomPlayerData> players = obj.players;
+                var originalPlayers = players;
                 // Players are messages, which cannot be packed, so field 8 has only the
                 // one-header-per-entry form.
-                if (x8 == null) x8 = new global::System.Collections.Generic.List<Packet.RoomPlayerData>();
+                if (players == null) players = new global::System.Collections.Generic.List<Packet.RoomPlayerData>();
                 {
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
                         // Each entry starts from a new instance and is handed to Read. What
                         // Read returns is what gets added to the list.
-                        var _newitem = new Packet.RoomPlayerData();
-                        var item = _newitem;
                         var subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var item_ = Read(item, reader);
+                        var item = Read(new Packet.RoomPlayerData(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                        x8.Add(item_);
+                        players.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                 }
                 // Same rule as field 7: existing players are kept and decoded entries are appended
                 // after them.
-                x8 = x8_ == x8 ? null : x8;
-                if (x8 != null) obj.players = x8;
+                players = originalPlayers == players ? null : players;
+                if (players != null) obj.players = players;
                 break;
             case 9:
                 uint cleartype = reader.ReadUInt32();

@@ -67,7 +67,7 @@ public sealed partial class PBSerializer : TypeModel {
 		// Each element gets its own header (unpacked form). Zero elements are still written,
 		// unlike the scalar fields above. An empty list writes nothing, the same as a null one.
 		if(blessingbuffperformingid != null) {
-			var _tmp10 = blessingbuffperformingid; foreach(var item in _tmp10) {
+			foreach(var item in blessingbuffperformingid) {
 				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writeStream);
 				ProtoWriter.WriteUInt32(item, writeStream);
 			}
@@ -144,19 +144,19 @@ public sealed partial class PBSerializer : TypeModel {
 				// An existing list is appended to, not replaced. Reading into an object that
 				// already holds ids adds to them.
 				var blessingbuffperformingid = obj.blessingbuffperformingid;
-				List<System.UInt32> _tmp11 = blessingbuffperformingid;
+				List<System.UInt32> original = blessingbuffperformingid;
 				if(blessingbuffperformingid == null) blessingbuffperformingid = new List<System.UInt32>();
 				// Both encodings are accepted. The unpacked form has one header per value. The
 				// packed form is a single length-delimited block. This writer only produces the
 				// unpacked form.
 				if (readStream.WireType != WireType.String) {
-					var numIter = readStream.FieldNumber;
+					var fieldNumber = readStream.FieldNumber;
 					// Consumes consecutive headers with the same field number in one pass. If
 					// other fields come in between, the case is entered again and appends to the
 					// same list.
 					do {
 						blessingbuffperformingid.Add(readStream.ReadUInt32());
-					} while(readStream.TryReadFieldHeader(numIter));
+					} while(readStream.TryReadFieldHeader(fieldNumber));
 				} else {
 					// The packed block is bounded by its length prefix. StartSubItem and
 					// EndSubItem must pair, or the reader loses its position for the fields after
@@ -169,7 +169,7 @@ public sealed partial class PBSerializer : TypeModel {
 				}
 				// Assigns back only when a new list was created here. An existing list was already
 				// filled in place.
-				if(!ReferenceEquals(_tmp11, blessingbuffperformingid)) obj.blessingbuffperformingid = blessingbuffperformingid;
+				if(!ReferenceEquals(original, blessingbuffperformingid)) obj.blessingbuffperformingid = blessingbuffperformingid;
 			} break;
 			case 12: {
 				obj.guildmark1 = readStream.ReadUInt32();
@@ -565,7 +565,7 @@ public sealed partial class PBSerializer : TypeModel {
 	static void Write(Packet.MoveChunkBc obj, ProtoWriter writeStream) {
 		var move = obj.move;
 		if(move != null) {
-			var _tmp0 = move; foreach(var item in _tmp0) {
+			foreach(var item in move) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writeStream);
 				// The length prefix is settled when EndSubItem runs. Every StartSubItem needs its
 				// matching EndSubItem before the next field is written.
@@ -576,7 +576,7 @@ public sealed partial class PBSerializer : TypeModel {
 		}
 		var idle = obj.idle;
 		if(idle != null) {
-			var _tmp1 = idle; foreach(var item in _tmp1) {
+			foreach(var item in idle) {
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writeStream);
 				var token1 = ProtoWriter.StartSubItem(null, writeStream);
 				Write(item, writeStream);
@@ -585,7 +585,7 @@ public sealed partial class PBSerializer : TypeModel {
 		}
 		var state = obj.state;
 		if(state != null) {
-			var _tmp2 = state; foreach(var item in _tmp2) {
+			foreach(var item in state) {
 				ProtoWriter.WriteFieldHeader(3, WireType.String, writeStream);
 				var token2 = ProtoWriter.StartSubItem(null, writeStream);
 				Write(item, writeStream);
@@ -602,54 +602,51 @@ public sealed partial class PBSerializer : TypeModel {
         while((field = readStream.ReadFieldHeader()) > 0) switch (field) {
 			case 1: {
 				var move = obj.move;
-				List<Packet.MoveToUnit> _tmp1 = move;
+				List<Packet.MoveToUnit> original = move;
 				if(move == null) move = new List<Packet.MoveToUnit>();
 				{
-					var numIter = readStream.FieldNumber;
+					var fieldNumber = readStream.FieldNumber;
 					do {
 						// Each element starts from a new instance and takes the value Read
 						// returns.
-						var tmpobj1 = new global::Packet.MoveToUnit();
-						var token1 = ProtoReader.StartSubItem(readStream);
-						var item1 = Read(tmpobj1, readStream);
-						ProtoReader.EndSubItem(token1, readStream);
-						move.Add(item1);
-					} while(readStream.TryReadFieldHeader(numIter));
+						var token = ProtoReader.StartSubItem(readStream);
+						var item = Read(new global::Packet.MoveToUnit(), readStream);
+						ProtoReader.EndSubItem(token, readStream);
+						move.Add(item);
+					} while(readStream.TryReadFieldHeader(fieldNumber));
 				}
 				// Assigns the list only if it was created in this case.
-				if(!ReferenceEquals(_tmp1, move)) obj.move = move;
+				if(!ReferenceEquals(original, move)) obj.move = move;
 			} break;
 			case 2: {
 				var idle = obj.idle;
-				List<Packet.IdleUnit> _tmp2 = idle;
+				List<Packet.IdleUnit> original = idle;
 				if(idle == null) idle = new List<Packet.IdleUnit>();
 				{
-					var numIter = readStream.FieldNumber;
+					var fieldNumber = readStream.FieldNumber;
 					do {
-						var tmpobj2 = new global::Packet.IdleUnit();
-						var token2 = ProtoReader.StartSubItem(readStream);
-						var item2 = Read(tmpobj2, readStream);
-						ProtoReader.EndSubItem(token2, readStream);
-						idle.Add(item2);
-					} while(readStream.TryReadFieldHeader(numIter));
+						var token = ProtoReader.StartSubItem(readStream);
+						var item = Read(new global::Packet.IdleUnit(), readStream);
+						ProtoReader.EndSubItem(token, readStream);
+						idle.Add(item);
+					} while(readStream.TryReadFieldHeader(fieldNumber));
 				}
-				if(!ReferenceEquals(_tmp2, idle)) obj.idle = idle;
+				if(!ReferenceEquals(original, idle)) obj.idle = idle;
 			} break;
 			case 3: {
 				var state = obj.state;
-				List<Packet.StateUnit> _tmp3 = state;
+				List<Packet.StateUnit> original = state;
 				if(state == null) state = new List<Packet.StateUnit>();
 				{
-					var numIter = readStream.FieldNumber;
+					var fieldNumber = readStream.FieldNumber;
 					do {
-						var tmpobj3 = new global::Packet.StateUnit();
-						var token3 = ProtoReader.StartSubItem(readStream);
-						var item3 = Read(tmpobj3, readStream);
-						ProtoReader.EndSubItem(token3, readStream);
-						state.Add(item3);
-					} while(readStream.TryReadFieldHeader(numIter));
+						var token = ProtoReader.StartSubItem(readStream);
+						var item = Read(new global::Packet.StateUnit(), readStream);
+						ProtoReader.EndSubItem(token, readStream);
+						state.Add(item);
+					} while(readStream.TryReadFieldHeader(fieldNumber));
 				}
-				if(!ReferenceEquals(_tmp3, state)) obj.state = state;
+				if(!ReferenceEquals(original, state)) obj.state = state;
 			} break;
 			default: readStream.SkipField(); break;
 		}
@@ -788,7 +785,7 @@ public sealed partial class PBSerializer : TypeModel {
 	static void Write(Packet.MyJoinGroupInfo obj, ProtoWriter writeStream) {
 		var roominfo = obj.roominfo;
 		if(roominfo != null) {
-			var _tmp0 = roominfo; foreach(var item in _tmp0) {
+			foreach(var item in roominfo) {
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writeStream);
 				var token0 = ProtoWriter.StartSubItem(null, writeStream);
 				Write(item, writeStream);

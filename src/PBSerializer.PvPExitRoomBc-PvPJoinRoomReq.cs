@@ -466,8 +466,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     {
                         // Every entry gets a new object; decoded players are never merged into
                         // items already in the list.
-                        var tmp = new global::Packet.PvPPlayerData();
-                        var item = tmp;
+                        var item = new global::Packet.PvPPlayerData();
                         // Limits reading to this entry's length, so the nested Read stops when
                         // ReadFieldHeader reaches the entry's end, and EndSubItem returns the
                         // reader to the outer message.
@@ -571,8 +570,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     var fieldNumber = reader.FieldNumber;
                     do
                     {
-                        var tmp = new global::Packet.RoomPlayerData();
-                        var item = tmp;
+                        var item = new global::Packet.RoomPlayerData();
                         var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                         item = Read(item, reader);
                         ProtoBuf.ProtoReader.EndSubItem(tok, reader);
@@ -690,7 +688,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
                     instance.plvl = reader.ReadUInt32();
                     break;
                 case 7:
-                    // tmp is declared in this section but is in scope for the whole switch, so
+                    // text is declared in this section but is in scope for the whole switch, so
                     // cases 8 and 12 reuse it. Each assigns it before reading it, and moving the
                     // declaration out of case 7 breaks those cases.
                     string text;

@@ -73,37 +73,37 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         {
             // List<T> enumeration throws InvalidOperationException if the list is changed while
             // this loop runs.
-            var er = items.GetEnumerator();
-            while (er.MoveNext()) {
+            var enumerator = items.GetEnumerator();
+            while (enumerator.MoveNext()) {
                 // Each element gets its own header because this field is not packed. StartSubItem
                 // and EndSubItem must be paired with the same token, since the nested message is
                 // length-prefixed. An unmatched pair misframes every byte written after it.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         List<Packet.SkillList> skills = obj.skills;
         if (skills != null)
         {
-            var er = skills.GetEnumerator();
-            while (er.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+            var enumerator = skills.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         List<Packet.EquipCostumeItem> citems = obj.citems;
         if (citems != null)
         {
-            var er = citems.GetEnumerator();
-            while (er.MoveNext()) {
+            var enumerator = citems.GetEnumerator();
+            while (enumerator.MoveNext()) {
                 // Field numbers from 16 up need a two-byte header. Here the header value is (16 <<
                 // 3) | 2 = 130, above the 127 one varint byte can hold, whereas field 15 as a
                 // sub-message gives (15 << 3) | 2 = 122 and fits in one byte. Renumbering a
                 // frequent field past 15 therefore grows every message that carries it.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         List<Packet.GuildSkillList> guildskills = obj.guildskills;
         if (guildskills != null)
         {
-            var er = guildskills.GetEnumerator();
-            while (er.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+            var enumerator = guildskills.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         global::System.UInt32 guildid = obj.guildid;
         if (guildid != default(global::System.UInt32)) {
@@ -134,9 +134,9 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         List<Packet.EquipItem> runes = obj.runes;
         if (runes != null)
         {
-            var er = runes.GetEnumerator();
-            while (er.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+            var enumerator = runes.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
     }
     /// <summary>
@@ -235,7 +235,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 // Entries are appended to whatever list obj already holds rather than replacing
                 // it, so reading into a reused object merges old and new elements.
                 var list = obj.items;
-                var oldVal = list;
+                var original = list;
                 // An empty list writes nothing, so after reading into a fresh object this member
                 // stays null. Null and empty cannot be told apart on the wire.
                 if (list == null) list = new List<Packet.EquipItem>();
@@ -252,14 +252,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                 } while (reader.TryReadFieldHeader(fieldNum));
                 // A list that already belonged to obj was filled in place and needs no
                 // reassignment; only a freshly created list is stored back.
-                if (object.ReferenceEquals(oldVal, list)) list = null;
+                if (object.ReferenceEquals(original, list)) list = null;
                 if (list != null) obj.items = list;
                 continue;
             }
             if (field == 15)
             {
                 var list = obj.skills;
-                var oldVal = list;
+                var original = list;
                 if (list == null) list = new List<Packet.SkillList>();
                 int fieldNum = reader.FieldNumber;
                 do {
@@ -268,14 +268,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
-                if (object.ReferenceEquals(oldVal, list)) list = null;
+                if (object.ReferenceEquals(original, list)) list = null;
                 if (list != null) obj.skills = list;
                 continue;
             }
             if (field == 16)
             {
                 var list = obj.citems;
-                var oldVal = list;
+                var original = list;
                 if (list == null) list = new List<Packet.EquipCostumeItem>();
                 int fieldNum = reader.FieldNumber;
                 do {
@@ -284,14 +284,14 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
-                if (object.ReferenceEquals(oldVal, list)) list = null;
+                if (object.ReferenceEquals(original, list)) list = null;
                 if (list != null) obj.citems = list;
                 continue;
             }
             if (field == 17)
             {
                 var list = obj.guildskills;
-                var oldVal = list;
+                var original = list;
                 if (list == null) list = new List<Packet.GuildSkillList>();
                 int fieldNum = reader.FieldNumber;
                 do {
@@ -300,7 +300,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
-                if (object.ReferenceEquals(oldVal, list)) list = null;
+                if (object.ReferenceEquals(original, list)) list = null;
                 if (list != null) obj.guildskills = list;
                 continue;
             }
@@ -343,7 +343,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
             if (field == 24)
             {
                 var list = obj.runes;
-                var oldVal = list;
+                var original = list;
                 if (list == null) list = new List<Packet.EquipItem>();
                 int fieldNum = reader.FieldNumber;
                 do {
@@ -352,7 +352,7 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     list.Add(item);
                 } while (reader.TryReadFieldHeader(fieldNum));
-                if (object.ReferenceEquals(oldVal, list)) list = null;
+                if (object.ReferenceEquals(original, list)) list = null;
                 if (list != null) obj.runes = list;
                 continue;
             }
@@ -533,32 +533,32 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         List<Packet.EquipItem> items = obj.items;
         if (items != null)
         {
-            var er = items.GetEnumerator();
-            while (er.MoveNext()) {
+            var enumerator = items.GetEnumerator();
+            while (enumerator.MoveNext()) {
                 // Field 12 as a sub-message has header (12 << 3) | 2 = 98, which is one byte.
                 // guildid at 16 and everything after it take two-byte headers.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         List<Packet.SkillList> skills = obj.skills;
         if (skills != null)
         {
-            var er = skills.GetEnumerator();
-            while (er.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+            var enumerator = skills.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         List<Packet.EquipCostumeItem> citems = obj.citems;
         if (citems != null)
         {
-            var er = citems.GetEnumerator();
-            while (er.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+            var enumerator = citems.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         List<Packet.GuildSkillList> guildskills = obj.guildskills;
         if (guildskills != null)
         {
-            var er = guildskills.GetEnumerator();
-            while (er.MoveNext()) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+            var enumerator = guildskills.GetEnumerator();
+            while (enumerator.MoveNext()) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
         global::System.UInt32 guildid = obj.guildid;
         if (guildid != default(global::System.UInt32)) {
@@ -587,11 +587,11 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel {
         List<Packet.EquipItem> runes = obj.runes;
         if (runes != null)
         {
-            var er = runes.GetEnumerator();
-            while (er.MoveNext()) {
+            var enumerator = runes.GetEnumerator();
+            while (enumerator.MoveNext()) {
                 // runes is the last field written. Readers do not depend on this position, because
                 // fields are matched by number.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(er.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
+                ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.String, writer); var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer); Write(enumerator.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(token, writer);}
         }
     }
 }

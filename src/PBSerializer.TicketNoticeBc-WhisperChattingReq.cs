@@ -28,7 +28,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // length-delimited tag means a packed block of varints that runs to the end of the
                 // sub-item. Protobuf readers must accept both forms, even though Write only emits
                 // the unpacked one.
-                if(reader.WireType != WireType.String) { int value = reader.FieldNumber; do obj.acctlists.Add(reader.ReadUInt32()); while(reader.TryReadFieldHeader(value)); }
+                if(reader.WireType != WireType.String) { int fieldNumber = reader.FieldNumber; do obj.acctlists.Add(reader.ReadUInt32()); while(reader.TryReadFieldHeader(fieldNumber)); }
                 else { SubItemToken token = ProtoReader.StartSubItem(reader); while(ProtoReader.HasSubValue(WireType.Variant, reader)) obj.acctlists.Add(reader.ReadUInt32()); ProtoReader.EndSubItem(token, reader); }
             }
             else reader.SkipField();
@@ -174,7 +174,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // StartSubItem bounds the item's bytes, and EndSubItem checks that the nested Read
                 // stopped exactly at that boundary. Field numbers inside TownInfo have their own
                 // numbering, so its field 1 does not end this loop.
-                int value = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.TownInfo itm = Read(new Packet.TownInfo(), reader); ProtoReader.EndSubItem(tok, reader); obj.townlists.Add(itm); } while(reader.TryReadFieldHeader(value)); }
+                int fieldNumber = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.TownInfo item = Read(new Packet.TownInfo(), reader); ProtoReader.EndSubItem(tok, reader); obj.townlists.Add(item); } while(reader.TryReadFieldHeader(fieldNumber)); }
             else reader.SkipField();
         return obj;
     }
@@ -288,7 +288,7 @@ public sealed partial class PBSerializer : TypeModel {
                 // This follows the same sub-item pattern as the town list. Consecutive field 1
                 // entries are read in one pass, and each one is checked against its length
                 // boundary.
-                int value = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.RoomData itm = Read(new Packet.RoomData(), reader); ProtoReader.EndSubItem(tok, reader); obj.players.Add(itm); } while(reader.TryReadFieldHeader(value)); }
+                int fieldNumber = reader.FieldNumber; do { SubItemToken tok = ProtoReader.StartSubItem(reader); Packet.RoomData item = Read(new Packet.RoomData(), reader); ProtoReader.EndSubItem(tok, reader); obj.players.Add(item); } while(reader.TryReadFieldHeader(fieldNumber)); }
             else reader.SkipField();
         return obj;
     }
