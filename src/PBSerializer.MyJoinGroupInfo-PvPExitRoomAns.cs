@@ -482,10 +482,9 @@ public sealed partial class PBSerializer : TypeModel {
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // The current obj.pos is passed in here, unlike list elements, which start from
                 // a new instance. The result replaces obj.pos whether or not it is the same instance.
-                cVector3 readPos = Read(pos, reader);
+                cVector3 decoded = Read(pos, reader);
                 ProtoReader.EndSubItem(token, reader);
-                cVector3 cVector = readPos;
-                obj.pos = cVector;
+                obj.pos = decoded;
                 continue; }
             case 7: {
                 uversion = reader.ReadUInt32();

@@ -410,11 +410,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         if (instance.players != null)
         {
             var players = instance.players;
-            var j = players;
-            int i = 0, count = players.Count;
+                        int i = 0, count = players.Count;
             while (i < count)
             {
-                var item = j[i];
+                var item = players[i];
                 // WireType.String marks a length-delimited field and is used for nested messages
                 // as well as text. The header is (7 << 3) | 2 = 58.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
@@ -532,11 +531,10 @@ public sealed partial class PBSerializer : ProtoBuf.Meta.TypeModel
         if (instance.players != null)
         {
             var players = instance.players;
-            var j = players;
-            int i = 0, count = players.Count;
+                        int i = 0, count = players.Count;
             while (i < count)
             {
-                var item = j[i];
+                var item = players[i];
                 // Each room player is a length-delimited field 4 with header (4 << 3) | 2 = 34.
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
                 var tok = ProtoBuf.ProtoWriter.StartSubItem(null, writer);

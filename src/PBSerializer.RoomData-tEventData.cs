@@ -347,18 +347,16 @@ public sealed partial class PBSerializer : TypeModel {
             // value already read instead of starting over.
             global::Packet.cVector3 pos = obj.pos;
             SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-            global::Packet.cVector3 pos2 = PBSerializer.Read(pos, reader);
+            global::Packet.cVector3 decoded = PBSerializer.Read(pos, reader);
             ProtoReader.EndSubItem(subItemToken, reader);
-            global::Packet.cVector3 pos3 = pos2;
-            obj.pos = pos3;
+            obj.pos = decoded;
           }
         } else {
           global::Packet.cVector3 dir = obj.dir;
           SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-          global::Packet.cVector3 dir2 = PBSerializer.Read(dir, reader);
+          global::Packet.cVector3 decoded = PBSerializer.Read(dir, reader);
           ProtoReader.EndSubItem(subItemToken, reader);
-          global::Packet.cVector3 dir3 = dir2;
-          obj.dir = dir3;
+          obj.dir = decoded;
         }
       } else {
         int gtime = reader.ReadInt32();
@@ -850,18 +848,16 @@ public sealed partial class PBSerializer : TypeModel {
                 } else {
                   global::Packet.cVector3 pos = obj.pos;
                   SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                  global::Packet.cVector3 pos2 = PBSerializer.Read(pos, reader);
+                  global::Packet.cVector3 decoded = PBSerializer.Read(pos, reader);
                   ProtoReader.EndSubItem(subItemToken, reader);
-                  global::Packet.cVector3 pos3 = pos2;
-                  obj.pos = pos3;
+                  obj.pos = decoded;
                 }
               } else {
                 global::Packet.cVector3 dir = obj.dir;
                 SubItemToken subItemToken = ProtoReader.StartSubItem(reader);
-                global::Packet.cVector3 dir2 = PBSerializer.Read(dir, reader);
+                global::Packet.cVector3 decoded = PBSerializer.Read(dir, reader);
                 ProtoReader.EndSubItem(subItemToken, reader);
-                global::Packet.cVector3 dir3 = dir2;
-                obj.dir = dir3;
+                obj.dir = decoded;
               }
             } else {
               int state = reader.ReadInt32();
