@@ -389,7 +389,7 @@ public sealed partial class PBSerializer : TypeModel {
       if (field != 1) {
         reader.SkipField();
       } else {
-        // list2 keeps the reference that was on the instance before this field, so the code can
+        // original keeps the reference that was on the instance before this field, so the code can
         // later tell whether a new list was made.
         List<uint> list = obj.acctlists;
         List<uint> original = list;
