@@ -1,9 +1,3 @@
-using pbc=global::ProtoBuf;
-using pbcl=global::ProtoBuf.Meta;
-using st=global::System;
-using stc=global::System.Collections;
-using scg=global::System.Collections.Generic;
-
 public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   #pragma warning disable 1591, 0612
   /// <summary>
@@ -15,7 +9,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     // ReadFieldHeader returns zero at the end of the current message or sub-message, which ends
     // the loop.
     while((num = source.ReadFieldHeader()) > 0) {
@@ -100,14 +94,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
     // The header must use WireType.String, because the nested vector is sent as a length-delimited
     // block. Changing this wire type without changing the reader would make it misparse the field.
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     // StartSubItem reserves room for the length, and EndSubItem back-fills it once the vector has
     // been written. Nothing else may be written for this message between the two calls.
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -120,7 +114,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -232,12 +226,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -245,7 +239,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     // float. Field numbers are only meaningful per message type, so a payload must be decoded with
     // its own type's reader.
     tmpref = instanceValue.targetPos;
-    pbc::ProtoWriter.WriteFieldHeader(6, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -258,7 +252,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -423,12 +417,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -440,7 +434,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -499,12 +493,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.targetPos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -524,7 +518,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -586,17 +580,17 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.moveDir;
-    pbc::ProtoWriter.WriteFieldHeader(6, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -609,7 +603,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -674,12 +668,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -699,7 +693,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -760,12 +754,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
@@ -778,7 +772,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     int num;
     string tmpString;
     global::RelayPacket.cVector3 tmpref;
-    pbc::SubItemToken token;
+    global::ProtoBuf.SubItemToken token;
     while((num = source.ReadFieldHeader()) > 0) {
       switch(num) {
         default:
@@ -836,12 +830,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
     }
     global::RelayPacket.cVector3 tmpref = instanceValue.dir;
-    pbc::ProtoWriter.WriteFieldHeader(4, pbc::WireType.String, writer);
-    pbc::SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+    global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     tmpref = instanceValue.pos;
-    pbc::ProtoWriter.WriteFieldHeader(5, pbc::WireType.String, writer);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
