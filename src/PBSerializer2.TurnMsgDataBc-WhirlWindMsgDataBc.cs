@@ -587,75 +587,75 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
 		{
 			// Each key here must name the same type as the same key in Serialize, otherwise data
 			// written as one type is read back as another.
-			case 0:  return _0(value, source);
-			case 1:  return _1(value, source);
-			case 2:  return _2(value, source);
-			case 3:  return _3(value, source);
-			case 4:  return _4(value, source);
-			case 5:  return _5(value, source);
-			case 6:  return _6(value, source);
-			case 7:  return _7(value, source);
-			case 8:  return _8(value, source);
-			case 9:  return _9(value, source);
-			case 10:  return _10(value, source);
-			case 11:  return _11(value, source);
-			case 12:  return _12(value, source);
-			case 13:  return _13(value, source);
-			case 14:  return _14(value, source);
-			case 15:  return _15(value, source);
-			case 16:  return _16(value, source);
-			case 17:  return _17(value, source);
-			case 18:  return _18(value, source);
-			case 19:  return _19(value, source);
-			case 20:  return _20(value, source);
-			case 21:  return _21(value, source);
-			case 22:  return _22(value, source);
-			case 23:  return _23(value, source);
-			case 24:  return _24(value, source);
-			case 25:  return _25(value, source);
-			case 26:  return _26(value, source);
-			case 27:  return _27(value, source);
-			case 28:  return _28(value, source);
-			case 29:  return _29(value, source);
-			case 30:  return _30(value, source);
-			case 31:  return _31(value, source);
-			case 32:  return _32(value, source);
-			case 33:  return _33(value, source);
-			case 34:  return _34(value, source);
-			case 35:  return _35(value, source);
-			case 36:  return _36(value, source);
-			case 37:  return _37(value, source);
-			case 38:  return _38(value, source);
-			case 39:  return _39(value, source);
-			case 40:  return _40(value, source);
-			case 41:  return _41(value, source);
-			case 42:  return _42(value, source);
-			case 43:  return _43(value, source);
-			case 44:  return _44(value, source);
-			case 45:  return _45(value, source);
-			case 46:  return _46(value, source);
-			case 47:  return _47(value, source);
-			case 48:  return _48(value, source);
-			case 49:  return _49(value, source);
-			case 50:  return _50(value, source);
-			case 51:  return _51(value, source);
-			case 52:  return _52(value, source);
-			case 53:  return _53(value, source);
-			case 54:  return _54(value, source);
-			case 55:  return _55(value, source);
-			case 56:  return _56(value, source);
-			case 57:  return _57(value, source);
-			case 58:  return _58(value, source);
-			case 59:  return _59(value, source);
-			case 60:  return _60(value, source);
-			case 61:  return _61(value, source);
-			case 62:  return _62(value, source);
-			case 63:  return _63(value, source);
-			case 64:  return _64(value, source);
-			case 65:  return _65(value, source);
-			case 66:  return _66(value, source);
-			case 67:  return _67(value, source);
-			case 68:  return _68(value, source);
+			case 0:  return ReadArrowShowerMsgDataBc(value, source);
+			case 1:  return ReadArrowShowerTurnMsgDataBc(value, source);
+			case 2:  return ReadAttackedEffMsgDataBc(value, source);
+			case 3:  return ReadAttackedMsgDataBc(value, source);
+			case 4:  return ReadAttackMsgDataBc(value, source);
+			case 5:  return ReadBlessCircleMsgDataBc(value, source);
+			case 6:  return ReadBlizzardMsgDataBc(value, source);
+			case 7:  return ReadBuffMsgDataBc(value, source);
+			case 8:  return ReadCreateBulletMsgDataBc(value, source);
+			case 9:  return ReadCreateBulletsMsgDataBc(value, source);
+			case 10:  return ReadCreateMonstersMsgDataBc(value, source);
+			case 11:  return ReadCreateMultiBulletMsgDataBc(value, source);
+			case 12:  return ReadCryOfWarriorMsgDataBc(value, source);
+			case 13:  return ReadCurseMsgDataBc(value, source);
+			case 14:  return ReadcVector3(value, source);
+			case 15:  return ReadDashAttackMsgDataBc(value, source);
+			case 16:  return ReadDebuffMsgDataBc(value, source);
+			case 17:  return ReadDieMsgDataBc(value, source);
+			case 18:  return ReadDropBulletAttackMsgDataBc(value, source);
+			case 19:  return ReadElectricWindMoveMsgDataBc(value, source);
+			case 20:  return ReadElectricWindMsgDataBc(value, source);
+			case 21:  return ReadEnergyBallMsgDataBc(value, source);
+			case 22:  return ReadExitShotMsgDataBc(value, source);
+			case 23:  return ReadFatalCircleMsgDataBc(value, source);
+			case 24:  return ReadFlameShotMsgDataBc(value, source);
+			case 25:  return ReadFreezeSlashMsgDataBc(value, source);
+			case 26:  return ReadHailShowerMsgDataBc(value, source);
+			case 27:  return ReadHailShowerTurnMsgDataBc(value, source);
+			case 28:  return ReadHealMsgDataBc(value, source);
+			case 29:  return ReadIdleMsgDataBc(value, source);
+			case 30:  return ReadItemSkillMsgDataBc(value, source);
+			case 31:  return ReadJumpInMsgDataBc(value, source);
+			case 32:  return ReadJumpOutMsgDataBc(value, source);
+			case 33:  return ReadLeopardTechMsgDataBc(value, source);
+			case 34:  return ReadLevelUpMsgDataBc(value, source);
+			case 35:  return ReadMedusaBombMsgDataBc(value, source);
+			case 36:  return ReadMeteoMsgDataBc(value, source);
+			case 37:  return ReadMonSpawnEndMsgDataBc(value, source);
+			case 38:  return ReadMonSpawnStartMsgDataBc(value, source);
+			case 39:  return ReadMoveMsgDataBc(value, source);
+			case 40:  return ReadMoveToMsgDataBc(value, source);
+			case 41:  return ReadMultiShotMsgDataBc(value, source);
+			case 42:  return ReadNearAttackMsgDataBc(value, source);
+			case 43:  return ReadPhoenixBombMsgDataBc(value, source);
+			case 44:  return ReadPoisonBallMsgDataBc(value, source);
+			case 45:  return ReadPowerSlashMsgDataBc(value, source);
+			case 46:  return ReadRebirthMsgDataBc(value, source);
+			case 47:  return ReadRelayDataBc(value, source);
+			case 48:  return ReadRelayFlush(value, source);
+			case 49:  return ReadRemoveAllBuffMsgDataBc(value, source);
+			case 50:  return ReadRemoveAllDebuffMsgDataBc(value, source);
+			case 51:  return ReadRemoveBuffListMsgDataBc(value, source);
+			case 52:  return ReadRemoveBuffMsgDataBc(value, source);
+			case 53:  return ReadRemoveDebuffListMsgDataBc(value, source);
+			case 54:  return ReadRemoveDebuffMsgDataBc(value, source);
+			case 55:  return ReadRepeatAttackMsgDataBc(value, source);
+			case 56:  return ReadRotRepeatAttackMsgDataBc(value, source);
+			case 57:  return ReadRushAttackMsgDataBc(value, source);
+			case 58:  return ReadRushMsgDataBc(value, source);
+			case 59:  return ReadShadowDanceMsgDataBc(value, source);
+			case 60:  return ReadShockWaveMsgDataBc(value, source);
+			case 61:  return ReadShootAttackMsgDataBc(value, source);
+			case 62:  return ReadSpellSkillMsgDataBc(value, source);
+			case 63:  return ReadThunderStormMsgDataBc(value, source);
+			case 64:  return ReadTrigActionMsgDataBc(value, source);
+			case 65:  return ReadTurnMsgDataBc(value, source);
+			case 66:  return ReadWhirlWindAttackMsgDataBc(value, source);
+			case 67:  return ReadWhirlWindMoveMsgDataBc(value, source);
+			case 68:  return ReadWhirlWindMsgDataBc(value, source);
 			default: return null;
 		}
     }
@@ -664,157 +664,157 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     /// the caller's object. Passing an object of the wrong type throws InvalidCastException before
     /// anything is read.
     /// </summary>
-    internal static object _0(object value, ProtoReader source)
+    internal static object ReadArrowShowerMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.ArrowShowerMsgDataBc() : (global::RelayPacket.ArrowShowerMsgDataBc)value, source);
     }
-    internal static object _1(object value, ProtoReader source)
+    internal static object ReadArrowShowerTurnMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.ArrowShowerTurnMsgDataBc() : (global::RelayPacket.ArrowShowerTurnMsgDataBc)value, source);
     }
-    internal static object _2(object value, ProtoReader source)
+    internal static object ReadAttackedEffMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.AttackedEffMsgDataBc() : (global::RelayPacket.AttackedEffMsgDataBc)value, source);
     }
-    internal static object _3(object value, ProtoReader source)
+    internal static object ReadAttackedMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.AttackedMsgDataBc() : (global::RelayPacket.AttackedMsgDataBc)value, source);
     }
-    internal static object _4(object value, ProtoReader source)
+    internal static object ReadAttackMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.AttackMsgDataBc() : (global::RelayPacket.AttackMsgDataBc)value, source);
     }
-    internal static object _5(object value, ProtoReader source)
+    internal static object ReadBlessCircleMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.BlessCircleMsgDataBc() : (global::RelayPacket.BlessCircleMsgDataBc)value, source);
     }
-    internal static object _6(object value, ProtoReader source)
+    internal static object ReadBlizzardMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.BlizzardMsgDataBc() : (global::RelayPacket.BlizzardMsgDataBc)value, source);
     }
-    internal static object _7(object value, ProtoReader source)
+    internal static object ReadBuffMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.BuffMsgDataBc() : (global::RelayPacket.BuffMsgDataBc)value, source);
     }
-    internal static object _8(object value, ProtoReader source)
+    internal static object ReadCreateBulletMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.CreateBulletMsgDataBc() : (global::RelayPacket.CreateBulletMsgDataBc)value, source);
     }
-    internal static object _9(object value, ProtoReader source)
+    internal static object ReadCreateBulletsMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.CreateBulletsMsgDataBc() : (global::RelayPacket.CreateBulletsMsgDataBc)value, source);
     }
-    internal static object _10(object value, ProtoReader source)
+    internal static object ReadCreateMonstersMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.CreateMonstersMsgDataBc() : (global::RelayPacket.CreateMonstersMsgDataBc)value, source);
     }
-    internal static object _11(object value, ProtoReader source)
+    internal static object ReadCreateMultiBulletMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.CreateMultiBulletMsgDataBc() : (global::RelayPacket.CreateMultiBulletMsgDataBc)value, source);
     }
-    internal static object _12(object value, ProtoReader source)
+    internal static object ReadCryOfWarriorMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.CryOfWarriorMsgDataBc() : (global::RelayPacket.CryOfWarriorMsgDataBc)value, source);
     }
-    internal static object _13(object value, ProtoReader source)
+    internal static object ReadCurseMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.CurseMsgDataBc() : (global::RelayPacket.CurseMsgDataBc)value, source);
     }
-    internal static object _14(object value, ProtoReader source)
+    internal static object ReadcVector3(object value, ProtoReader source)
     {
       // For key 14, a null value yields a new cVector3 as the merge target, the same as for the
       // message types.
       return Read(value == null ? new global::RelayPacket.cVector3() : (global::RelayPacket.cVector3)value, source);
     }
-    internal static object _15(object value, ProtoReader source)
+    internal static object ReadDashAttackMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.DashAttackMsgDataBc() : (global::RelayPacket.DashAttackMsgDataBc)value, source);
     }
-    internal static object _16(object value, ProtoReader source)
+    internal static object ReadDebuffMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.DebuffMsgDataBc() : (global::RelayPacket.DebuffMsgDataBc)value, source);
     }
-    internal static object _17(object value, ProtoReader source)
+    internal static object ReadDieMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.DieMsgDataBc() : (global::RelayPacket.DieMsgDataBc)value, source);
     }
-    internal static object _18(object value, ProtoReader source)
+    internal static object ReadDropBulletAttackMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.DropBulletAttackMsgDataBc() : (global::RelayPacket.DropBulletAttackMsgDataBc)value, source);
     }
-    internal static object _19(object value, ProtoReader source)
+    internal static object ReadElectricWindMoveMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.ElectricWindMoveMsgDataBc() : (global::RelayPacket.ElectricWindMoveMsgDataBc)value, source);
     }
-    internal static object _20(object value, ProtoReader source)
+    internal static object ReadElectricWindMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.ElectricWindMsgDataBc() : (global::RelayPacket.ElectricWindMsgDataBc)value, source);
     }
-    internal static object _21(object value, ProtoReader source)
+    internal static object ReadEnergyBallMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.EnergyBallMsgDataBc() : (global::RelayPacket.EnergyBallMsgDataBc)value, source);
     }
-    internal static object _22(object value, ProtoReader source)
+    internal static object ReadExitShotMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.ExitShotMsgDataBc() : (global::RelayPacket.ExitShotMsgDataBc)value, source);
     }
-    internal static object _23(object value, ProtoReader source)
+    internal static object ReadFatalCircleMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.FatalCircleMsgDataBc() : (global::RelayPacket.FatalCircleMsgDataBc)value, source);
     }
-    internal static object _24(object value, ProtoReader source)
+    internal static object ReadFlameShotMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.FlameShotMsgDataBc() : (global::RelayPacket.FlameShotMsgDataBc)value, source);
     }
-    internal static object _25(object value, ProtoReader source)
+    internal static object ReadFreezeSlashMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.FreezeSlashMsgDataBc() : (global::RelayPacket.FreezeSlashMsgDataBc)value, source);
     }
-    internal static object _26(object value, ProtoReader source)
+    internal static object ReadHailShowerMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.HailShowerMsgDataBc() : (global::RelayPacket.HailShowerMsgDataBc)value, source);
     }
-    internal static object _27(object value, ProtoReader source)
+    internal static object ReadHailShowerTurnMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.HailShowerTurnMsgDataBc() : (global::RelayPacket.HailShowerTurnMsgDataBc)value, source);
     }
-    internal static object _28(object value, ProtoReader source)
+    internal static object ReadHealMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.HealMsgDataBc() : (global::RelayPacket.HealMsgDataBc)value, source);
     }
-    internal static object _29(object value, ProtoReader source)
+    internal static object ReadIdleMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.IdleMsgDataBc() : (global::RelayPacket.IdleMsgDataBc)value, source);
     }
-    internal static object _30(object value, ProtoReader source)
+    internal static object ReadItemSkillMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.ItemSkillMsgDataBc() : (global::RelayPacket.ItemSkillMsgDataBc)value, source);
     }
-    internal static object _31(object value, ProtoReader source)
+    internal static object ReadJumpInMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.JumpInMsgDataBc() : (global::RelayPacket.JumpInMsgDataBc)value, source);
     }
-    internal static object _32(object value, ProtoReader source)
+    internal static object ReadJumpOutMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.JumpOutMsgDataBc() : (global::RelayPacket.JumpOutMsgDataBc)value, source);
     }
-    internal static object _33(object value, ProtoReader source)
+    internal static object ReadLeopardTechMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.LeopardTechMsgDataBc() : (global::RelayPacket.LeopardTechMsgDataBc)value, source);
     }
-    internal static object _34(object value, ProtoReader source)
+    internal static object ReadLevelUpMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.LevelUpMsgDataBc() : (global::RelayPacket.LevelUpMsgDataBc)value, source);
     }
-    internal static object _35(object value, ProtoReader source)
+    internal static object ReadMedusaBombMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.MedusaBombMsgDataBc() : (global::RelayPacket.MedusaBombMsgDataBc)value, source);
     }
-    internal static object _36(object value, ProtoReader source)
+    internal static object ReadMeteoMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.MeteoMsgDataBc() : (global::RelayPacket.MeteoMsgDataBc)value, source);
     }
-    internal static object _37(object value, ProtoReader source)
+    internal static object ReadMonSpawnEndMsgDataBc(object value, ProtoReader source)
     {
       return Read(value == null ? new global::RelayPacket.MonSpawnEndMsgDataBc() : (global::RelayPacket.MonSpawnEndMsgDataBc)value, source);
     }
