@@ -7,69 +7,69 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// the reader misparses the value or rejects the stream.
     /// </summary>
     static void Write(RelayPacket.BuffMsgDataBc obj, ProtoBuf.ProtoWriter writer) {
-        int tmp10 = obj.cmd;
+        int cmd = obj.cmd;
         // A zero value writes nothing. The reader leaves that field untouched, so it comes back as
         // zero only when decoding into a fresh object. Negative zero compares equal to zero and is
         // also omitted. NaN compares unequal, so it is written.
-        if (tmp10 != default(int)) {
+        if (cmd != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
             // A negative int32 sent as a varint is sign-extended and takes ten bytes. Small
             // non-negative ids take one or two.
-            ProtoBuf.ProtoWriter.WriteInt32(tmp10, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
         }
-        string tmp15 = obj.sender;
+        string sender = obj.sender;
         // A null string is omitted. An empty string is not null, so it is still written as a
         // zero-length field.
-        if (tmp15 != null) {
+        if (sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp15, writer);
+            ProtoBuf.ProtoWriter.WriteString(sender, writer);
         }
-        string tmp20 = obj.receiver;
-        if (tmp20 != null) {
+        string receiver = obj.receiver;
+        if (receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp20, writer);
+            ProtoBuf.ProtoWriter.WriteString(receiver, writer);
         }
-        int tmp25 = obj.buffId;
-        if (tmp25 != default(int)) {
+        int buffId = obj.buffId;
+        if (buffId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp25, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(buffId, writer);
         }
-        float tmp30 = obj.time;
-        if (tmp30 != default(float)) {
+        float time = obj.time;
+        if (time != default(float)) {
             // Floats go out as Fixed32, always four bytes. The reader must call ReadSingle for
             // this field number to match.
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp30, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(time, writer);
         }
-        float tmp35 = obj.value;
-        if (tmp35 != default(float)) {
+        float value = obj.value;
+        if (value != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp35, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(value, writer);
         }
-        float tmp40 = obj.value2;
-        if (tmp40 != default(float)) {
+        float value2 = obj.value2;
+        if (value2 != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp40, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(value2, writer);
         }
-        int tmp45 = obj.refDebuffId;
-        if (tmp45 != default(int)) {
+        int refDebuffId = obj.refDebuffId;
+        if (refDebuffId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp45, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(refDebuffId, writer);
         }
-        float tmp50 = obj.refDebuffTime;
-        if (tmp50 != default(float)) {
+        float refDebuffTime = obj.refDebuffTime;
+        if (refDebuffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp50, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(refDebuffTime, writer);
         }
-        float tmp55 = obj.refDebuffValue;
-        if (tmp55 != default(float)) {
+        float refDebuffValue = obj.refDebuffValue;
+        if (refDebuffValue != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp55, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(refDebuffValue, writer);
         }
-        float tmp60 = obj.refDebuffValue2;
-        if (tmp60 != default(float)) {
+        float refDebuffValue2 = obj.refDebuffValue2;
+        if (refDebuffValue2 != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp60, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(refDebuffValue2, writer);
         }
     }
     /// <summary>
@@ -78,59 +78,59 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// had. A field number that repeats overwrites the earlier value, so the last one wins.
     /// </summary>
     static RelayPacket.BuffMsgDataBc Read(RelayPacket.BuffMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int num;
+        int field;
         // A header of zero or less means the end of this message. For a nested item, the reader
         // stops at the sub-item boundary.
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
-                    int tmp65 = reader.ReadInt32();
-                    obj.cmd = tmp65;
+                    int cmd = reader.ReadInt32();
+                    obj.cmd = cmd;
                     break;
                 case 2:
-                    string tmp70 = reader.ReadString();
+                    string sender = reader.ReadString();
                     // A null result leaves the existing string in place rather than clearing it.
-                    if (tmp70 != null) {
-                        obj.sender = tmp70;
+                    if (sender != null) {
+                        obj.sender = sender;
                     }
                     break;
                 case 3:
-                    string tmp75 = reader.ReadString();
-                    if (tmp75 != null) {
-                        obj.receiver = tmp75;
+                    string receiver = reader.ReadString();
+                    if (receiver != null) {
+                        obj.receiver = receiver;
                     }
                     break;
                 case 4:
-                    int tmp80 = reader.ReadInt32();
-                    obj.buffId = tmp80;
+                    int buffId = reader.ReadInt32();
+                    obj.buffId = buffId;
                     break;
                 case 5:
-                    float tmp85 = reader.ReadSingle();
-                    obj.time = tmp85;
+                    float time = reader.ReadSingle();
+                    obj.time = time;
                     break;
                 case 6:
-                    float tmp90 = reader.ReadSingle();
-                    obj.value = tmp90;
+                    float value = reader.ReadSingle();
+                    obj.value = value;
                     break;
                 case 7:
-                    float tmp95 = reader.ReadSingle();
-                    obj.value2 = tmp95;
+                    float value2 = reader.ReadSingle();
+                    obj.value2 = value2;
                     break;
                 case 8:
-                    int tmp100 = reader.ReadInt32();
-                    obj.refDebuffId = tmp100;
+                    int refDebuffId = reader.ReadInt32();
+                    obj.refDebuffId = refDebuffId;
                     break;
                 case 9:
-                    float tmp105 = reader.ReadSingle();
-                    obj.refDebuffTime = tmp105;
+                    float refDebuffTime = reader.ReadSingle();
+                    obj.refDebuffTime = refDebuffTime;
                     break;
                 case 10:
-                    float tmp110 = reader.ReadSingle();
-                    obj.refDebuffValue = tmp110;
+                    float refDebuffValue = reader.ReadSingle();
+                    obj.refDebuffValue = refDebuffValue;
                     break;
                 case 11:
-                    float tmp115 = reader.ReadSingle();
-                    obj.refDebuffValue2 = tmp115;
+                    float refDebuffValue2 = reader.ReadSingle();
+                    obj.refDebuffValue2 = refDebuffValue2;
                     break;
                 // Unknown field numbers are consumed according to their wire type and dropped.
                 // This lets newer senders add fields without breaking older readers.
@@ -147,158 +147,158 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// the types.
     /// </summary>
     static void Write(RelayPacket.CreateBulletMsgDataBc obj, ProtoBuf.ProtoWriter writer) {
-        int tmp130 = obj.cmd;
-        if (tmp130 != default(int)) {
+        int cmd = obj.cmd;
+        if (cmd != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp130, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
         }
-        string tmp135 = obj.sender;
-        if (tmp135 != null) {
+        string sender = obj.sender;
+        if (sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp135, writer);
+            ProtoBuf.ProtoWriter.WriteString(sender, writer);
         }
-        string tmp140 = obj.receiver;
-        if (tmp140 != null) {
+        string receiver = obj.receiver;
+        if (receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp140, writer);
+            ProtoBuf.ProtoWriter.WriteString(receiver, writer);
         }
         // The vectors are written unconditionally, even when zero, unlike the scalar fields. A
         // reader therefore always sees fields 4 and 5.
-        RelayPacket.cVector3 tmp145 = obj.dir;
+        RelayPacket.cVector3 dir = obj.dir;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
         // StartSubItem and EndSubItem frame the nested vector as a length-prefixed block. Each
         // token must be passed back to the matching EndSubItem, or the length is wrong and the
         // rest of the message shifts.
-        var tmp150 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp145, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp150, writer);
-        RelayPacket.cVector3 tmp155 = obj.pos;
+        var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        Write(dir, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
         var tmp160 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp155, writer);
+        Write(pos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp160, writer);
-        int tmp165 = obj.bulletId;
-        if (tmp165 != default(int)) {
+        int bulletId = obj.bulletId;
+        if (bulletId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp165, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(bulletId, writer);
         }
-        float tmp170 = obj.damageRate;
-        if (tmp170 != default(float)) {
+        float damageRate = obj.damageRate;
+        if (damageRate != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp170, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(damageRate, writer);
         }
-        int tmp175 = obj.forceDmgAttType;
-        if (tmp175 != default(int)) {
+        int forceDmgAttType = obj.forceDmgAttType;
+        if (forceDmgAttType != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp175, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(forceDmgAttType, writer);
         }
-        float tmp180 = obj.forceDmgAddRate;
-        if (tmp180 != default(float)) {
+        float forceDmgAddRate = obj.forceDmgAddRate;
+        if (forceDmgAddRate != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp180, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(forceDmgAddRate, writer);
         }
-        float tmp185 = obj.forceDebuffTime;
-        if (tmp185 != default(float)) {
+        float forceDebuffTime = obj.forceDebuffTime;
+        if (forceDebuffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp185, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(forceDebuffTime, writer);
         }
-        float tmp190 = obj.dropDelay;
-        if (tmp190 != default(float)) {
+        float dropDelay = obj.dropDelay;
+        if (dropDelay != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp190, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(dropDelay, writer);
         }
-        float tmp195 = obj.scale;
-        if (tmp195 != default(float)) {
+        float scale = obj.scale;
+        if (scale != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp195, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(scale, writer);
         }
-        int tmp200 = obj.attackerType;
-        if (tmp200 != default(int)) {
+        int attackerType = obj.attackerType;
+        if (attackerType != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp200, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(attackerType, writer);
         }
-        float tmp205 = obj.attackedEffTime;
-        if (tmp205 != default(float)) {
+        float attackedEffTime = obj.attackedEffTime;
+        if (attackedEffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp205, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(attackedEffTime, writer);
         }
     }
     /// <summary>
     /// Reads a single-bullet message. Field numbers 13 and 14 are specific to this type.
     /// </summary>
     static RelayPacket.CreateBulletMsgDataBc Read(RelayPacket.CreateBulletMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
-                    int tmp210 = reader.ReadInt32();
-                    obj.cmd = tmp210;
+                    int cmd = reader.ReadInt32();
+                    obj.cmd = cmd;
                     break;
                 case 2:
-                    string tmp215 = reader.ReadString();
-                    if (tmp215 != null) {
-                        obj.sender = tmp215;
+                    string sender = reader.ReadString();
+                    if (sender != null) {
+                        obj.sender = sender;
                     }
                     break;
                 case 3:
-                    string tmp220 = reader.ReadString();
-                    if (tmp220 != null) {
-                        obj.receiver = tmp220;
+                    string receiver = reader.ReadString();
+                    if (receiver != null) {
+                        obj.receiver = receiver;
                     }
                     break;
                 case 4:
                     // The current dir value is passed into the nested Read, so components missing
                     // from the sub-message keep the values already in obj.dir.
-                    RelayPacket.cVector3 tmp225 = obj.dir;
+                    RelayPacket.cVector3 dir = obj.dir;
                     // The sub-item token bounds the nested Read to this field's length. EndSubItem
                     // checks that the whole block was consumed before the outer loop continues.
-                    var tmp230 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp235 = Read(tmp225, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp230, reader);
+                    var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    RelayPacket.cVector3 tmp235 = Read(dir, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     obj.dir = tmp235;
                     break;
                 case 5:
-                    RelayPacket.cVector3 tmp240 = obj.pos;
+                    RelayPacket.cVector3 pos = obj.pos;
                     var tmp245 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp250 = Read(tmp240, reader);
+                    RelayPacket.cVector3 tmp250 = Read(pos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tmp245, reader);
                     obj.pos = tmp250;
                     break;
                 case 6:
-                    int tmp255 = reader.ReadInt32();
-                    obj.bulletId = tmp255;
+                    int bulletId = reader.ReadInt32();
+                    obj.bulletId = bulletId;
                     break;
                 case 7:
-                    float tmp260 = reader.ReadSingle();
-                    obj.damageRate = tmp260;
+                    float damageRate = reader.ReadSingle();
+                    obj.damageRate = damageRate;
                     break;
                 case 8:
-                    int tmp265 = reader.ReadInt32();
-                    obj.forceDmgAttType = tmp265;
+                    int forceDmgAttType = reader.ReadInt32();
+                    obj.forceDmgAttType = forceDmgAttType;
                     break;
                 case 9:
-                    float tmp270 = reader.ReadSingle();
-                    obj.forceDmgAddRate = tmp270;
+                    float forceDmgAddRate = reader.ReadSingle();
+                    obj.forceDmgAddRate = forceDmgAddRate;
                     break;
                 case 10:
-                    float tmp275 = reader.ReadSingle();
-                    obj.forceDebuffTime = tmp275;
+                    float forceDebuffTime = reader.ReadSingle();
+                    obj.forceDebuffTime = forceDebuffTime;
                     break;
                 case 11:
-                    float tmp280 = reader.ReadSingle();
-                    obj.dropDelay = tmp280;
+                    float dropDelay = reader.ReadSingle();
+                    obj.dropDelay = dropDelay;
                     break;
                 case 12:
-                    float tmp285 = reader.ReadSingle();
-                    obj.scale = tmp285;
+                    float scale = reader.ReadSingle();
+                    obj.scale = scale;
                     break;
                 case 13:
-                    int tmp290 = reader.ReadInt32();
-                    obj.attackerType = tmp290;
+                    int attackerType = reader.ReadInt32();
+                    obj.attackerType = attackerType;
                     break;
                 case 14:
-                    float tmp295 = reader.ReadSingle();
-                    obj.attackedEffTime = tmp295;
+                    float attackedEffTime = reader.ReadSingle();
+                    obj.attackedEffTime = attackedEffTime;
                     break;
                 default:
                     reader.SkipField();
@@ -312,73 +312,73 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// pos is a single vector.
     /// </summary>
     static void Write(RelayPacket.CreateBulletsMsgDataBc obj, ProtoBuf.ProtoWriter writer) {
-        int tmp300 = obj.cmd;
-        if (tmp300 != default(int)) {
+        int cmd = obj.cmd;
+        if (cmd != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp300, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
         }
-        string tmp305 = obj.sender;
-        if (tmp305 != null) {
+        string sender = obj.sender;
+        if (sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp305, writer);
+            ProtoBuf.ProtoWriter.WriteString(sender, writer);
         }
-        string tmp310 = obj.receiver;
-        if (tmp310 != null) {
+        string receiver = obj.receiver;
+        if (receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp310, writer);
+            ProtoBuf.ProtoWriter.WriteString(receiver, writer);
         }
-        var tmp315 = obj.dirs;
+        var dirs = obj.dirs;
         // A null list writes nothing. An empty list also writes nothing, so after a round trip the
         // two cannot be told apart.
-        if (tmp315 != null) {
+        if (dirs != null) {
             // Elements are written in list order. The reader appends them in stream order, so
             // indexes line up on both sides.
-            foreach (RelayPacket.cVector3 item in tmp315) {
+            foreach (RelayPacket.cVector3 item in dirs) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                var tmp320 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
                 Write(item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(tmp320, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        RelayPacket.cVector3 tmp325 = obj.pos;
+        RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
         var tmp330 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp325, writer);
+        Write(pos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp330, writer);
-        int tmp335 = obj.bulletId;
-        if (tmp335 != default(int)) {
+        int bulletId = obj.bulletId;
+        if (bulletId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp335, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(bulletId, writer);
         }
-        float tmp340 = obj.damageRate;
-        if (tmp340 != default(float)) {
+        float damageRate = obj.damageRate;
+        if (damageRate != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp340, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(damageRate, writer);
         }
-        int tmp345 = obj.forceDmgAttType;
-        if (tmp345 != default(int)) {
+        int forceDmgAttType = obj.forceDmgAttType;
+        if (forceDmgAttType != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp345, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(forceDmgAttType, writer);
         }
-        float tmp350 = obj.forceDmgAddRate;
-        if (tmp350 != default(float)) {
+        float forceDmgAddRate = obj.forceDmgAddRate;
+        if (forceDmgAddRate != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp350, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(forceDmgAddRate, writer);
         }
-        float tmp355 = obj.forceDebuffTime;
-        if (tmp355 != default(float)) {
+        float forceDebuffTime = obj.forceDebuffTime;
+        if (forceDebuffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp355, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(forceDebuffTime, writer);
         }
-        int tmp360 = obj.attackerType;
-        if (tmp360 != default(int)) {
+        int attackerType = obj.attackerType;
+        if (attackerType != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp360, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(attackerType, writer);
         }
-        float tmp365 = obj.attackedEffTime;
-        if (tmp365 != default(float)) {
+        float attackedEffTime = obj.attackedEffTime;
+        if (attackedEffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp365, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(attackedEffTime, writer);
         }
     }
     /// <summary>
@@ -386,49 +386,49 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// here.
     /// </summary>
     static RelayPacket.CreateBulletsMsgDataBc Read(RelayPacket.CreateBulletsMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int value;
+        while ((value = reader.ReadFieldHeader()) > 0) {
+            switch (value) {
                 case 1:
-                    int tmp370 = reader.ReadInt32();
-                    obj.cmd = tmp370;
+                    int cmd = reader.ReadInt32();
+                    obj.cmd = cmd;
                     break;
                 case 2:
-                    string tmp375 = reader.ReadString();
-                    if (tmp375 != null) {
-                        obj.sender = tmp375;
+                    string sender = reader.ReadString();
+                    if (sender != null) {
+                        obj.sender = sender;
                     }
                     break;
                 case 3:
-                    string tmp380 = reader.ReadString();
-                    if (tmp380 != null) {
-                        obj.receiver = tmp380;
+                    string receiver = reader.ReadString();
+                    if (receiver != null) {
+                        obj.receiver = receiver;
                     }
                     break;
                 case 4:
-                    var tmp385 = obj.dirs;
-                    var tmp390 = tmp385;
+                    var dirs = obj.dirs;
+                    var tmp390 = dirs;
                     // With no existing list, a new one is created. With an existing list, the
                     // decoded vectors are appended to it rather than replacing it.
-                    if (tmp385 == null) {
-                        tmp385 = new System.Collections.Generic.List<RelayPacket.cVector3>();
+                    if (dirs == null) {
+                        dirs = new System.Collections.Generic.List<RelayPacket.cVector3>();
                     }
                     // Remembers this field number so that back-to-back repeats of field 4 are
                     // consumed in one pass.
-                    num = reader.FieldNumber;
+                    value = reader.FieldNumber;
                     do {
-                        var tmp395 = tmp385;
+                        var tmp395 = dirs;
                         // Each element starts from a new vector, so values from earlier
                         // elements never carry over.
                         RelayPacket.cVector3 tmp400 = new RelayPacket.cVector3();
                         RelayPacket.cVector3 tmp405 = tmp400;
-                        var tmp410 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 tmp415 = Read(tmp405, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp410, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         tmp395.Add(tmp415);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (reader.TryReadFieldHeader(value));
                     var tmp420 = tmp390;
-                    var tmp425 = tmp385;
+                    var tmp425 = dirs;
                     // If the list being filled is the one obj already held, the result is null and
                     // nothing is reassigned, because the items were added in place. Only a newly
                     // created list is stored back.
@@ -439,39 +439,39 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     break;
                 case 5:
-                    RelayPacket.cVector3 tmp435 = obj.pos;
+                    RelayPacket.cVector3 pos = obj.pos;
                     var tmp440 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp445 = Read(tmp435, reader);
+                    RelayPacket.cVector3 tmp445 = Read(pos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tmp440, reader);
                     obj.pos = tmp445;
                     break;
                 case 6:
-                    int tmp450 = reader.ReadInt32();
-                    obj.bulletId = tmp450;
+                    int bulletId = reader.ReadInt32();
+                    obj.bulletId = bulletId;
                     break;
                 case 7:
-                    float tmp455 = reader.ReadSingle();
-                    obj.damageRate = tmp455;
+                    float damageRate = reader.ReadSingle();
+                    obj.damageRate = damageRate;
                     break;
                 case 8:
-                    int tmp460 = reader.ReadInt32();
-                    obj.forceDmgAttType = tmp460;
+                    int forceDmgAttType = reader.ReadInt32();
+                    obj.forceDmgAttType = forceDmgAttType;
                     break;
                 case 9:
-                    float tmp465 = reader.ReadSingle();
-                    obj.forceDmgAddRate = tmp465;
+                    float forceDmgAddRate = reader.ReadSingle();
+                    obj.forceDmgAddRate = forceDmgAddRate;
                     break;
                 case 10:
-                    float tmp470 = reader.ReadSingle();
-                    obj.forceDebuffTime = tmp470;
+                    float forceDebuffTime = reader.ReadSingle();
+                    obj.forceDebuffTime = forceDebuffTime;
                     break;
                 case 11:
-                    int tmp475 = reader.ReadInt32();
-                    obj.attackerType = tmp475;
+                    int attackerType = reader.ReadInt32();
+                    obj.attackerType = attackerType;
                     break;
                 case 12:
-                    float tmp480 = reader.ReadSingle();
-                    obj.attackedEffTime = tmp480;
+                    float attackedEffTime = reader.ReadSingle();
+                    obj.attackedEffTime = attackedEffTime;
                     break;
                 default:
                     reader.SkipField();
@@ -485,56 +485,56 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// fields are omitted when zero, so monCount 0 is sent as an absent field 10.
     /// </summary>
     static void Write(RelayPacket.CreateMonstersMsgDataBc obj, ProtoBuf.ProtoWriter writer) {
-        int tmp485 = obj.cmd;
-        if (tmp485 != default(int)) {
+        int cmd = obj.cmd;
+        if (cmd != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp485, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
         }
-        string tmp490 = obj.sender;
-        if (tmp490 != null) {
+        string sender = obj.sender;
+        if (sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp490, writer);
+            ProtoBuf.ProtoWriter.WriteString(sender, writer);
         }
-        string tmp495 = obj.receiver;
-        if (tmp495 != null) {
+        string receiver = obj.receiver;
+        if (receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp495, writer);
+            ProtoBuf.ProtoWriter.WriteString(receiver, writer);
         }
         // These two vectors are written even when they are zero, as with the bullet positions.
-        RelayPacket.cVector3 tmp500 = obj.basePos;
+        RelayPacket.cVector3 basePos = obj.basePos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-        var tmp505 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp500, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp505, writer);
-        RelayPacket.cVector3 tmp510 = obj.baseDir;
+        var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        Write(basePos, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        RelayPacket.cVector3 baseDir = obj.baseDir;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
         var tmp515 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp510, writer);
+        Write(baseDir, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp515, writer);
-        float tmp520 = obj.radius;
-        if (tmp520 != default(float)) {
+        float radius = obj.radius;
+        if (radius != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp520, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(radius, writer);
         }
-        int tmp525 = obj.monId;
-        if (tmp525 != default(int)) {
+        int monId = obj.monId;
+        if (monId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp525, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(monId, writer);
         }
-        int tmp530 = obj.monLv;
-        if (tmp530 != default(int)) {
+        int monLv = obj.monLv;
+        if (monLv != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp530, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(monLv, writer);
         }
-        int tmp535 = obj.monGrade;
-        if (tmp535 != default(int)) {
+        int monGrade = obj.monGrade;
+        if (monGrade != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp535, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(monGrade, writer);
         }
-        int tmp540 = obj.monCount;
-        if (tmp540 != default(int)) {
+        int monCount = obj.monCount;
+        if (monCount != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp540, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(monCount, writer);
         }
     }
     /// <summary>
@@ -542,60 +542,60 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// previous values in obj.
     /// </summary>
     static RelayPacket.CreateMonstersMsgDataBc Read(RelayPacket.CreateMonstersMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
-                    int tmp545 = reader.ReadInt32();
-                    obj.cmd = tmp545;
+                    int cmd = reader.ReadInt32();
+                    obj.cmd = cmd;
                     break;
                 case 2:
-                    string tmp550 = reader.ReadString();
-                    if (tmp550 != null) {
-                        obj.sender = tmp550;
+                    string sender = reader.ReadString();
+                    if (sender != null) {
+                        obj.sender = sender;
                     }
                     break;
                 case 3:
-                    string tmp555 = reader.ReadString();
-                    if (tmp555 != null) {
-                        obj.receiver = tmp555;
+                    string receiver = reader.ReadString();
+                    if (receiver != null) {
+                        obj.receiver = receiver;
                     }
                     break;
                 case 4:
                     // Decodes into the existing basePos so that partially sent vectors merge into
                     // it.
-                    RelayPacket.cVector3 tmp560 = obj.basePos;
-                    var tmp565 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp570 = Read(tmp560, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp565, reader);
+                    RelayPacket.cVector3 basePos = obj.basePos;
+                    var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    RelayPacket.cVector3 tmp570 = Read(basePos, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
                     obj.basePos = tmp570;
                     break;
                 case 5:
-                    RelayPacket.cVector3 tmp575 = obj.baseDir;
+                    RelayPacket.cVector3 baseDir = obj.baseDir;
                     var tmp580 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp585 = Read(tmp575, reader);
+                    RelayPacket.cVector3 tmp585 = Read(baseDir, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tmp580, reader);
                     obj.baseDir = tmp585;
                     break;
                 case 6:
-                    float tmp590 = reader.ReadSingle();
-                    obj.radius = tmp590;
+                    float radius = reader.ReadSingle();
+                    obj.radius = radius;
                     break;
                 case 7:
-                    int tmp595 = reader.ReadInt32();
-                    obj.monId = tmp595;
+                    int monId = reader.ReadInt32();
+                    obj.monId = monId;
                     break;
                 case 8:
-                    int tmp600 = reader.ReadInt32();
-                    obj.monLv = tmp600;
+                    int monLv = reader.ReadInt32();
+                    obj.monLv = monLv;
                     break;
                 case 9:
-                    int tmp605 = reader.ReadInt32();
-                    obj.monGrade = tmp605;
+                    int monGrade = reader.ReadInt32();
+                    obj.monGrade = monGrade;
                     break;
                 case 10:
-                    int tmp610 = reader.ReadInt32();
-                    obj.monCount = tmp610;
+                    int monCount = reader.ReadInt32();
+                    obj.monCount = monCount;
                     break;
                 default:
                     reader.SkipField();
@@ -609,76 +609,76 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// field 5. Their lengths are written independently, and nothing here checks that they match.
     /// </summary>
     static void Write(RelayPacket.CreateMultiBulletMsgDataBc obj, ProtoBuf.ProtoWriter writer) {
-        int tmp615 = obj.cmd;
-        if (tmp615 != default(int)) {
+        int cmd = obj.cmd;
+        if (cmd != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp615, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
         }
-        string tmp620 = obj.sender;
-        if (tmp620 != null) {
+        string sender = obj.sender;
+        if (sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp620, writer);
+            ProtoBuf.ProtoWriter.WriteString(sender, writer);
         }
-        string tmp625 = obj.receiver;
-        if (tmp625 != null) {
+        string receiver = obj.receiver;
+        if (receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp625, writer);
+            ProtoBuf.ProtoWriter.WriteString(receiver, writer);
         }
-        var tmp630 = obj.dirs;
-        if (tmp630 != null) {
+        var dirs = obj.dirs;
+        if (dirs != null) {
             // All directions are written before any position. On the wire these become two
             // separate runs of repeated fields.
-            foreach (RelayPacket.cVector3 item in tmp630) {
+            foreach (RelayPacket.cVector3 item in dirs) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                var tmp635 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
                 Write(item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(tmp635, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         // A null positions list writes no field 5 at all, the same as an empty list.
-        var tmp640 = obj.positions;
-        if (tmp640 != null) {
-            foreach (RelayPacket.cVector3 item in tmp640) {
+        var positions = obj.positions;
+        if (positions != null) {
+            foreach (RelayPacket.cVector3 item in positions) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                var tmp645 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
                 Write(item, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(tmp645, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int tmp650 = obj.bulletId;
-        if (tmp650 != default(int)) {
+        int bulletId = obj.bulletId;
+        if (bulletId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp650, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(bulletId, writer);
         }
-        float tmp655 = obj.damageRate;
-        if (tmp655 != default(float)) {
+        float damageRate = obj.damageRate;
+        if (damageRate != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp655, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(damageRate, writer);
         }
-        int tmp660 = obj.forceDmgAttType;
-        if (tmp660 != default(int)) {
+        int forceDmgAttType = obj.forceDmgAttType;
+        if (forceDmgAttType != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp660, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(forceDmgAttType, writer);
         }
-        float tmp665 = obj.forceDmgAddRate;
-        if (tmp665 != default(float)) {
+        float forceDmgAddRate = obj.forceDmgAddRate;
+        if (forceDmgAddRate != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp665, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(forceDmgAddRate, writer);
         }
-        float tmp670 = obj.forceDebuffTime;
-        if (tmp670 != default(float)) {
+        float forceDebuffTime = obj.forceDebuffTime;
+        if (forceDebuffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp670, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(forceDebuffTime, writer);
         }
-        int tmp675 = obj.attackerType;
-        if (tmp675 != default(int)) {
+        int attackerType = obj.attackerType;
+        if (attackerType != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp675, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(attackerType, writer);
         }
-        float tmp680 = obj.attackedEffTime;
-        if (tmp680 != default(float)) {
+        float attackedEffTime = obj.attackedEffTime;
+        if (attackedEffTime != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Fixed32, writer);
-            ProtoBuf.ProtoWriter.WriteSingle(tmp680, writer);
+            ProtoBuf.ProtoWriter.WriteSingle(attackedEffTime, writer);
         }
     }
     /// <summary>
@@ -686,45 +686,45 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// reused object accumulates elements across reads.
     /// </summary>
     static RelayPacket.CreateMultiBulletMsgDataBc Read(RelayPacket.CreateMultiBulletMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            switch (num) {
+        int value;
+        while ((value = reader.ReadFieldHeader()) > 0) {
+            switch (value) {
                 case 1:
-                    int tmp685 = reader.ReadInt32();
-                    obj.cmd = tmp685;
+                    int cmd = reader.ReadInt32();
+                    obj.cmd = cmd;
                     break;
                 case 2:
-                    string tmp690 = reader.ReadString();
-                    if (tmp690 != null) {
-                        obj.sender = tmp690;
+                    string sender = reader.ReadString();
+                    if (sender != null) {
+                        obj.sender = sender;
                     }
                     break;
                 case 3:
-                    string tmp695 = reader.ReadString();
-                    if (tmp695 != null) {
-                        obj.receiver = tmp695;
+                    string receiver = reader.ReadString();
+                    if (receiver != null) {
+                        obj.receiver = receiver;
                     }
                     break;
                 case 4:
-                    var tmp700 = obj.dirs;
-                    var tmp705 = tmp700;
+                    var dirs = obj.dirs;
+                    var tmp705 = dirs;
                     // Creates the list only when obj has none. The reference check after the loop
                     // decides whether it gets stored.
-                    if (tmp700 == null) {
-                        tmp700 = new System.Collections.Generic.List<RelayPacket.cVector3>();
+                    if (dirs == null) {
+                        dirs = new System.Collections.Generic.List<RelayPacket.cVector3>();
                     }
-                    num = reader.FieldNumber;
+                    value = reader.FieldNumber;
                     do {
-                        var tmp710 = tmp700;
+                        var tmp710 = dirs;
                         RelayPacket.cVector3 tmp715 = new RelayPacket.cVector3();
                         RelayPacket.cVector3 tmp720 = tmp715;
-                        var tmp725 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 tmp730 = Read(tmp720, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp725, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         tmp710.Add(tmp730);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (reader.TryReadFieldHeader(value));
                     var tmp735 = tmp705;
-                    var tmp740 = tmp700;
+                    var tmp740 = dirs;
                     // The result is null when the list was obj's own, since it was filled in
                     // place. Otherwise it is the new list, which is then stored.
                     tmp735 = (((object)tmp735 == (object)tmp740) ? null : tmp740);
@@ -734,27 +734,27 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     break;
                 case 5:
-                    var tmp750 = obj.positions;
-                    var tmp755 = tmp750;
+                    var positions = obj.positions;
+                    var tmp755 = positions;
                     // Same pattern as dirs. Positions decode independently, so the two lists may
                     // end up with different lengths.
-                    if (tmp750 == null) {
-                        tmp750 = new System.Collections.Generic.List<RelayPacket.cVector3>();
+                    if (positions == null) {
+                        positions = new System.Collections.Generic.List<RelayPacket.cVector3>();
                     }
-                    num = reader.FieldNumber;
+                    value = reader.FieldNumber;
                     do {
-                        var tmp760 = tmp750;
+                        var tmp760 = positions;
                         // Every position element starts from a new vector before it is
                         // decoded.
                         RelayPacket.cVector3 tmp765 = new RelayPacket.cVector3();
                         RelayPacket.cVector3 tmp770 = tmp765;
-                        var tmp775 = ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 tmp780 = Read(tmp770, reader);
-                        ProtoBuf.ProtoReader.EndSubItem(tmp775, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         tmp760.Add(tmp780);
-                    } while (reader.TryReadFieldHeader(num));
+                    } while (reader.TryReadFieldHeader(value));
                     var tmp785 = tmp755;
-                    var tmp790 = tmp750;
+                    var tmp790 = positions;
                     tmp785 = (((object)tmp785 == (object)tmp790) ? null : tmp790);
                     var tmp795 = tmp785;
                     if (tmp795 != null) {
@@ -762,32 +762,32 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     break;
                 case 6:
-                    int tmp800 = reader.ReadInt32();
-                    obj.bulletId = tmp800;
+                    int bulletId = reader.ReadInt32();
+                    obj.bulletId = bulletId;
                     break;
                 case 7:
-                    float tmp805 = reader.ReadSingle();
-                    obj.damageRate = tmp805;
+                    float damageRate = reader.ReadSingle();
+                    obj.damageRate = damageRate;
                     break;
                 case 8:
-                    int tmp810 = reader.ReadInt32();
-                    obj.forceDmgAttType = tmp810;
+                    int forceDmgAttType = reader.ReadInt32();
+                    obj.forceDmgAttType = forceDmgAttType;
                     break;
                 case 9:
-                    float tmp815 = reader.ReadSingle();
-                    obj.forceDmgAddRate = tmp815;
+                    float forceDmgAddRate = reader.ReadSingle();
+                    obj.forceDmgAddRate = forceDmgAddRate;
                     break;
                 case 10:
-                    float tmp820 = reader.ReadSingle();
-                    obj.forceDebuffTime = tmp820;
+                    float forceDebuffTime = reader.ReadSingle();
+                    obj.forceDebuffTime = forceDebuffTime;
                     break;
                 case 11:
-                    int tmp825 = reader.ReadInt32();
-                    obj.attackerType = tmp825;
+                    int attackerType = reader.ReadInt32();
+                    obj.attackerType = attackerType;
                     break;
                 case 12:
-                    float tmp830 = reader.ReadSingle();
-                    obj.attackedEffTime = tmp830;
+                    float attackedEffTime = reader.ReadSingle();
+                    obj.attackedEffTime = attackedEffTime;
                     break;
                 default:
                     reader.SkipField();
@@ -801,31 +801,31 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// nested items. There are no other scalar fields.
     /// </summary>
     static void Write(RelayPacket.CryOfWarriorMsgDataBc obj, ProtoBuf.ProtoWriter writer) {
-        int tmp835 = obj.cmd;
-        if (tmp835 != default(int)) {
+        int cmd = obj.cmd;
+        if (cmd != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp835, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
         }
-        string tmp840 = obj.sender;
-        if (tmp840 != null) {
+        string sender = obj.sender;
+        if (sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp840, writer);
+            ProtoBuf.ProtoWriter.WriteString(sender, writer);
         }
-        string tmp845 = obj.receiver;
-        if (tmp845 != null) {
+        string receiver = obj.receiver;
+        if (receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-            ProtoBuf.ProtoWriter.WriteString(tmp845, writer);
+            ProtoBuf.ProtoWriter.WriteString(receiver, writer);
         }
-        RelayPacket.cVector3 tmp850 = obj.dir;
+        RelayPacket.cVector3 dir = obj.dir;
         // dir is field 4 and pos is field 5, the same numbers as in the single-bullet message.
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-        var tmp855 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp850, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp855, writer);
-        RelayPacket.cVector3 tmp860 = obj.pos;
+        var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        Write(dir, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
         var tmp865 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
-        Write(tmp860, writer);
+        Write(pos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp865, writer);
     }
 }

@@ -5,15 +5,15 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// stream leaves the matching member of instanceValue as it was, so a reused instance keeps its
   /// old values for any field the sender left out.
   /// </summary>
-  private static global::RelayPacket.CryOfWarriorMsgDataBc Read(global::RelayPacket.CryOfWarriorMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.CryOfWarriorMsgDataBc Read(global::RelayPacket.CryOfWarriorMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
     // ReadFieldHeader returns zero at the end of the current message or sub-message, which ends
     // the loop.
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           // Unknown field numbers are skipped rather than rejected. A newer sender can add fields
           // without breaking this reader, as long as existing numbers keep their meaning and wire
@@ -21,23 +21,23 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
           // Only a present string replaces the member. If field 2 appears twice, the last value
           // wins.
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
           // The read starts from the current vector rather than a fresh one. If field 4 arrives
           // twice, the second occurrence merges into the first component by component: a component
           // missing from the second copy keeps its earlier value.
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           // StartSubItem reads the length prefix and limits the nested read to those bytes.
           // EndSubItem must be paired with the same token, or the outer loop will read from the
           // wrong position.
@@ -46,18 +46,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           // The result is assigned back because Read returns the vector it filled. This line is
           // what actually stores it in the message.
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
@@ -65,33 +65,33 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// entirely, so the reader sees them as absent and keeps whatever the target instance already
   /// holds.
   /// </summary>
-  private static void Write(global::RelayPacket.CurseMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
+  private static void Write(global::RelayPacket.CurseMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
     // A cmd of zero is never sent. A receiver cannot tell zero apart from a missing command, so
     // zero should not be used as a real command code. A negative cmd is written as a ten-byte
     // varint.
-    if ((val = instanceValue.cmd) != 0)
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
+    string text;
     // A null sender is omitted, while an empty string is still written as a header plus a zero
     // length.
-    if ((tmpString = instanceValue.sender) != null)
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
     // Vectors are written unconditionally, unlike the scalars. An all-zero vector still costs two
     // bytes: a field header and an empty length-prefixed body. This means dir and pos are always
     // present on the wire.
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     // The header must use WireType.String, because the nested vector is sent as a length-delimited
     // block. Changing this wire type without changing the reader would make it misparse the field.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
@@ -100,7 +100,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
@@ -110,127 +110,127 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// Decodes a curse message. The field layout matches the curse writer above: 1 cmd, 2 sender, 3
   /// receiver, 4 dir, 5 pos.
   /// </summary>
-  private static global::RelayPacket.CurseMsgDataBc Read(global::RelayPacket.CurseMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.CurseMsgDataBc Read(global::RelayPacket.CurseMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
   /// <summary>
   /// Encodes a 3D vector as up to three fixed 4-byte floats. Each non-zero component costs 5 bytes
   /// (1 header byte plus 4 data bytes), so a full vector body is 15 bytes and an all-zero one is 0
   /// bytes.
   /// </summary>
-  private static void Write(global::RelayPacket.cVector3 instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    if (instanceValue == null) return;
-    float val;
+  private static void Write(global::RelayPacket.cVector3 obj, global::ProtoBuf.ProtoWriter writer) {
+    if (obj == null) return;
+    float value;
     // Zero components are skipped. Negative zero compares equal to zero, so it is dropped and
     // reads back as whatever the target already holds. NaN is not equal to zero, so it is written.
-    if ((val = instanceValue.x) != (float)0)
+    if ((value = obj.x) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer);
-      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
     }
-    if ((val = instanceValue.y) != (float)0)
+    if ((value = obj.y) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
-      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
     }
-    if ((val = instanceValue.z) != (float)0)
+    if ((value = obj.z) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
-      global::ProtoBuf.ProtoWriter.WriteSingle(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
     }
   }
   /// <summary>
   /// Decodes a vector, filling only the components present. Omitted components keep their incoming
   /// value, which is how zeros survive a round trip when the target starts at zero.
   /// </summary>
-  private static global::RelayPacket.cVector3 Read(global::RelayPacket.cVector3 instanceValue, global::ProtoBuf.ProtoReader source) {
-    if (instanceValue == null) instanceValue = new global::RelayPacket.cVector3();
-    int num;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+  private static global::RelayPacket.cVector3 Read(global::RelayPacket.cVector3 obj, global::ProtoBuf.ProtoReader source) {
+    if (obj == null) obj = new global::RelayPacket.cVector3();
+    int field;
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
           // Fixed32 components are read back bit for bit, so a float sent by the writer returns
           // unchanged.
-          instanceValue.x = source.ReadSingle();
+          obj.x = source.ReadSingle();
           break;
         case 2:
-          instanceValue.y = source.ReadSingle();
+          obj.y = source.ReadSingle();
           break;
         case 3:
-          instanceValue.z = source.ReadSingle();
+          obj.z = source.ReadSingle();
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes a dash attack. It uses the shared layout for fields 1 to 5, plus targetPos as field 6,
   /// which is always written even when it is zero.
   /// </summary>
-  private static void Write(global::RelayPacket.DashAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.DashAttackMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
@@ -238,7 +238,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     // Field 6 here is a vector, whereas in the debuff and electric wind messages field 6 is a
     // float. Field numbers are only meaningful per message type, so a payload must be decoded with
     // its own type's reader.
-    tmpref = instanceValue.targetPos;
+    tmpref = obj.targetPos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
@@ -248,180 +248,180 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// Decodes a dash attack, including targetPos on field 6. A missing field 6 leaves targetPos
   /// untouched.
   /// </summary>
-  private static global::RelayPacket.DashAttackMsgDataBc Read(global::RelayPacket.DashAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.DashAttackMsgDataBc Read(global::RelayPacket.DashAttackMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
         case 6:
-          tmpref = instanceValue.targetPos;
+          tmpref = obj.targetPos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.targetPos = tmpref;
+          obj.targetPos = tmpref;
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes a debuff. This message carries no vectors, so every field is optional on the wire, and
   /// a debuff with all-default values encodes to zero bytes.
   /// </summary>
-  private static void Write(global::RelayPacket.DebuffMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.DebuffMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int value;
+    if ((value = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
     // A debuffId of zero is indistinguishable from a missing one after decoding.
-    if ((val = instanceValue.debuffId) != 0)
+    if ((value = obj.debuffId) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
     }
     float fltValue;
     // time, value and value2 are each sent only when non-zero. A zero duration or a zero strength
     // is therefore never on the wire, and it reads back as the target's existing value.
-    if ((fltValue = instanceValue.time) != (float)0)
+    if ((fltValue = obj.time) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
     }
-    if ((fltValue = instanceValue.value) != (float)0)
+    if ((fltValue = obj.value) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
     }
-    if ((fltValue = instanceValue.value2) != (float)0)
+    if ((fltValue = obj.value2) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
     }
-    bool boolValue;
+    bool isBlock;
     // isBlock is written only when true. False is conveyed by absence, so a reused instance that
     // already holds true would stay true after decoding a message where it is false.
-    if ((boolValue = instanceValue.isBlock) == true)
+    if ((isBlock = obj.isBlock) == true)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(boolValue, writer);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(isBlock, writer);
     }
   }
   /// <summary>
   /// Decodes a debuff. Fields 4 to 8 map to debuffId, time, value, value2 and isBlock, and each
   /// must keep the wire type used by the writer.
   /// </summary>
-  private static global::RelayPacket.DebuffMsgDataBc Read(global::RelayPacket.DebuffMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+  private static global::RelayPacket.DebuffMsgDataBc Read(global::RelayPacket.DebuffMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          instanceValue.debuffId = source.ReadInt32();
+          obj.debuffId = source.ReadInt32();
           break;
         case 5:
-          instanceValue.time = source.ReadSingle();
+          obj.time = source.ReadSingle();
           break;
         case 6:
-          instanceValue.value = source.ReadSingle();
+          obj.value = source.ReadSingle();
           break;
         case 7:
-          instanceValue.value2 = source.ReadSingle();
+          obj.value2 = source.ReadSingle();
           break;
         case 8:
           // ReadBoolean accepts the varint written by WriteBoolean, and any non-zero value counts
           // as true.
-          instanceValue.isBlock = source.ReadBoolean();
+          obj.isBlock = source.ReadBoolean();
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes a death message with the shared five-field layout. dir and pos are always present.
   /// </summary>
-  private static void Write(global::RelayPacket.DieMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.DieMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
@@ -430,166 +430,166 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// <summary>
   /// Decodes a death message. The layout is the same as the curse and war-cry readers.
   /// </summary>
-  private static global::RelayPacket.DieMsgDataBc Read(global::RelayPacket.DieMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.DieMsgDataBc Read(global::RelayPacket.DieMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes a dropped-shot attack. Unlike the other messages, field 4 is pos and field 5 is
   /// targetPos, with no dir, so copying field numbers from a sibling message would swap meanings.
   /// </summary>
-  private static void Write(global::RelayPacket.DropBulletAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.DropBulletAttackMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int value;
+    if ((value = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.pos;
+    global::RelayPacket.cVector3 tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.targetPos;
+    tmpref = obj.targetPos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     // skillIdx is written last as field 6 and only when non-zero. Index zero therefore arrives as
     // absent and relies on the target's default.
-    if ((val = instanceValue.skillIdx) != 0)
+    if ((value = obj.skillIdx) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
     }
   }
   /// <summary>
   /// Decodes a dropped-shot attack. Field 4 goes into pos and field 5 into targetPos, mirroring the
   /// writer.
   /// </summary>
-  private static global::RelayPacket.DropBulletAttackMsgDataBc Read(global::RelayPacket.DropBulletAttackMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.DropBulletAttackMsgDataBc Read(global::RelayPacket.DropBulletAttackMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.targetPos;
+          tmpref = obj.targetPos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.targetPos = tmpref;
+          obj.targetPos = tmpref;
           break;
         case 6:
-          instanceValue.skillIdx = source.ReadInt32();
+          obj.skillIdx = source.ReadInt32();
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes a wind move. moveDir on field 6 is a third always-written vector, so the smallest
   /// encoding carries three two-byte empty vector fields.
   /// </summary>
-  private static void Write(global::RelayPacket.ElectricWindMoveMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.ElectricWindMoveMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.moveDir;
+    tmpref = obj.moveDir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
@@ -599,166 +599,166 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// Decodes a wind move. A repeated vector field merges into the existing value, as in the other
   /// readers.
   /// </summary>
-  private static global::RelayPacket.ElectricWindMoveMsgDataBc Read(global::RelayPacket.ElectricWindMoveMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.ElectricWindMoveMsgDataBc Read(global::RelayPacket.ElectricWindMoveMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
         case 6:
-          tmpref = instanceValue.moveDir;
+          tmpref = obj.moveDir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.moveDir = tmpref;
+          obj.moveDir = tmpref;
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes a wind attack. timeMax on field 6 is a float, sent only when non-zero.
   /// </summary>
-  private static void Write(global::RelayPacket.ElectricWindMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.ElectricWindMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    float fltValue;
+    float timeMax;
     // A timeMax of zero is omitted, so the reader cannot distinguish "no limit given" from zero.
-    if ((fltValue = instanceValue.timeMax) != (float)0)
+    if ((timeMax = obj.timeMax) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
-      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(timeMax, writer);
     }
   }
   /// <summary>
   /// Decodes a wind attack. Field 6 must be read as a single-precision float to match the Fixed32
   /// header written above.
   /// </summary>
-  private static global::RelayPacket.ElectricWindMsgDataBc Read(global::RelayPacket.ElectricWindMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.ElectricWindMsgDataBc Read(global::RelayPacket.ElectricWindMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
         case 6:
-          instanceValue.timeMax = source.ReadSingle();
+          obj.timeMax = source.ReadSingle();
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes an energy attack with only the shared fields 1 to 5. There are no skill values.
   /// </summary>
-  private static void Write(global::RelayPacket.EnergyBallMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.EnergyBallMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
@@ -768,84 +768,84 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   /// Decodes an energy attack. The layout is identical to the death and curse readers, so the
   /// payload alone does not reveal which of these types it is. The caller must select the type.
   /// </summary>
-  private static global::RelayPacket.EnergyBallMsgDataBc Read(global::RelayPacket.EnergyBallMsgDataBc instanceValue, global::ProtoBuf.ProtoReader source) {
-    int num;
-    string tmpString;
+  private static global::RelayPacket.EnergyBallMsgDataBc Read(global::RelayPacket.EnergyBallMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
+    int field;
+    string text;
     global::RelayPacket.cVector3 tmpref;
     global::ProtoBuf.SubItemToken token;
-    while((num = source.ReadFieldHeader()) > 0) {
-      switch(num) {
+    while((field = source.ReadFieldHeader()) > 0) {
+      switch(field) {
         default:
           source.SkipField();
           break;
         case 1:
-          instanceValue.cmd = source.ReadInt32();
+          obj.cmd = source.ReadInt32();
           break;
         case 2:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.sender = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.sender = text;
           break;
         case 3:
-          if ((tmpString = source.ReadString()) != null)
-            instanceValue.receiver = tmpString;
+          if ((text = source.ReadString()) != null)
+            obj.receiver = text;
           break;
         case 4:
-          tmpref = instanceValue.dir;
+          tmpref = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.dir = tmpref;
+          obj.dir = tmpref;
           break;
         case 5:
-          tmpref = instanceValue.pos;
+          tmpref = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           tmpref = global::PBSerializer2.Read(tmpref, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          instanceValue.pos = tmpref;
+          obj.pos = tmpref;
           break;
       }
     }
-    return instanceValue;
+    return obj;
   }
 
   /// <summary>
   /// Encodes an exit shot. range follows the two vectors as field 6 and is skipped when zero.
   /// </summary>
-  private static void Write(global::RelayPacket.ExitShotMsgDataBc instanceValue, global::ProtoBuf.ProtoWriter writer) {
-    int val;
-    if ((val = instanceValue.cmd) != 0)
+  private static void Write(global::RelayPacket.ExitShotMsgDataBc obj, global::ProtoBuf.ProtoWriter writer) {
+    int cmd;
+    if ((cmd = obj.cmd) != 0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
+      global::ProtoBuf.ProtoWriter.WriteInt32(cmd, writer);
     }
-    string tmpString;
-    if ((tmpString = instanceValue.sender) != null)
+    string text;
+    if ((text = obj.sender) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    if ((tmpString = instanceValue.receiver) != null)
+    if ((text = obj.receiver) != null)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-      global::ProtoBuf.ProtoWriter.WriteString(tmpString, writer);
+      global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = instanceValue.dir;
+    global::RelayPacket.cVector3 tmpref = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = instanceValue.pos;
+    tmpref = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
     global::PBSerializer2.Write(tmpref, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    float fltValue;
+    float range;
     // A range of zero is never sent, so a zero range reads back as whatever the target instance
     // already holds.
-    if ((fltValue = instanceValue.range) != (float)0)
+    if ((range = obj.range) != (float)0)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
-      global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
+      global::ProtoBuf.ProtoWriter.WriteSingle(range, writer);
     }
   }
 }

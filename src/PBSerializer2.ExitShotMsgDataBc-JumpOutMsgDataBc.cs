@@ -46,10 +46,10 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
                 // The result is stored back on obj, so the field holds whatever Read returned,
                 // whether Read changed current in place or built a new value.
-                obj.dir=vector;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -58,8 +58,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             if(field==6)
@@ -181,8 +181,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -191,8 +191,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             if(field==6)
@@ -284,8 +284,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -294,8 +294,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             reader.SkipField();
@@ -379,8 +379,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -389,8 +389,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             reader.SkipField();
@@ -486,8 +486,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -496,8 +496,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             if(field==6)
@@ -594,8 +594,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -604,8 +604,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             // A repeated field 6 merges into the turnDir read so far, as with dir and pos.
@@ -615,8 +615,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.turnDir=vector;
+                RelayPacket.cVector3 turnDir=(RelayPacket.cVector3)result;
+                obj.turnDir=turnDir;
                 continue;
             }
             reader.SkipField();
@@ -699,8 +699,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -709,8 +709,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             reader.SkipField();
@@ -793,8 +793,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -803,8 +803,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             reader.SkipField();
@@ -896,8 +896,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.dir=vector;
+                RelayPacket.cVector3 dir=(RelayPacket.cVector3)result;
+                obj.dir=dir;
                 continue;
             }
             if(field==5)
@@ -906,8 +906,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             if(field==6)
@@ -998,8 +998,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.pos=vector;
+                RelayPacket.cVector3 pos=(RelayPacket.cVector3)result;
+                obj.pos=pos;
                 continue;
             }
             if(field==5)
@@ -1008,8 +1008,8 @@ public sealed partial class PBSerializer2:TypeModel
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
-                RelayPacket.cVector3 vector=(RelayPacket.cVector3)result;
-                obj.targetPos=vector;
+                RelayPacket.cVector3 targetPos=(RelayPacket.cVector3)result;
+                obj.targetPos=targetPos;
                 continue;
             }
             reader.SkipField();

@@ -11,17 +11,17 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// without any decode error.
     /// </summary>
     private static JumpOutMsgDataBc Read(JumpOutMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
+        int field;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop. A field that never appears keeps whatever value msg already held. So a zero cmd or
         // a null string left out by the writer comes back as the instance's prior value, not as 0
         // or null.
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 // The null check means only a string actually produced by the reader replaces
                 // sender. Otherwise the existing value is kept.
@@ -30,32 +30,32 @@ public sealed partial class PBSerializer2 : TypeModel {
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
+            if (field == 4) {
                 // The current pos is passed to the vector reader, and its result replaces the
                 // field. If field 4 appears twice, the second read starts from the result of the
                 // first.
-                cVector3 vector = msg.pos;
+                cVector3 pos = msg.pos;
                 // StartSubItem reads the length prefix and limits the reader to that many bytes.
                 // EndSubItem must get this same token before the outer loop reads its next header,
                 // or the outer message would be read from inside the vector.
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.pos = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.targetPos;
+            if (field == 5) {
+                cVector3 targetPos = msg.targetPos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(targetPos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.targetPos = vector3;
@@ -117,41 +117,41 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// Unknown fields are skipped.
     /// </summary>
     private static LeopardTechMsgDataBc Read(LeopardTechMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
             // dir is read into the existing value and reassigned. This matters if cVector3 is a
             // value type, because the result has to be stored back.
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -208,39 +208,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// as in the dir/pos messages.
     /// </summary>
     private static LevelUpMsgDataBc Read(LevelUpMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -248,7 +248,7 @@ public sealed partial class PBSerializer2 : TypeModel {
             }
             // Only this reader knows field 6. A reader for a message without level passes it to
             // SkipField.
-            if (num == 6) {
+            if (field == 6) {
                 msg.level = reader.ReadInt32();
                 continue;
             }
@@ -295,39 +295,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// not present keep their previous values.
     /// </summary>
     private static MedusaBombMsgDataBc Read(MedusaBombMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -375,39 +375,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// copy's result, not from a fresh vector.
     /// </summary>
     private static MeteoMsgDataBc Read(MeteoMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -455,39 +455,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// message keeps the fields that are not overwritten.
     /// </summary>
     private static MonSpawnEndMsgDataBc Read(MonSpawnEndMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -535,39 +535,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// instance, which is changed in place.
     /// </summary>
     private static MonSpawnStartMsgDataBc Read(MonSpawnStartMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -615,39 +615,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// so the outer loop continues after the right byte.
     /// </summary>
     private static MoveMsgDataBc Read(MoveMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;
@@ -698,39 +698,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// JumpOutMsgDataBc.
     /// </summary>
     private static MoveToMsgDataBc Read(MoveToMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.pos;
+            if (field == 4) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.pos = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.targetPos;
+            if (field == 5) {
+                cVector3 targetPos = msg.targetPos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(targetPos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.targetPos = vector3;
@@ -778,39 +778,39 @@ public sealed partial class PBSerializer2 : TypeModel {
     /// vector in place.
     /// </summary>
     private static MultiShotMsgDataBc Read(MultiShotMsgDataBc msg, ProtoBuf.ProtoReader reader) {
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0) {
-            if (num == 1) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            if (field == 1) {
                 msg.cmd = reader.ReadInt32();
                 continue;
             }
-            if (num == 2) {
+            if (field == 2) {
                 string text = reader.ReadString();
                 if (text != null) {
                     msg.sender = text;
                 }
                 continue;
             }
-            if (num == 3) {
-                string text2 = reader.ReadString();
-                if (text2 != null) {
-                    msg.receiver = text2;
+            if (field == 3) {
+                string receiver = reader.ReadString();
+                if (receiver != null) {
+                    msg.receiver = receiver;
                 }
                 continue;
             }
-            if (num == 4) {
-                cVector3 vector = msg.dir;
+            if (field == 4) {
+                cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(vector, reader);
+                cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector2;
                 msg.dir = vector3;
                 continue;
             }
-            if (num == 5) {
-                cVector3 vector4 = msg.pos;
+            if (field == 5) {
+                cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(vector4, reader);
+                cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
                 cVector3 vector3 = vector5;
                 msg.pos = vector3;

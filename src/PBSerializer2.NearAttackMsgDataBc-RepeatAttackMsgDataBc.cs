@@ -13,21 +13,21 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static NearAttackMsgDataBc Read(NearAttackMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				break;
 			case 2:
 			{
-				string text2 = source.ReadString();
+				string sender = source.ReadString();
 				// A null result leaves the existing sender unchanged instead of clearing it.
-				if (text2 != null)
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				break;
 			}
@@ -83,13 +83,13 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static void Write(PhoenixBombMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
+		int cmd = instance.cmd;
 		// A cmd of 0 is not written, so on read the field keeps whatever value the instance
 		// already had. A receiver cannot tell an explicit 0 from an absent one.
-		if (num != 0)
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		// A null sender is omitted. An empty string is still written as a zero-length field.
@@ -98,11 +98,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		// The vectors are written with no default check, so dir and pos are present on every
 		// message even when they are zero.
@@ -126,20 +126,20 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static PhoenixBombMsgDataBc Read(PhoenixBombMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				break;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				break;
 			}
@@ -184,11 +184,11 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static void Write(PoisonBallMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -196,11 +196,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		cVector3 dir = instance.dir;
 		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -216,20 +216,20 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static PoisonBallMsgDataBc Read(PoisonBallMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				break;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				break;
 			}
@@ -273,11 +273,11 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static void Write(PowerSlashMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -285,11 +285,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		cVector3 dir = instance.dir;
 		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -305,20 +305,20 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static PowerSlashMsgDataBc Read(PowerSlashMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				break;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				break;
 			}
@@ -362,11 +362,11 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static void Write(RebirthMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -374,11 +374,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		cVector3 dir = instance.dir;
 		ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
@@ -394,20 +394,20 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static RebirthMsgDataBc Read(RebirthMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				break;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				break;
 			}
@@ -452,11 +452,11 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static void Write(RelayDataBc instance, ProtoWriter dest)
 	{
-		uint num = instance.cmd;
-		if (num != 0)
+		uint cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteUInt32(num, dest);
+			ProtoWriter.WriteUInt32(cmd, dest);
 		}
 		// The data payload is sent as a single string field. A null payload is omitted entirely.
 		string text = instance.data;
@@ -469,10 +469,10 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static RelayDataBc Read(RelayDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadUInt32();
@@ -516,11 +516,11 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static void Write(RemoveAllBuffMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -528,11 +528,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 	}
 
@@ -542,20 +542,20 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static RemoveAllBuffMsgDataBc Read(RemoveAllBuffMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				continue;
 			}
@@ -576,11 +576,11 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static void Write(RemoveAllDebuffMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -588,30 +588,30 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 	}
 
 	private static RemoveAllDebuffMsgDataBc Read(RemoveAllDebuffMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				continue;
 			}
@@ -632,11 +632,11 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static void Write(RemoveBuffListMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -644,11 +644,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		// Each id is written as its own field-4 varint rather than as one packed block. A null
 		// list writes nothing, and so does an empty list. For example, ids {3, 7} become two
@@ -670,20 +670,20 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static RemoveBuffListMsgDataBc Read(RemoveBuffListMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				continue;
 			}
@@ -724,11 +724,11 @@ public sealed partial class PBSerializer2 : TypeModel
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
-				List<int> list2 = list;
+				List<int> buffIds = list;
 				// Assigns the list only when a new one was created because buffIds was null.
-				if (instance.buffIds != list2)
+				if (instance.buffIds != buffIds)
 				{
-					instance.buffIds = list2;
+					instance.buffIds = buffIds;
 				}
 				continue;
 			}
@@ -740,11 +740,11 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static void Write(RemoveBuffMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -752,38 +752,38 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		// A buffId of 0 is not written, so on read buffId keeps the value the instance already
 		// had.
-		int num2 = instance.buffId;
-		if (num2 != 0)
+		int buffId = instance.buffId;
+		if (buffId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(buffId, dest);
 		}
 	}
 
 	private static RemoveBuffMsgDataBc Read(RemoveBuffMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				continue;
 			}
@@ -811,11 +811,11 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static void Write(RemoveDebuffListMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -823,11 +823,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		List<int> list = instance.debuffIds;
 		if (list != null)
@@ -842,20 +842,20 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static RemoveDebuffListMsgDataBc Read(RemoveDebuffListMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				continue;
 			}
@@ -891,10 +891,10 @@ public sealed partial class PBSerializer2 : TypeModel
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
-				List<int> list2 = list;
-				if (instance.debuffIds != list2)
+				List<int> debuffIds = list;
+				if (instance.debuffIds != debuffIds)
 				{
-					instance.debuffIds = list2;
+					instance.debuffIds = debuffIds;
 				}
 				continue;
 			}
@@ -906,11 +906,11 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static void Write(RemoveDebuffMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -918,37 +918,37 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		// A debuffId of 0 is omitted, so 0 can never be sent as a real id.
-		int num2 = instance.debuffId;
-		if (num2 != 0)
+		int debuffId = instance.debuffId;
+		if (debuffId != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(debuffId, dest);
 		}
 	}
 
 	private static RemoveDebuffMsgDataBc Read(RemoveDebuffMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				continue;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				continue;
 			}
@@ -972,11 +972,11 @@ public sealed partial class PBSerializer2 : TypeModel
 
 	private static void Write(RepeatAttackMsgDataBc instance, ProtoWriter dest)
 	{
-		int num = instance.cmd;
-		if (num != 0)
+		int cmd = instance.cmd;
+		if (cmd != 0)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num, dest);
+			ProtoWriter.WriteInt32(cmd, dest);
 		}
 		string text = instance.sender;
 		if (text != null)
@@ -984,11 +984,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = instance.receiver;
-		if (text2 != null)
+		string receiver = instance.receiver;
+		if (receiver != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(receiver, dest);
 		}
 		// All three vectors (dir, pos and targetPos) are always written, each as a length-prefixed
 		// sub-message.
@@ -1010,11 +1010,11 @@ public sealed partial class PBSerializer2 : TypeModel
 		// timeMax is skipped when it equals 0f. Since -0f == 0f, negative zero is also skipped.
 		// Any other value goes out as a 4-byte Fixed32 float. For example, 1.5f costs 5 bytes
 		// including its header.
-		float num2 = instance.timeMax;
-		if (num2 != 0f)
+		float timeMax = instance.timeMax;
+		if (timeMax != 0f)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, dest);
-			ProtoWriter.WriteSingle(num2, dest);
+			ProtoWriter.WriteSingle(timeMax, dest);
 		}
 	}
 
@@ -1024,20 +1024,20 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static RepeatAttackMsgDataBc Read(RepeatAttackMsgDataBc instance, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int field;
+		while ((field = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (field)
 			{
 			case 1:
 				instance.cmd = source.ReadInt32();
 				break;
 			case 2:
 			{
-				string text2 = source.ReadString();
-				if (text2 != null)
+				string sender = source.ReadString();
+				if (sender != null)
 				{
-					instance.sender = text2;
+					instance.sender = sender;
 				}
 				break;
 			}

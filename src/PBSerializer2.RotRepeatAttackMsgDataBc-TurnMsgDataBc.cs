@@ -77,7 +77,7 @@ public sealed partial class PBSerializer2 : TypeModel {
         int field;
         // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int cmd;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -99,12 +99,12 @@ public sealed partial class PBSerializer2 : TypeModel {
                 RelayPacket.cVector3 updated;
                 if(field != 4) {
                     if(field != 5) {
-                        float floatValue;
+                        float value;
                         if(field != 6) {
                             if(field != 7) {
                                 if(field == 8) {
-                                    floatValue = source.ReadSingle();
-                                    instance.timeMax = floatValue;
+                                    value = source.ReadSingle();
+                                    instance.timeMax = value;
                                     continue;
                                 }
                                 // Unknown field numbers are skipped so that newer senders with
@@ -112,12 +112,12 @@ public sealed partial class PBSerializer2 : TypeModel {
                                 source.SkipField();
                                 continue;
                             }
-                            floatValue = source.ReadSingle();
-                            instance.destAngle = floatValue;
+                            value = source.ReadSingle();
+                            instance.destAngle = value;
                             continue;
                         }
-                        floatValue = source.ReadSingle();
-                        instance.srcAngle = floatValue;
+                        value = source.ReadSingle();
+                        instance.srcAngle = value;
                         continue;
                     }
                     // The existing pos is passed in so the nested Read merges into it. If a
@@ -143,8 +143,8 @@ public sealed partial class PBSerializer2 : TypeModel {
             }
             // Field 1 is handled last in this branch structure; every other field number is
             // dispatched above it.
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            cmd = source.ReadInt32();
+            instance.cmd = cmd;
         }
         return instance;
     }
@@ -207,7 +207,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.RushAttackMsgDataBc Read(RelayPacket.RushAttackMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int cmd;
             if(field != 1) {
                 string text;
                 if(field != 2) {
@@ -218,8 +218,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                             if(field != 5) {
                                 if(field != 6) {
                                     if(field == 7) {
-                                        float floatValue = source.ReadSingle();
-                                        instance.timeMax = floatValue;
+                                        float timeMax = source.ReadSingle();
+                                        instance.timeMax = timeMax;
                                         continue;
                                     }
                                     source.SkipField();
@@ -263,8 +263,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 }
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            cmd = source.ReadInt32();
+            instance.cmd = cmd;
         }
         return instance;
     }
@@ -312,7 +312,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.RushMsgDataBc Read(RelayPacket.RushMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int cmd;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -352,8 +352,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 instance.dir = updated;
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            cmd = source.ReadInt32();
+            instance.cmd = cmd;
         }
         return instance;
     }
@@ -409,7 +409,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.ShadowDanceMsgDataBc Read(RelayPacket.ShadowDanceMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int value;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -431,8 +431,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 if(field != 4) {
                     if(field != 5) {
                         if(field == 6) {
-                            intValue = source.ReadInt32();
-                            instance.hitCount = intValue;
+                            value = source.ReadInt32();
+                            instance.hitCount = value;
                             continue;
                         }
                         source.SkipField();
@@ -454,8 +454,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 instance.dir = updated;
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            value = source.ReadInt32();
+            instance.cmd = value;
         }
         return instance;
     }
@@ -502,7 +502,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.ShockWaveMsgDataBc Read(RelayPacket.ShockWaveMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int cmd;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -542,8 +542,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 instance.dir = updated;
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            cmd = source.ReadInt32();
+            instance.cmd = cmd;
         }
         return instance;
     }
@@ -598,7 +598,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.ShootAttackMsgDataBc Read(RelayPacket.ShootAttackMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int value;
             if(field != 1) {
                 string text;
                 if(field != 2) {
@@ -608,8 +608,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                         if(field != 4) {
                             if(field != 5) {
                                 if(field == 6) {
-                                    intValue = source.ReadInt32();
-                                    instance.skillIdx = intValue;
+                                    value = source.ReadInt32();
+                                    instance.skillIdx = value;
                                     continue;
                                 }
                                 source.SkipField();
@@ -643,8 +643,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 }
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            value = source.ReadInt32();
+            instance.cmd = value;
         }
         return instance;
     }
@@ -685,7 +685,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.SpellSkillMsgDataBc Read(RelayPacket.SpellSkillMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int value;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -703,15 +703,15 @@ public sealed partial class PBSerializer2 : TypeModel {
                     continue;
                 }
                 if(field == 4) {
-                    intValue = source.ReadInt32();
-                    instance.hitEffId = intValue;
+                    value = source.ReadInt32();
+                    instance.hitEffId = value;
                     continue;
                 }
                 source.SkipField();
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            value = source.ReadInt32();
+            instance.cmd = value;
         }
         return instance;
     }
@@ -766,7 +766,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.ThunderStormMsgDataBc Read(RelayPacket.ThunderStormMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int cmd;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -788,8 +788,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 if(field != 4) {
                     if(field != 5) {
                         if(field == 6) {
-                            float floatValue = source.ReadSingle();
-                            instance.range = floatValue;
+                            float range = source.ReadSingle();
+                            instance.range = range;
                             continue;
                         }
                         source.SkipField();
@@ -811,8 +811,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 instance.dir = updated;
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            cmd = source.ReadInt32();
+            instance.cmd = cmd;
         }
         return instance;
     }
@@ -856,7 +856,7 @@ public sealed partial class PBSerializer2 : TypeModel {
     private static RelayPacket.TrigActionMsgDataBc Read(RelayPacket.TrigActionMsgDataBc instance, ProtoBuf.ProtoReader source) {
         int field;
         while((field = source.ReadFieldHeader())>0) {
-            int intValue;
+            int cmd;
             if(field != 1) {
                 string text;
                 if(field == 2) {
@@ -883,8 +883,8 @@ public sealed partial class PBSerializer2 : TypeModel {
                 source.SkipField();
                 continue;
             }
-            intValue = source.ReadInt32();
-            instance.cmd = intValue;
+            cmd = source.ReadInt32();
+            instance.cmd = cmd;
         }
         return instance;
     }

@@ -16,31 +16,31 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1:
             {
-                int val;
-                val = source.ReadInt32();
-                instance.cmd = val;
+                int cmd;
+                cmd = source.ReadInt32();
+                instance.cmd = cmd;
                 break;
             }
             case 2:
             {
-                string val;
-                val = source.ReadString();
+                string sender;
+                sender = source.ReadString();
                 // A string is only stored when non-null, so an existing sender value survives
                 // otherwise. Absent fields are never touched at all: reading into a reused
                 // instance keeps its old values for any field the message omits.
-                if (val != null) instance.sender = val;
+                if (sender != null) instance.sender = sender;
                 break;
             }
             case 3:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.receiver = val;
+                string receiver;
+                receiver = source.ReadString();
+                if (receiver != null) instance.receiver = receiver;
                 break;
             }
             case 4:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 dir;
                 // The current value is passed in so a repeated field 4 merges into what is already
                 // there instead of replacing it. The result is assigned back because Read returns
                 // the instance it filled.
@@ -50,46 +50,46 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
                 // EndSubItem must follow with the same token to restore the outer limit. Dropping
                 // or reordering it corrupts every field after this one.
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                dir = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.dir = val;
+                instance.dir = dir;
                 break;
             }
             case 5:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 pos;
                 global::RelayPacket.cVector3 item = instance.pos;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                pos = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.pos = val;
+                instance.pos = pos;
                 break;
             }
             case 6:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 targetPos;
                 global::RelayPacket.cVector3 item = instance.targetPos;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                targetPos = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.targetPos = val;
+                instance.targetPos = targetPos;
                 break;
             }
             case 7:
             {
-                bool val;
+                bool bLeftTurn;
                 // Read as a varint, so any non-zero value on the wire becomes true.
-                val = source.ReadBoolean();
-                instance.bLeftTurn = val;
+                bLeftTurn = source.ReadBoolean();
+                instance.bLeftTurn = bLeftTurn;
                 break;
             }
             case 8:
             {
-                float val;
+                float turnTime;
                 // Expects a 4-byte Fixed32 payload, the same wire type used for the float fields
                 // of the whirlwind messages.
-                val = source.ReadSingle();
-                instance.turnTime = val;
+                turnTime = source.ReadSingle();
+                instance.turnTime = turnTime;
                 break;
             }
             default:
@@ -113,36 +113,36 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::RelayPacket.WhirlWindAttackMsgDataBc instance, global::ProtoBuf.ProtoWriter dest) {
         {
-            int val = instance.cmd;
+            int cmd = instance.cmd;
             // Zero is not written, matching the reader's leave-unchanged behaviour. A receiver
             // that reuses an instance therefore keeps its previous cmd when the sender's cmd is 0.
-            if (val != default(int))
+            if (cmd != default(int))
             {
                 // Header byte is (field << 3) | wire type, so field 1 as Varint is 0x08. cmd = 5
                 // encodes as 0x08 0x05. A negative int32 is sign-extended and takes 10 bytes as a
                 // varint.
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(cmd, dest);
             }
         }
         {
-            string val = instance.sender;
-            if (val != null)
+            string sender = instance.sender;
+            if (sender != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(sender, dest);
             }
         }
         {
-            string val = instance.receiver;
-            if (val != null)
+            string receiver = instance.receiver;
+            if (receiver != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(receiver, dest);
             }
         }
         {
-            global::RelayPacket.cVector3 val = instance.dir;
+            global::RelayPacket.cVector3 dir = instance.dir;
             // Vectors are written on every call with no default check, so an all-zero vector still
             // costs a header and a length byte. Field 4 as String (length-delimited) gives header
             // (4 << 3) | 2 = 0x22.
@@ -151,26 +151,26 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
             // byte length. Every StartSubItem here needs its matching EndSubItem in the same
             // order.
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(dir, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         {
-            global::RelayPacket.cVector3 val = instance.pos;
+            global::RelayPacket.cVector3 pos = instance.pos;
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(pos, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         {
-            float val = instance.timeMax;
+            float timeMax = instance.timeMax;
             // -0f compares equal to 0f and is omitted, so the receiver keeps its existing timeMax.
             // NaN compares unequal and is written.
-            if (val != default(float))
+            if (timeMax != default(float))
             {
                 // Fixed32 always takes 4 bytes after the header (6 << 3) | 5 = 0x35, whatever the
                 // float's value.
                 ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
-                ProtoWriter.WriteSingle(val, dest);
+                ProtoWriter.WriteSingle(timeMax, dest);
             }
         }
     }
@@ -184,50 +184,50 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1:
             {
-                int val;
-                val = source.ReadInt32();
-                instance.cmd = val;
+                int cmd;
+                cmd = source.ReadInt32();
+                instance.cmd = cmd;
                 break;
             }
             case 2:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.sender = val;
+                string sender;
+                sender = source.ReadString();
+                if (sender != null) instance.sender = sender;
                 break;
             }
             case 3:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.receiver = val;
+                string receiver;
+                receiver = source.ReadString();
+                if (receiver != null) instance.receiver = receiver;
                 break;
             }
             case 4:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 dir;
                 global::RelayPacket.cVector3 item = instance.dir;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                dir = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.dir = val;
+                instance.dir = dir;
                 break;
             }
             case 5:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 pos;
                 global::RelayPacket.cVector3 item = instance.pos;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                pos = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.pos = val;
+                instance.pos = pos;
                 break;
             }
             case 6:
             {
-                float val;
-                val = source.ReadSingle();
-                instance.timeMax = val;
+                float timeMax;
+                timeMax = source.ReadSingle();
+                instance.timeMax = timeMax;
                 break;
             }
             default:
@@ -245,50 +245,50 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::RelayPacket.WhirlWindMoveMsgDataBc instance, global::ProtoBuf.ProtoWriter dest) {
         {
-            int val = instance.cmd;
-            if (val != default(int))
+            int cmd = instance.cmd;
+            if (cmd != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(cmd, dest);
             }
         }
         {
-            string val = instance.sender;
-            if (val != null)
+            string sender = instance.sender;
+            if (sender != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(sender, dest);
             }
         }
         {
-            string val = instance.receiver;
-            if (val != null)
+            string receiver = instance.receiver;
+            if (receiver != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(receiver, dest);
             }
         }
         {
-            global::RelayPacket.cVector3 val = instance.dir;
+            global::RelayPacket.cVector3 dir = instance.dir;
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(dir, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         {
-            global::RelayPacket.cVector3 val = instance.pos;
+            global::RelayPacket.cVector3 pos = instance.pos;
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(pos, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         {
             // Field 6 is length-delimited here, while in the attack messages it is a Fixed32
             // float. A reader for one message must never be used on the other.
-            global::RelayPacket.cVector3 val = instance.moveDir;
+            global::RelayPacket.cVector3 moveDir = instance.moveDir;
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(moveDir, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
     }
@@ -302,53 +302,53 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1:
             {
-                int val;
-                val = source.ReadInt32();
-                instance.cmd = val;
+                int cmd;
+                cmd = source.ReadInt32();
+                instance.cmd = cmd;
                 break;
             }
             case 2:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.sender = val;
+                string sender;
+                sender = source.ReadString();
+                if (sender != null) instance.sender = sender;
                 break;
             }
             case 3:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.receiver = val;
+                string receiver;
+                receiver = source.ReadString();
+                if (receiver != null) instance.receiver = receiver;
                 break;
             }
             case 4:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 dir;
                 global::RelayPacket.cVector3 item = instance.dir;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                dir = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.dir = val;
+                instance.dir = dir;
                 break;
             }
             case 5:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 pos;
                 global::RelayPacket.cVector3 item = instance.pos;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                pos = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.pos = val;
+                instance.pos = pos;
                 break;
             }
             case 6:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 moveDir;
                 global::RelayPacket.cVector3 item = instance.moveDir;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                moveDir = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.moveDir = val;
+                instance.moveDir = moveDir;
                 break;
             }
             default:
@@ -366,49 +366,49 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
     /// </summary>
     static void Write(global::RelayPacket.WhirlWindMsgDataBc instance, global::ProtoBuf.ProtoWriter dest) {
         {
-            int val = instance.cmd;
-            if (val != default(int))
+            int cmd = instance.cmd;
+            if (cmd != default(int))
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-                ProtoWriter.WriteInt32(val, dest);
+                ProtoWriter.WriteInt32(cmd, dest);
             }
         }
         {
-            string val = instance.sender;
-            if (val != null)
+            string sender = instance.sender;
+            if (sender != null)
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(sender, dest);
             }
         }
         {
-            string val = instance.receiver;
-            if (val != null)
+            string receiver = instance.receiver;
+            if (receiver != null)
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                ProtoWriter.WriteString(val, dest);
+                ProtoWriter.WriteString(receiver, dest);
             }
         }
         {
-            global::RelayPacket.cVector3 val = instance.dir;
+            global::RelayPacket.cVector3 dir = instance.dir;
             ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(dir, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         {
-            global::RelayPacket.cVector3 val = instance.pos;
+            global::RelayPacket.cVector3 pos = instance.pos;
             ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
             SubItemToken token = ProtoWriter.StartSubItem(null, dest);
-            Write(val, dest);
+            Write(pos, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         {
-            float val = instance.timeMax;
-            if (val != default(float))
+            float timeMax = instance.timeMax;
+            if (timeMax != default(float))
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, dest);
-                ProtoWriter.WriteSingle(val, dest);
+                ProtoWriter.WriteSingle(timeMax, dest);
             }
         }
     }
@@ -422,50 +422,50 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel
         while ((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
             case 1:
             {
-                int val;
-                val = source.ReadInt32();
-                instance.cmd = val;
+                int cmd;
+                cmd = source.ReadInt32();
+                instance.cmd = cmd;
                 break;
             }
             case 2:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.sender = val;
+                string sender;
+                sender = source.ReadString();
+                if (sender != null) instance.sender = sender;
                 break;
             }
             case 3:
             {
-                string val;
-                val = source.ReadString();
-                if (val != null) instance.receiver = val;
+                string receiver;
+                receiver = source.ReadString();
+                if (receiver != null) instance.receiver = receiver;
                 break;
             }
             case 4:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 dir;
                 global::RelayPacket.cVector3 item = instance.dir;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                dir = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.dir = val;
+                instance.dir = dir;
                 break;
             }
             case 5:
             {
-                global::RelayPacket.cVector3 val;
+                global::RelayPacket.cVector3 pos;
                 global::RelayPacket.cVector3 item = instance.pos;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                val = Read(item, source);
+                pos = Read(item, source);
                 ProtoReader.EndSubItem(token, source);
-                instance.pos = val;
+                instance.pos = pos;
                 break;
             }
             case 6:
             {
-                float val;
-                val = source.ReadSingle();
-                instance.timeMax = val;
+                float timeMax;
+                timeMax = source.ReadSingle();
+                instance.timeMax = timeMax;
                 break;
             }
             default:

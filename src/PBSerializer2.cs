@@ -67,19 +67,19 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static ArrowShowerMsgDataBc Read(ArrowShowerMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
 									// Field numbers this type does not know are skipped rather
 									// than rejected, so a sender with extra fields can still be
@@ -98,18 +98,18 @@ public sealed partial class PBSerializer2 : TypeModel
 								// is stored back. How it combines with the existing value depends
 								// on that Read. StartSubItem and EndSubItem confine the nested
 								// Read to this field's length.
-								cVector3 vector = obj.pos;
+								cVector3 pos = obj.pos;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value = PBSerializer2.Read(vector, reader);
+								cVector3 value = PBSerializer2.Read(pos, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.pos = value;
 							}
 						}
 						else
 						{
-							cVector3 vector2 = obj.dir;
+							cVector3 dir = obj.dir;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value2 = PBSerializer2.Read(vector2, reader);
+							cVector3 value2 = PBSerializer2.Read(dir, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.dir = value2;
 						}
@@ -194,45 +194,45 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static ArrowShowerTurnMsgDataBc Read(ArrowShowerTurnMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
 									reader.SkipField();
 								}
 								else
 								{
-									cVector3 vector = obj.turnDir;
+									cVector3 turnDir = obj.turnDir;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									cVector3 value = PBSerializer2.Read(vector, reader);
+									cVector3 value = PBSerializer2.Read(turnDir, reader);
 									ProtoReader.EndSubItem(token, reader);
 									obj.turnDir = value;
 								}
 							}
 							else
 							{
-								cVector3 vector2 = obj.pos;
+								cVector3 pos = obj.pos;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value2 = PBSerializer2.Read(vector2, reader);
+								cVector3 value2 = PBSerializer2.Read(pos, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.pos = value2;
 							}
 						}
 						else
 						{
-							cVector3 vector3 = obj.dir;
+							cVector3 dir = obj.dir;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value3 = PBSerializer2.Read(vector3, reader);
+							cVector3 value3 = PBSerializer2.Read(dir, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.dir = value3;
 						}
@@ -329,25 +329,25 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static AttackedEffMsgDataBc Read(AttackedEffMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
-									if (num != 7)
+									if (field != 7)
 									{
-										if (num != 8)
+										if (field != 8)
 										{
-											if (num != 9)
+											if (field != 9)
 											{
 												reader.SkipField();
 											}
@@ -371,27 +371,27 @@ public sealed partial class PBSerializer2 : TypeModel
 								}
 								else
 								{
-									cVector3 vector = obj.force;
+									cVector3 force = obj.force;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									cVector3 value = PBSerializer2.Read(vector, reader);
+									cVector3 value = PBSerializer2.Read(force, reader);
 									ProtoReader.EndSubItem(token, reader);
 									obj.force = value;
 								}
 							}
 							else
 							{
-								cVector3 vector2 = obj.forceOrigin;
+								cVector3 forceOrigin = obj.forceOrigin;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value2 = PBSerializer2.Read(vector2, reader);
+								cVector3 value2 = PBSerializer2.Read(forceOrigin, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.forceOrigin = value2;
 							}
 						}
 						else
 						{
-							cVector3 vector3 = obj.pos;
+							cVector3 pos = obj.pos;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value3 = PBSerializer2.Read(vector3, reader);
+							cVector3 value3 = PBSerializer2.Read(pos, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.pos = value3;
 						}
@@ -509,11 +509,11 @@ public sealed partial class PBSerializer2 : TypeModel
 			ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 			ProtoWriter.WriteBoolean(flag, writer);
 		}
-		bool flag2 = obj.isCR;
-		if (flag2)
+		bool isCR = obj.isCR;
+		if (isCR)
 		{
 			ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-			ProtoWriter.WriteBoolean(flag2, writer);
+			ProtoWriter.WriteBoolean(isCR, writer);
 		}
 		// HPA is field 15, kept separate from resultHp at field 10.
 		float hPA = obj.HPA;
@@ -549,43 +549,43 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static AttackedMsgDataBc Read(AttackedMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
-									if (num != 7)
+									if (field != 7)
 									{
-										if (num != 8)
+										if (field != 8)
 										{
-											if (num != 9)
+											if (field != 9)
 											{
-												if (num != 10)
+												if (field != 10)
 												{
-													if (num != 11)
+													if (field != 11)
 													{
-														if (num != 12)
+														if (field != 12)
 														{
-															if (num != 13)
+															if (field != 13)
 															{
-																if (num != 14)
+																if (field != 14)
 																{
-																	if (num != 15)
+																	if (field != 15)
 																	{
-																		if (num != 16)
+																		if (field != 16)
 																		{
-																			if (num != 17)
+																			if (field != 17)
 																			{
-																				if (num != 18)
+																				if (field != 18)
 																				{
 																					// Skipping keeps the stream aligned on fields this
 																					// build does not know.
@@ -667,27 +667,27 @@ public sealed partial class PBSerializer2 : TypeModel
 								}
 								else
 								{
-									cVector3 vector = obj.force;
+									cVector3 force = obj.force;
 									SubItemToken token = ProtoReader.StartSubItem(reader);
-									cVector3 value = PBSerializer2.Read(vector, reader);
+									cVector3 value = PBSerializer2.Read(force, reader);
 									ProtoReader.EndSubItem(token, reader);
 									obj.force = value;
 								}
 							}
 							else
 							{
-								cVector3 vector2 = obj.forceOrigin;
+								cVector3 forceOrigin = obj.forceOrigin;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value2 = PBSerializer2.Read(vector2, reader);
+								cVector3 value2 = PBSerializer2.Read(forceOrigin, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.forceOrigin = value2;
 							}
 						}
 						else
 						{
-							cVector3 vector3 = obj.pos;
+							cVector3 pos = obj.pos;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value3 = PBSerializer2.Read(vector3, reader);
+							cVector3 value3 = PBSerializer2.Read(pos, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.pos = value3;
 						}
@@ -767,19 +767,19 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static AttackMsgDataBc Read(AttackMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
 									reader.SkipField();
 								}
@@ -791,18 +791,18 @@ public sealed partial class PBSerializer2 : TypeModel
 							}
 							else
 							{
-								cVector3 vector = obj.pos;
+								cVector3 pos = obj.pos;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value = PBSerializer2.Read(vector, reader);
+								cVector3 value = PBSerializer2.Read(pos, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.pos = value;
 							}
 						}
 						else
 						{
-							cVector3 vector2 = obj.dir;
+							cVector3 dir = obj.dir;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value2 = PBSerializer2.Read(vector2, reader);
+							cVector3 value2 = PBSerializer2.Read(dir, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.dir = value2;
 						}
@@ -876,34 +876,34 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static BlessCircleMsgDataBc Read(BlessCircleMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
 								reader.SkipField();
 							}
 							else
 							{
-								cVector3 vector = obj.pos;
+								cVector3 pos = obj.pos;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value = PBSerializer2.Read(vector, reader);
+								cVector3 value = PBSerializer2.Read(pos, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.pos = value;
 							}
 						}
 						else
 						{
-							cVector3 vector2 = obj.dir;
+							cVector3 dir = obj.dir;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value2 = PBSerializer2.Read(vector2, reader);
+							cVector3 value2 = PBSerializer2.Read(dir, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.dir = value2;
 						}
@@ -982,19 +982,19 @@ public sealed partial class PBSerializer2 : TypeModel
 	/// </summary>
 	private static BlizzardMsgDataBc Read(BlizzardMsgDataBc obj, ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int field = reader.ReadFieldHeader(); field > 0; field = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (field != 1)
 			{
-				if (num != 2)
+				if (field != 2)
 				{
-					if (num != 3)
+					if (field != 3)
 					{
-						if (num != 4)
+						if (field != 4)
 						{
-							if (num != 5)
+							if (field != 5)
 							{
-								if (num != 6)
+								if (field != 6)
 								{
 									reader.SkipField();
 								}
@@ -1006,18 +1006,18 @@ public sealed partial class PBSerializer2 : TypeModel
 							}
 							else
 							{
-								cVector3 vector = obj.pos;
+								cVector3 pos = obj.pos;
 								SubItemToken token = ProtoReader.StartSubItem(reader);
-								cVector3 value = PBSerializer2.Read(vector, reader);
+								cVector3 value = PBSerializer2.Read(pos, reader);
 								ProtoReader.EndSubItem(token, reader);
 								obj.pos = value;
 							}
 						}
 						else
 						{
-							cVector3 vector2 = obj.dir;
+							cVector3 dir = obj.dir;
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							cVector3 value2 = PBSerializer2.Read(vector2, reader);
+							cVector3 value2 = PBSerializer2.Read(dir, reader);
 							ProtoReader.EndSubItem(token, reader);
 							obj.dir = value2;
 						}
