@@ -169,12 +169,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         // StartSubItem and EndSubItem frame the nested vector as a length-prefixed block. Each
         // token must be passed back to the matching EndSubItem, or the length is wrong and the
         // rest of the message shifts.
-        var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(dir, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp160 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var tmp160 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(pos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp160, writer);
         int bulletId = obj.bulletId;
@@ -335,14 +335,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             // indexes line up on both sides.
             foreach (RelayPacket.cVector3 item in dirs) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
         RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp330 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var tmp330 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(pos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp330, writer);
         int bulletId = obj.bulletId;
@@ -417,25 +417,21 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     // consumed in one pass.
                     value = reader.FieldNumber;
                     do {
-                        var tmp395 = dirs;
                         // Each element starts from a new vector, so values from earlier
                         // elements never carry over.
                         RelayPacket.cVector3 tmp400 = new RelayPacket.cVector3();
-                        RelayPacket.cVector3 tmp405 = tmp400;
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        RelayPacket.cVector3 tmp415 = Read(tmp405, reader);
+                        RelayPacket.cVector3 tmp415 = Read(tmp400, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmp395.Add(tmp415);
+                        dirs.Add(tmp415);
                     } while (reader.TryReadFieldHeader(value));
                     var tmp420 = tmp390;
-                    var tmp425 = dirs;
                     // If the list being filled is the one obj already held, the result is null and
                     // nothing is reassigned, because the items were added in place. Only a newly
                     // created list is stored back.
-                    tmp420 = (((object)tmp420 == (object)tmp425) ? null : tmp425);
-                    var tmp430 = tmp420;
-                    if (tmp430 != null) {
-                        obj.dirs = tmp430;
+                    tmp420 = ((tmp420 == dirs) ? null : dirs);
+                    if (tmp420 != null) {
+                        obj.dirs = tmp420;
                     }
                     break;
                 case 5:
@@ -503,12 +499,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         // These two vectors are written even when they are zero, as with the bullet positions.
         RelayPacket.cVector3 basePos = obj.basePos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-        var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(basePos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         RelayPacket.cVector3 baseDir = obj.baseDir;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp515 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var tmp515 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(baseDir, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp515, writer);
         float radius = obj.radius;
@@ -630,7 +626,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             // separate runs of repeated fields.
             foreach (RelayPacket.cVector3 item in dirs) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-                var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -640,7 +636,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         if (positions != null) {
             foreach (RelayPacket.cVector3 item in positions) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-                var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
                 Write(item, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
@@ -715,22 +711,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     value = reader.FieldNumber;
                     do {
-                        var tmp710 = dirs;
                         RelayPacket.cVector3 tmp715 = new RelayPacket.cVector3();
-                        RelayPacket.cVector3 tmp720 = tmp715;
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        RelayPacket.cVector3 tmp730 = Read(tmp720, reader);
+                        RelayPacket.cVector3 tmp730 = Read(tmp715, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmp710.Add(tmp730);
+                        dirs.Add(tmp730);
                     } while (reader.TryReadFieldHeader(value));
                     var tmp735 = tmp705;
-                    var tmp740 = dirs;
                     // The result is null when the list was obj's own, since it was filled in
                     // place. Otherwise it is the new list, which is then stored.
-                    tmp735 = (((object)tmp735 == (object)tmp740) ? null : tmp740);
-                    var tmp745 = tmp735;
-                    if (tmp745 != null) {
-                        obj.dirs = tmp745;
+                    tmp735 = ((tmp735 == dirs) ? null : dirs);
+                    if (tmp735 != null) {
+                        obj.dirs = tmp735;
                     }
                     break;
                 case 5:
@@ -743,22 +735,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     value = reader.FieldNumber;
                     do {
-                        var tmp760 = positions;
                         // Every position element starts from a new vector before it is
                         // decoded.
                         RelayPacket.cVector3 tmp765 = new RelayPacket.cVector3();
-                        RelayPacket.cVector3 tmp770 = tmp765;
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        RelayPacket.cVector3 tmp780 = Read(tmp770, reader);
+                        RelayPacket.cVector3 tmp780 = Read(tmp765, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        tmp760.Add(tmp780);
+                        positions.Add(tmp780);
                     } while (reader.TryReadFieldHeader(value));
                     var tmp785 = tmp755;
-                    var tmp790 = positions;
-                    tmp785 = (((object)tmp785 == (object)tmp790) ? null : tmp790);
-                    var tmp795 = tmp785;
-                    if (tmp795 != null) {
-                        obj.positions = tmp795;
+                    tmp785 = ((tmp785 == positions) ? null : positions);
+                    if (tmp785 != null) {
+                        obj.positions = tmp785;
                     }
                     break;
                 case 6:
@@ -819,12 +807,12 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         RelayPacket.cVector3 dir = obj.dir;
         // dir is field 4 and pos is field 5, the same numbers as in the single-bullet message.
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-        var token = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var token = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(dir, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp865 = ProtoBuf.ProtoWriter.StartSubItem((object)null, writer);
+        var tmp865 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(pos, writer);
         ProtoBuf.ProtoWriter.EndSubItem(tmp865, writer);
     }

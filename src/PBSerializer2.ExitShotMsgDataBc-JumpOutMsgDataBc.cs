@@ -17,13 +17,13 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 // A null result leaves the sender already on obj untouched rather than clearing
                 // it.
                 if(text!=null)obj.sender=text;
@@ -31,7 +31,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -65,7 +65,7 @@ public sealed partial class PBSerializer2:TypeModel
             if(field==6)
             {
                 // Field 6 is a fixed32 float here, four bytes with no varint encoding.
-                var value=(float)reader.ReadSingle();
+                var value=reader.ReadSingle();
                 obj.range=value;
                 continue;
             }
@@ -158,19 +158,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -197,7 +197,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==6)
             {
-                var value=(float)reader.ReadSingle();
+                var value=reader.ReadSingle();
                 obj.range=value;
                 continue;
             }
@@ -262,19 +262,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -357,19 +357,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -464,19 +464,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -502,7 +502,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==6)
             {
-                var value=(float)reader.ReadSingle();
+                var value=reader.ReadSingle();
                 obj.timeMax=value;
                 continue;
             }
@@ -572,19 +572,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -677,19 +677,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -771,19 +771,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -874,19 +874,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }
@@ -913,7 +913,7 @@ public sealed partial class PBSerializer2:TypeModel
             if(field==6)
             {
                 // Field 6 is read as an int32 varint to match the writer.
-                var value=(int)reader.ReadInt32();
+                var value=reader.ReadInt32();
                 obj.trigType=value;
                 continue;
             }
@@ -975,19 +975,19 @@ public sealed partial class PBSerializer2:TypeModel
         {
             if(field==1)
             {
-                var cmd=(int)reader.ReadInt32();
+                var cmd=reader.ReadInt32();
                 obj.cmd=cmd;
                 continue;
             }
             if(field==2)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.sender=text;
                 continue;
             }
             if(field==3)
             {
-                var text=(string)reader.ReadString();
+                var text=reader.ReadString();
                 if(text!=null)obj.receiver=text;
                 continue;
             }

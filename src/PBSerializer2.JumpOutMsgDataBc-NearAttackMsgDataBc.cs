@@ -48,8 +48,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.pos = vector3;
+                msg.pos = vector2;
                 continue;
             }
             if (field == 5) {
@@ -57,8 +56,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(targetPos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.targetPos = vector3;
+                msg.targetPos = vector5;
                 continue;
             }
             // Unknown field numbers are skipped according to their wire type. This lets a peer
@@ -144,8 +142,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -153,8 +150,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -233,8 +229,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -242,8 +237,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             // Only this reader knows field 6. A reader for a message without level passes it to
@@ -320,8 +314,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -329,8 +322,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -400,8 +392,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -409,8 +400,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -480,8 +470,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -489,8 +478,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -560,8 +548,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -569,8 +556,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -640,8 +626,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -649,8 +634,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -723,8 +707,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.pos = vector3;
+                msg.pos = vector2;
                 continue;
             }
             if (field == 5) {
@@ -732,8 +715,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(targetPos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.targetPos = vector3;
+                msg.targetPos = vector5;
                 continue;
             }
             reader.SkipField();
@@ -803,8 +785,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector2 = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector2;
-                msg.dir = vector3;
+                msg.dir = vector2;
                 continue;
             }
             if (field == 5) {
@@ -812,8 +793,7 @@ public sealed partial class PBSerializer2 : TypeModel {
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                 cVector3 vector5 = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                cVector3 vector3 = vector5;
-                msg.pos = vector3;
+                msg.pos = vector5;
                 continue;
             }
             reader.SkipField();

@@ -724,11 +724,10 @@ public sealed partial class PBSerializer2 : TypeModel
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
-				List<int> buffIds = list;
 				// Assigns the list only when a new one was created because buffIds was null.
-				if (instance.buffIds != buffIds)
+				if (instance.buffIds != list)
 				{
-					instance.buffIds = buffIds;
+					instance.buffIds = list;
 				}
 				continue;
 			}
@@ -891,10 +890,9 @@ public sealed partial class PBSerializer2 : TypeModel
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
-				List<int> debuffIds = list;
-				if (instance.debuffIds != debuffIds)
+				if (instance.debuffIds != list)
 				{
-					instance.debuffIds = debuffIds;
+					instance.debuffIds = list;
 				}
 				continue;
 			}
