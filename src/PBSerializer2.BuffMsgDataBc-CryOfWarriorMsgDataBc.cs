@@ -174,9 +174,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp160 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        var posToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(pos, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp160, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(posToken, writer);
         int bulletId = obj.bulletId;
         if (bulletId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
@@ -253,16 +253,16 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     // The sub-item token bounds the nested Read to this field's length. EndSubItem
                     // checks that the whole block was consumed before the outer loop continues.
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp235 = Read(dir, reader);
+                    RelayPacket.cVector3 decodedDir = Read(dir, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    obj.dir = tmp235;
+                    obj.dir = decodedDir;
                     break;
                 case 5:
                     RelayPacket.cVector3 pos = obj.pos;
-                    var tmp245 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp250 = Read(pos, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp245, reader);
-                    obj.pos = tmp250;
+                    var posToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    RelayPacket.cVector3 decodedPos = Read(pos, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(posToken, reader);
+                    obj.pos = decodedPos;
                     break;
                 case 6:
                     int bulletId = reader.ReadInt32();
@@ -342,9 +342,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         }
         RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp330 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        var posToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(pos, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp330, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(posToken, writer);
         int bulletId = obj.bulletId;
         if (bulletId != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
@@ -407,7 +407,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     break;
                 case 4:
                     var dirs = obj.dirs;
-                    var tmp390 = dirs;
+                    var originalDirs = dirs;
                     // With no existing list, a new one is created. With an existing list, the
                     // decoded vectors are appended to it rather than replacing it.
                     if (dirs == null) {
@@ -419,27 +419,25 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     do {
                         // Each element starts from a new vector, so values from earlier
                         // elements never carry over.
-                        RelayPacket.cVector3 tmp400 = new RelayPacket.cVector3();
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        RelayPacket.cVector3 tmp415 = Read(tmp400, reader);
+                        RelayPacket.cVector3 item = Read(new RelayPacket.cVector3(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        dirs.Add(tmp415);
+                        dirs.Add(item);
                     } while (reader.TryReadFieldHeader(value));
-                    var tmp420 = tmp390;
                     // If the list being filled is the one obj already held, the result is null and
                     // nothing is reassigned, because the items were added in place. Only a newly
                     // created list is stored back.
-                    tmp420 = ((tmp420 == dirs) ? null : dirs);
-                    if (tmp420 != null) {
-                        obj.dirs = tmp420;
+                    originalDirs = ((originalDirs == dirs) ? null : dirs);
+                    if (originalDirs != null) {
+                        obj.dirs = originalDirs;
                     }
                     break;
                 case 5:
                     RelayPacket.cVector3 pos = obj.pos;
-                    var tmp440 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp445 = Read(pos, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp440, reader);
-                    obj.pos = tmp445;
+                    var posToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    RelayPacket.cVector3 decodedPos = Read(pos, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(posToken, reader);
+                    obj.pos = decodedPos;
                     break;
                 case 6:
                     int bulletId = reader.ReadInt32();
@@ -504,9 +502,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         RelayPacket.cVector3 baseDir = obj.baseDir;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp515 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        var baseDirToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(baseDir, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp515, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(baseDirToken, writer);
         float radius = obj.radius;
         if (radius != default(float)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, writer);
@@ -562,16 +560,16 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     // it.
                     RelayPacket.cVector3 basePos = obj.basePos;
                     var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp570 = Read(basePos, reader);
+                    RelayPacket.cVector3 decodedBasePos = Read(basePos, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    obj.basePos = tmp570;
+                    obj.basePos = decodedBasePos;
                     break;
                 case 5:
                     RelayPacket.cVector3 baseDir = obj.baseDir;
-                    var tmp580 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    RelayPacket.cVector3 tmp585 = Read(baseDir, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(tmp580, reader);
-                    obj.baseDir = tmp585;
+                    var baseDirToken = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    RelayPacket.cVector3 decodedBaseDir = Read(baseDir, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(baseDirToken, reader);
+                    obj.baseDir = decodedBaseDir;
                     break;
                 case 6:
                     float radius = reader.ReadSingle();
@@ -703,7 +701,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     break;
                 case 4:
                     var dirs = obj.dirs;
-                    var tmp705 = dirs;
+                    var originalDirs = dirs;
                     // Creates the list only when obj has none. The reference check after the loop
                     // decides whether it gets stored.
                     if (dirs == null) {
@@ -711,23 +709,21 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     value = reader.FieldNumber;
                     do {
-                        RelayPacket.cVector3 tmp715 = new RelayPacket.cVector3();
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        RelayPacket.cVector3 tmp730 = Read(tmp715, reader);
+                        RelayPacket.cVector3 item = Read(new RelayPacket.cVector3(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        dirs.Add(tmp730);
+                        dirs.Add(item);
                     } while (reader.TryReadFieldHeader(value));
-                    var tmp735 = tmp705;
                     // The result is null when the list was obj's own, since it was filled in
                     // place. Otherwise it is the new list, which is then stored.
-                    tmp735 = ((tmp735 == dirs) ? null : dirs);
-                    if (tmp735 != null) {
-                        obj.dirs = tmp735;
+                    originalDirs = ((originalDirs == dirs) ? null : dirs);
+                    if (originalDirs != null) {
+                        obj.dirs = originalDirs;
                     }
                     break;
                 case 5:
                     var positions = obj.positions;
-                    var tmp755 = positions;
+                    var originalPositions = positions;
                     // Same pattern as dirs. Positions decode independently, so the two lists may
                     // end up with different lengths.
                     if (positions == null) {
@@ -737,16 +733,14 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     do {
                         // Every position element starts from a new vector before it is
                         // decoded.
-                        RelayPacket.cVector3 tmp765 = new RelayPacket.cVector3();
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        RelayPacket.cVector3 tmp780 = Read(tmp765, reader);
+                        RelayPacket.cVector3 item = Read(new RelayPacket.cVector3(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        positions.Add(tmp780);
+                        positions.Add(item);
                     } while (reader.TryReadFieldHeader(value));
-                    var tmp785 = tmp755;
-                    tmp785 = ((tmp785 == positions) ? null : positions);
-                    if (tmp785 != null) {
-                        obj.positions = tmp785;
+                    originalPositions = ((originalPositions == positions) ? null : positions);
+                    if (originalPositions != null) {
+                        obj.positions = originalPositions;
                     }
                     break;
                 case 6:
@@ -812,8 +806,8 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         RelayPacket.cVector3 pos = obj.pos;
         ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-        var tmp865 = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
+        var posToken = ProtoBuf.ProtoWriter.StartSubItem(null, writer);
         Write(pos, writer);
-        ProtoBuf.ProtoWriter.EndSubItem(tmp865, writer);
+        ProtoBuf.ProtoWriter.EndSubItem(posToken, writer);
     }
 }

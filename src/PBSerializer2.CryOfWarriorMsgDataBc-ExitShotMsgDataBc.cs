@@ -2,13 +2,13 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   #pragma warning disable 1591, 0612
   /// <summary>
   /// Decodes a war-cry message. Fields can arrive in any order. A field that is absent from the
-  /// stream leaves the matching member of instanceValue as it was, so a reused instance keeps its
+  /// stream leaves the matching member of obj as it was, so a reused instance keeps its
   /// old values for any field the sender left out.
   /// </summary>
   private static global::RelayPacket.CryOfWarriorMsgDataBc Read(global::RelayPacket.CryOfWarriorMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     // ReadFieldHeader returns zero at the end of the current message or sub-message, which ends
     // the loop.
@@ -37,23 +37,23 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
           // The read starts from the current vector rather than a fresh one. If field 4 arrives
           // twice, the second occurrence merges into the first component by component: a component
           // missing from the second copy keeps its earlier value.
-          tmpref = obj.dir;
+          vector = obj.dir;
           // StartSubItem reads the length prefix and limits the nested read to those bytes.
           // EndSubItem must be paired with the same token, or the outer loop will read from the
           // wrong position.
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           // The result is assigned back because Read returns the vector it filled. This line is
           // what actually stores it in the message.
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
       }
     }
@@ -91,19 +91,19 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     // Vectors are written unconditionally, unlike the scalars. An all-zero vector still costs two
     // bytes: a field header and an empty length-prefixed body. This means dir and pos are always
     // present on the wire.
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     // The header must use WireType.String, because the nested vector is sent as a length-delimited
     // block. Changing this wire type without changing the reader would make it misparse the field.
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     // StartSubItem reserves room for the length, and EndSubItem back-fills it once the vector has
     // been written. Nothing else may be written for this message between the two calls.
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -113,7 +113,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.CurseMsgDataBc Read(global::RelayPacket.CurseMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -132,18 +132,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.dir;
+          vector = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
       }
     }
@@ -159,17 +159,17 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     float value;
     // Zero components are skipped. Negative zero compares equal to zero, so it is dropped and
     // reads back as whatever the target already holds. NaN is not equal to zero, so it is written.
-    if ((value = obj.x) != (float)0)
+    if ((value = obj.x) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
     }
-    if ((value = obj.y) != (float)0)
+    if ((value = obj.y) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
     }
-    if ((value = obj.z) != (float)0)
+    if ((value = obj.z) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(value, writer);
@@ -225,23 +225,23 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     // Field 6 here is a vector, whereas in the debuff and electric wind messages field 6 is a
     // float. Field numbers are only meaningful per message type, so a payload must be decoded with
     // its own type's reader.
-    tmpref = obj.targetPos;
+    vector = obj.targetPos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -251,7 +251,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.DashAttackMsgDataBc Read(global::RelayPacket.DashAttackMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -270,25 +270,25 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.dir;
+          vector = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
         case 6:
-          tmpref = obj.targetPos;
+          vector = obj.targetPos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.targetPos = tmpref;
+          obj.targetPos = vector;
           break;
       }
     }
@@ -326,17 +326,17 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     float fltValue;
     // time, value and value2 are each sent only when non-zero. A zero duration or a zero strength
     // is therefore never on the wire, and it reads back as the target's existing value.
-    if ((fltValue = obj.time) != (float)0)
+    if ((fltValue = obj.time) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
     }
-    if ((fltValue = obj.value) != (float)0)
+    if ((fltValue = obj.value) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
     }
-    if ((fltValue = obj.value2) != (float)0)
+    if ((fltValue = obj.value2) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(fltValue, writer);
@@ -416,15 +416,15 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -433,7 +433,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.DieMsgDataBc Read(global::RelayPacket.DieMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -452,18 +452,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.dir;
+          vector = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
       }
     }
@@ -492,15 +492,15 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.pos;
+    global::RelayPacket.cVector3 vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.targetPos;
+    vector = obj.targetPos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     // skillIdx is written last as field 6 and only when non-zero. Index zero therefore arrives as
     // absent and relies on the target's default.
@@ -517,7 +517,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.DropBulletAttackMsgDataBc Read(global::RelayPacket.DropBulletAttackMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -536,18 +536,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
         case 5:
-          tmpref = obj.targetPos;
+          vector = obj.targetPos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.targetPos = tmpref;
+          obj.targetPos = vector;
           break;
         case 6:
           obj.skillIdx = source.ReadInt32();
@@ -579,20 +579,20 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.moveDir;
+    vector = obj.moveDir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -602,7 +602,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.ElectricWindMoveMsgDataBc Read(global::RelayPacket.ElectricWindMoveMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -621,25 +621,25 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.dir;
+          vector = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
         case 6:
-          tmpref = obj.moveDir;
+          vector = obj.moveDir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.moveDir = tmpref;
+          obj.moveDir = vector;
           break;
       }
     }
@@ -667,19 +667,19 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     float timeMax;
     // A timeMax of zero is omitted, so the reader cannot distinguish "no limit given" from zero.
-    if ((timeMax = obj.timeMax) != (float)0)
+    if ((timeMax = obj.timeMax) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(timeMax, writer);
@@ -692,7 +692,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.ElectricWindMsgDataBc Read(global::RelayPacket.ElectricWindMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -711,18 +711,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.dir;
+          vector = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
         case 6:
           obj.timeMax = source.ReadSingle();
@@ -753,15 +753,15 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
   }
   /// <summary>
@@ -771,7 +771,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
   private static global::RelayPacket.EnergyBallMsgDataBc Read(global::RelayPacket.EnergyBallMsgDataBc obj, global::ProtoBuf.ProtoReader source) {
     int field;
     string text;
-    global::RelayPacket.cVector3 tmpref;
+    global::RelayPacket.cVector3 vector;
     global::ProtoBuf.SubItemToken token;
     while((field = source.ReadFieldHeader()) > 0) {
       switch(field) {
@@ -790,18 +790,18 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
             obj.receiver = text;
           break;
         case 4:
-          tmpref = obj.dir;
+          vector = obj.dir;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.dir = tmpref;
+          obj.dir = vector;
           break;
         case 5:
-          tmpref = obj.pos;
+          vector = obj.pos;
           token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          tmpref = global::PBSerializer2.Read(tmpref, source);
+          vector = global::PBSerializer2.Read(vector, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          obj.pos = tmpref;
+          obj.pos = vector;
           break;
       }
     }
@@ -829,20 +829,20 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
       global::ProtoBuf.ProtoWriter.WriteString(text, writer);
     }
-    global::RelayPacket.cVector3 tmpref = obj.dir;
+    global::RelayPacket.cVector3 vector = obj.dir;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
     global::ProtoBuf.SubItemToken stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
-    tmpref = obj.pos;
+    vector = obj.pos;
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
     stoken = global::ProtoBuf.ProtoWriter.StartSubItem(null, writer);
-    global::PBSerializer2.Write(tmpref, writer);
+    global::PBSerializer2.Write(vector, writer);
     global::ProtoBuf.ProtoWriter.EndSubItem(stoken, writer);
     float range;
     // A range of zero is never sent, so a zero range reads back as whatever the target instance
     // already holds.
-    if ((range = obj.range) != (float)0)
+    if ((range = obj.range) != 0f)
     {
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Fixed32, writer);
       global::ProtoBuf.ProtoWriter.WriteSingle(range, writer);

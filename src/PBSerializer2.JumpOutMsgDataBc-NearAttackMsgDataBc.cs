@@ -46,17 +46,17 @@ public sealed partial class PBSerializer2 : TypeModel {
                 // EndSubItem must get this same token before the outer loop reads its next header,
                 // or the outer message would be read from inside the vector.
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector2;
+                msg.pos = decodedPos;
                 continue;
             }
             if (field == 5) {
                 cVector3 targetPos = msg.targetPos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(targetPos, reader);
+                cVector3 decodedTargetPos = PBSerializer2.Read(targetPos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.targetPos = vector5;
+                msg.targetPos = decodedTargetPos;
                 continue;
             }
             // Unknown field numbers are skipped according to their wire type. This lets a peer
@@ -140,17 +140,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
@@ -227,17 +227,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             // Only this reader knows field 6. A reader for a message without level passes it to
@@ -312,17 +312,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
@@ -390,17 +390,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
@@ -468,17 +468,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
@@ -546,17 +546,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
@@ -624,17 +624,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
@@ -705,17 +705,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector2;
+                msg.pos = decodedPos;
                 continue;
             }
             if (field == 5) {
                 cVector3 targetPos = msg.targetPos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(targetPos, reader);
+                cVector3 decodedTargetPos = PBSerializer2.Read(targetPos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.targetPos = vector5;
+                msg.targetPos = decodedTargetPos;
                 continue;
             }
             reader.SkipField();
@@ -783,17 +783,17 @@ public sealed partial class PBSerializer2 : TypeModel {
             if (field == 4) {
                 cVector3 dir = msg.dir;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector2 = PBSerializer2.Read(dir, reader);
+                cVector3 decodedDir = PBSerializer2.Read(dir, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.dir = vector2;
+                msg.dir = decodedDir;
                 continue;
             }
             if (field == 5) {
                 cVector3 pos = msg.pos;
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                cVector3 vector5 = PBSerializer2.Read(pos, reader);
+                cVector3 decodedPos = PBSerializer2.Read(pos, reader);
                 ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                msg.pos = vector5;
+                msg.pos = decodedPos;
                 continue;
             }
             reader.SkipField();
