@@ -39,7 +39,7 @@ public sealed partial class PBSerializer2:TypeModel
             {
                 // The current dir is passed in, so a repeated field 4 merges into the value read
                 // so far instead of starting from a blank vector.
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 // StartSubItem limits the reader to the length-prefixed vector. EndSubItem must
                 // follow, or the outer loop would go on reading from inside or past the vector's
                 // bytes.
@@ -54,7 +54,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -115,7 +115,7 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteString(receiver,writer);
         }
         // dir has no default check and is always written, even when all its components are zero.
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             // Header byte (4 << 3) | 2 = 0x22; the vector goes out as a length-delimited
             // sub-message.
@@ -126,14 +126,14 @@ public sealed partial class PBSerializer2:TypeModel
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(pos,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        var range=(float)obj.range;
+        var range=obj.range;
         // A range equal to 0f is omitted, and that includes -0f, which compares equal. NaN
         // compares unequal to 0f and is written.
         if(range==0f)
@@ -177,7 +177,7 @@ public sealed partial class PBSerializer2:TypeModel
             if(field==4)
             {
                 // Passing the current dir lets a repeated field 4 merge rather than replace.
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -187,7 +187,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -236,14 +236,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -280,7 +280,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -290,7 +290,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -332,14 +332,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -375,7 +375,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -385,7 +385,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -426,14 +426,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -441,7 +441,7 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.EndSubItem(token,writer);
         }
         // Same zero rule as range: 0f and -0f are dropped, and NaN is written.
-        var timeMax=(float)obj.timeMax;
+        var timeMax=obj.timeMax;
         if(timeMax==0f)
         {
         }
@@ -482,7 +482,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -492,7 +492,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -541,14 +541,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -556,7 +556,7 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.EndSubItem(token,writer);
         }
         // Like dir and pos, turnDir has no default check and is always written.
-        RelayPacket.cVector3 turnDir=(RelayPacket.cVector3)obj.turnDir;
+        RelayPacket.cVector3 turnDir=obj.turnDir;
         {
             // Header byte (6 << 3) | 2 = 0x32.
             ProtoWriter.WriteFieldHeader(6,WireType.String,writer);
@@ -590,7 +590,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -600,7 +600,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -611,7 +611,7 @@ public sealed partial class PBSerializer2:TypeModel
             // A repeated field 6 merges into the turnDir read so far, as with dir and pos.
             if(field==6)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.turnDir;
+                RelayPacket.cVector3 current=obj.turnDir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -652,14 +652,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -695,7 +695,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -705,7 +705,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -746,14 +746,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -789,7 +789,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -799,7 +799,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -840,21 +840,21 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 dir=(RelayPacket.cVector3)obj.dir;
+        RelayPacket.cVector3 dir=obj.dir;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(dir,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(pos,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        var trigType=(int)obj.trigType;
+        var trigType=obj.trigType;
         // As with cmd, a missing field 6 leaves the reader's existing trigType in place, and a
         // negative value costs ten bytes.
         if(trigType==0)
@@ -892,7 +892,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.dir;
+                RelayPacket.cVector3 current=obj.dir;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -902,7 +902,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -953,14 +953,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteString(receiver,writer);
         }
         // pos takes field 4 here, not 5 as in the other messages.
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(pos,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 targetPos=(RelayPacket.cVector3)obj.targetPos;
+        RelayPacket.cVector3 targetPos=obj.targetPos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
@@ -994,7 +994,7 @@ public sealed partial class PBSerializer2:TypeModel
             // Field 4 is pos in this message, matching JumpInMsgDataBc's writer.
             if(field==4)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.pos;
+                RelayPacket.cVector3 current=obj.pos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -1004,7 +1004,7 @@ public sealed partial class PBSerializer2:TypeModel
             }
             if(field==5)
             {
-                RelayPacket.cVector3 current=(RelayPacket.cVector3)obj.targetPos;
+                RelayPacket.cVector3 current=obj.targetPos;
                 SubItemToken token=ProtoReader.StartSubItem(reader);
                 RelayPacket.cVector3 result=Read(current,reader);
                 ProtoReader.EndSubItem(token,reader);
@@ -1046,14 +1046,14 @@ public sealed partial class PBSerializer2:TypeModel
             ProtoWriter.WriteFieldHeader(3,WireType.String,writer);
             ProtoWriter.WriteString(receiver,writer);
         }
-        RelayPacket.cVector3 pos=(RelayPacket.cVector3)obj.pos;
+        RelayPacket.cVector3 pos=obj.pos;
         {
             ProtoWriter.WriteFieldHeader(4,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
             Write(pos,writer);
             ProtoWriter.EndSubItem(token,writer);
         }
-        RelayPacket.cVector3 targetPos=(RelayPacket.cVector3)obj.targetPos;
+        RelayPacket.cVector3 targetPos=obj.targetPos;
         {
             ProtoWriter.WriteFieldHeader(5,WireType.String,writer);
             SubItemToken token=ProtoWriter.StartSubItem(null,writer);
