@@ -20,15 +20,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         sender = instance.sender;
         // A null sender writes nothing; an empty string still writes field 2 with length zero, so
         // null and empty stay distinct on the wire.
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -161,15 +159,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -281,15 +277,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -369,15 +363,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -471,15 +463,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -560,15 +550,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -660,15 +648,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -728,15 +714,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
@@ -829,22 +813,19 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
         string strId;
         strId = instance.strId;
-        if(strId == null) {
-        } else {
+        if(strId != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(strId, dest);
         }
@@ -901,15 +882,13 @@ public sealed partial class PBSerializer2 : TypeModel {
         }
         string sender;
         sender = instance.sender;
-        if(sender == null) {
-        } else {
+        if(sender != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(sender, dest);
         }
         string receiver;
         receiver = instance.receiver;
-        if(receiver == null) {
-        } else {
+        if(receiver != null) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
             ProtoBuf.ProtoWriter.WriteString(receiver, dest);
         }
