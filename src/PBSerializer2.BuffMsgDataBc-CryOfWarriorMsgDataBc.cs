@@ -386,9 +386,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// here.
     /// </summary>
     static RelayPacket.CreateBulletsMsgDataBc Read(RelayPacket.CreateBulletsMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int value;
-        while ((value = reader.ReadFieldHeader()) > 0) {
-            switch (value) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     int cmd = reader.ReadInt32();
                     obj.cmd = cmd;
@@ -415,7 +415,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     }
                     // Remembers this field number so that back-to-back repeats of field 4 are
                     // consumed in one pass.
-                    value = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do {
                         // Each element starts from a new vector, so values from earlier
                         // elements never carry over.
@@ -423,7 +423,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                         RelayPacket.cVector3 item = Read(new RelayPacket.cVector3(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         dirs.Add(item);
-                    } while (reader.TryReadFieldHeader(value));
+                    } while (reader.TryReadFieldHeader(field));
                     // If the list being filled is the one obj already held, the result is null and
                     // nothing is reassigned, because the items were added in place. Only a newly
                     // created list is stored back.
@@ -680,9 +680,9 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
     /// reused object accumulates elements across reads.
     /// </summary>
     static RelayPacket.CreateMultiBulletMsgDataBc Read(RelayPacket.CreateMultiBulletMsgDataBc obj, ProtoBuf.ProtoReader reader) {
-        int value;
-        while ((value = reader.ReadFieldHeader()) > 0) {
-            switch (value) {
+        int field;
+        while ((field = reader.ReadFieldHeader()) > 0) {
+            switch (field) {
                 case 1:
                     int cmd = reader.ReadInt32();
                     obj.cmd = cmd;
@@ -707,13 +707,13 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     if (dirs == null) {
                         dirs = new System.Collections.Generic.List<RelayPacket.cVector3>();
                     }
-                    value = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do {
                         var token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         RelayPacket.cVector3 item = Read(new RelayPacket.cVector3(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         dirs.Add(item);
-                    } while (reader.TryReadFieldHeader(value));
+                    } while (reader.TryReadFieldHeader(field));
                     // The result is null when the list was obj's own, since it was filled in
                     // place. Otherwise it is the new list, which is then stored.
                     originalDirs = ((originalDirs == dirs) ? null : dirs);
@@ -729,7 +729,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                     if (positions == null) {
                         positions = new System.Collections.Generic.List<RelayPacket.cVector3>();
                     }
-                    value = reader.FieldNumber;
+                    field = reader.FieldNumber;
                     do {
                         // Every position element starts from a new vector before it is
                         // decoded.
@@ -737,7 +737,7 @@ public sealed partial class PBSerializer2 : ProtoBuf.Meta.TypeModel {
                         RelayPacket.cVector3 item = Read(new RelayPacket.cVector3(), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         positions.Add(item);
-                    } while (reader.TryReadFieldHeader(value));
+                    } while (reader.TryReadFieldHeader(field));
                     originalPositions = ((originalPositions == positions) ? null : positions);
                     if (originalPositions != null) {
                         obj.positions = originalPositions;
